@@ -1,0 +1,53 @@
+using BrareLor.Runtime.Common;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+
+namespace BrareLor.Runtime.Common
+{
+    public partial class IconMinusCircle : BrareLor.Runtime.Common.TIcon
+    {
+        /// <summary>
+        /// Resolves the native class and its method handles once, before any member of this wrapper
+        /// is touched. Every subsequent native call depends on these pointers.
+        /// </summary>
+        static IconMinusCircle()
+        {
+            Il2CppClassPointerStore<IconMinusCircle>.NativeClassPtr = IL2CPP.GetIl2CppClass("BrareLor.Runtime.Core.dll", "BrareLor.Runtime.Common", "IconMinusCircle");
+            // Initializes the native class before the method lookups, so its static state exists
+            // by the first read of Bytes.
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IconMinusCircle>.NativeClassPtr);
+            NativeMethodInfoPtr__ctor_Public_Void_Type_IIcon_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IconMinusCircle>.NativeClassPtr, 100667215);
+            NativeMethodInfoPtr__ctor_Public_Void_Color_IIcon_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IconMinusCircle>.NativeClassPtr, 100667216);
+            // This token must match the loaded native assembly. A mismatched token gives a wrong
+            // or missing handle.
+            NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IconMinusCircle>.NativeClassPtr, 100667217);
+        }
+
+        public override unsafe Il2CppStructArray<System.Byte> Bytes
+        {
+            [Il2CppInterop.Common.Attributes.CallerCount(0), Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 32783, XrefRangeEnd = 32789, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception;
+                // Virtual lookup on the instance's actual runtime class, so a derived override is
+                // the one invoked.
+                IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+                // Any native exception is rethrown here, before the result pointer is read.
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                // A null native array yields null instead of an empty wrapper.
+                return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<System.Byte>>(result);
+            }
+        }
+
+        /// <summary>
+        /// Wraps an existing native object. No check is made on the pointer.
+        /// </summary>
+        public IconMinusCircle(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

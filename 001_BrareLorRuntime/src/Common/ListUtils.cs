@@ -1,0 +1,24 @@
+namespace BrareLor.Runtime.Common
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Diagnostics.CodeAnalysis;
+    
+    public static partial class ListUtils
+    {
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart=0, RefRangeEnd=0, XrefRangeStart=55023, XrefRangeEnd=55026, MetadataInitTokenRva=0, MetadataInitFlagRva=0)]
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public static unsafe void Shuffle<T>(this Il2CppSystem.Collections.Generic.List<T> list)
+        {
+            IntPtr exc;
+            IntPtr* args = stackalloc IntPtr[1];
+            // The list is passed by its native pointer and is shuffled in place. Nothing is
+            // returned.
+            args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(list);
+            // The method pointer is looked up per T, so each element type calls its own native
+            // instantiation.
+            _ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Shuffle_Public_Static_Void_List_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    }
+}

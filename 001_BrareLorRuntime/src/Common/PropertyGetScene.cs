@@ -1,0 +1,21 @@
+using System;
+using BrareLor.Runtime.Common;
+using UnityEngine;
+
+namespace BrareLor.Runtime.Common
+{
+	/// <summary>
+	/// Serializable field yielding a scene as an int index, chosen through PropertyTypeGetScene.
+	/// </summary>
+	[Serializable]
+	public class PropertyGetScene : TPropertyGet<PropertyTypeGetScene, int>
+	{
+		public PropertyGetScene()
+		{
+		}
+
+		public PropertyGetScene(PropertyTypeGetScene defaultType)
+		{
+		}
+	}
+}

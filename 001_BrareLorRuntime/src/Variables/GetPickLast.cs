@@ -1,0 +1,65 @@
+using System;
+using UnityEngine;
+using BrareLor.Runtime.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+
+namespace BrareLor.Runtime.Variables
+{
+    [Serializable]
+    public partial class GetPickLast : TListGetPick
+    {
+        /// <summary>
+        /// Wraps a native object that already exists. No native constructor runs here, so the
+        /// object must have been built on the native side.
+        /// </summary>
+        public GetPickLast(nint pointer) 
+          : base(pointer)
+        {
+        }
+
+        /// <summary>
+        /// Calls the native ToString, looked up on the object's runtime class so that a subclass
+        /// override is the one that runs.
+        /// </summary>
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 24759, XrefRangeEnd = 24761, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public override unsafe string ToString()
+        {
+            // Throws early if this wrapper has no native object behind it.
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception;
+            IntPtr* args = null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            // A native exception is rethrown as a managed one before the result pointer is read.
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return IL2CPP.Il2CppStringToManaged(result);
+        }
+
+        /// <summary>
+        /// Allocates a native object, then runs its native constructor. The allocation alone leaves
+        /// the fields unset.
+        /// </summary>
+        [CallerCount(344)]
+        [CachedScanResults(RefRangeStart = 11, RefRangeEnd = 355, XrefRangeStart = 11, XrefRangeEnd = 355, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]      
+        public unsafe GetPickLast() 
+          : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetPickLast>.NativeClassPtr))
+        {
+            IntPtr exception;
+            IntPtr* args = null;
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        static GetPickLast()
+        {
+            Il2CppClassPointerStore<GetPickLast>.NativeClassPtr = IL2CPP.GetIl2CppClass("BrareLor.Runtime.Core.dll", "BrareLor.Runtime.Variables", "GetPickLast");
+            // The class pointer must be resolved and the class initialised before the token
+            // lookups below, which all take that pointer.
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GetPickLast>.NativeClassPtr);
+            NativeMethodInfoPtr_GetIndex_Public_Virtual_Int32_Int32_Args_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetPickLast>.NativeClassPtr, 100666078);
+            NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetPickLast>.NativeClassPtr, 100666079);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetPickLast>.NativeClassPtr, 100666080);
+        }
+    }
+}

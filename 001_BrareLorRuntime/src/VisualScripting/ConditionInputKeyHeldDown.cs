@@ -1,0 +1,32 @@
+using System;
+using BrareLor.Runtime.Common;
+using BrareLor.Runtime.Common.Variables;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.InputSystem;
+using UnityEngine.InputSystem.Controls;
+
+namespace BrareLor.Runtime.VisualScripting
+{
+    [Serializable]
+    public class ConditionInputKeyHeldDown : Condition
+    {
+        public Key m_Key = Key.Space;
+
+        public override string Summary
+        {
+            get { return "Is '" + this.m_Key.ToString() + "' key being pressed"; }
+        }
+
+        public override bool Run(Args args)
+        {
+            var keyboard = Keyboard.current;
+            // Without a keyboard the key cannot be held, so this returns false.
+            if (keyboard == null)
+                return false;
+            // Stays true on every frame while the key is down, unlike the single-frame press
+            // check.
+            return ((ButtonControl)keyboard[this.m_Key]).isPressed;
+        }
+    }
+}

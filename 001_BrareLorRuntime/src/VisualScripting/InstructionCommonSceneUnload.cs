@@ -1,0 +1,43 @@
+namespace BrareLor.Runtime.VisualScripting
+{
+    using System;
+    using System.Threading.Tasks;
+    using BrareLor.Runtime.Common;
+    using UnityEngine;
+    using UnityEngine.SceneManagement;
+    using Object = UnityEngine.Object;
+
+    [Serializable]
+    public class InstructionCommonSceneUnload : Instruction
+    {
+        // PROPERTIES: ----------------------------------------------------------------------------
+
+        public PropertyGetScene m_Scene;
+        
+        /// <summary>
+        /// Kept as a field so the wait condition can poll it.
+        /// </summary>
+        private AsyncOperation m_AsyncOperation;
+
+        // INSTRUCTION SCENE: ---------------------------------------------------------------------
+
+        public override string Title => "Unload Scene";
+
+        // RUN METHOD: ----------------------------------------------------------------------------
+        
+        public override async Task Run(Args args)
+        {
+            Scene scene = this.m_Scene.Get(args).Scene;
+            
+            // Unloading a scene that is not loaded is skipped, so the step still completes.
+            if (scene.isLoaded) 
+            {
+                this.m_AsyncOperation = SceneManager.UnloadSceneAsync(scene);
+            }
+
+            // If the scene was not loaded, m_AsyncOperation stays null and the wait ends at once,
+            // unless an earlier run left an unfinished operation stored.
+            await WaitWhile(() => this.m_AsyncOperation != null && !this.m_AsyncOperation.isDone);
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using System;
+
+namespace BrareLor.Runtime.VisualScripting
+{
+    [Serializable]
+    
+    public partial class TInstructionShotAnimation : TInstructionShot
+    {
+        /// <summary>
+        /// Reads the identifier from the native object rather than from managed state, so the value
+        /// always reflects the native override.
+        /// </summary>
+        public override global::System.Int32 SystemID {
+            [Il2CppInterop.Common.Attributes.CallerCount(0)]
+            [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 7094, XrefRangeEnd = 7098, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+            get {
+                return ((global::System.Func<global::System.Int32>)(() =>
+                {
+                    unsafe
+                    {
+                        // Throws before any native call if this wrapper no longer points at a
+                        // native object.
+                        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+                        global::System.IntPtr __exception = default(global::System.IntPtr);
+                        global::System.IntPtr* __args = null;
+                        // Resolving through the object's virtual table means a native subclass
+                        // override runs, not only this class's version.
+                        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), NativeMethodInfoPtr_get_SystemID_Protected_Virtual_get_Int32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)__args, out __exception);
+                        // A native exception comes back as a pointer and is rethrown here, so the
+                        // unbox below never runs on a failed call.
+                        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+                        // The native call returns a boxed integer; it is unboxed and read as a
+                        // 32-bit value.
+                        return *(global::System.Int32*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__retval);
+                    }
+                }))();
+            }
+        }
+        
+        /// <summary>
+        /// Order matters: the class pointer must be stored before class init and the method
+        /// lookups, which all read it.
+        /// </summary>
+        static TInstructionShotAnimation() {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<TInstructionShotAnimation>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("BrareLor.Runtime.Core.dll", "BrareLor.Runtime.VisualScripting", "TInstructionShotAnimation");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<TInstructionShotAnimation>.NativeClassPtr);
+            // Method handles are looked up once per type by token; a wrong token binds the wrong
+            // native method.
+            NativeMethodInfoPtr_get_SystemID_Protected_Virtual_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<TInstructionShotAnimation>.NativeClassPtr, 100664236);
+            NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<TInstructionShotAnimation>.NativeClassPtr, 100664237);
+        }
+        
+        /// <summary>
+        /// Allocates a fresh native object, then runs its native constructor on it.
+        /// </summary>
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public TInstructionShotAnimation() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<TInstructionShotAnimation>.NativeClassPtr)) {
+            unsafe
+            {
+                global::System.IntPtr __exception = default(global::System.IntPtr);
+                global::System.IntPtr* __args = null;
+                var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)__args, out __exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+            }
+        }
+        
+        /// <summary>
+        /// Wraps an existing native object without running its constructor.
+        /// </summary>
+        public TInstructionShotAnimation(global::System.IntPtr pointer) : base(pointer) {
+        }
+    }
+}

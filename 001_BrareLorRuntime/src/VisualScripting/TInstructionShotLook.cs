@@ -1,0 +1,27 @@
+using System;
+using BrareLor.Runtime.Common;
+using Il2CppInterop.Runtime.Attributes;
+using UnityEngine;
+
+namespace BrareLor.Runtime.VisualScripting
+{
+    [Serializable]
+    public class TInstructionShotLook : TInstructionShot
+    {
+        // PROPERTIES: ----------------------------------------------------------------------------
+		
+        public override int SystemID => base.SystemID;
+
+        public TInstructionShotLook() : base()
+        {
+        }
+
+        /// <summary>
+        /// Wraps an existing IL2CPP object at this pointer instead of creating one; Il2CppInterop
+        /// constructs wrappers through it.
+        /// </summary>
+        public TInstructionShotLook(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
