@@ -125,7 +125,7 @@ namespace BrareLor.Runtime.Quests
                 IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
                 // The getter passes no arguments, so null is given for the argument array.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Entries_Public_get_TaskEntries_0, instance, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Entries_Public_get_TaskEntries_0, instance, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero native pointer maps to null instead of a wrapper; otherwise the object
                 // pool supplies the managed wrapper for that native object.
@@ -144,7 +144,7 @@ namespace BrareLor.Runtime.Quests
                 // Unlike the instance, the value may be null and is then passed as a zero pointer,
                 // so null entries can be handed to the native setter.
                 arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Entries_Public_set_Void_TaskEntries_0, instance, (void**)arguments, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Entries_Public_set_Void_TaskEntries_0, instance, (void**)arguments, out exception);
                 // Rethrows a native exception as a managed one; skipping this would leave a failed
                 // assignment unnoticed.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -164,7 +164,7 @@ namespace BrareLor.Runtime.Quests
             // A null value is passed as a zero pointer rather than rejected here; how the native
             // add handles it is decided on the native side.
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EventActivate_Public_add_Void_Action_2_Quest_Int32_0, instance, (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EventActivate_Public_add_Void_Action_2_Quest_Int32_0, instance, (void**)arguments, out exception);
             // Checked only after the call returns, so a failing native add surfaces as a managed
             // exception at this point.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -181,7 +181,7 @@ namespace BrareLor.Runtime.Quests
             IntPtr exception = IntPtr.Zero;
             IntPtr* arguments = stackalloc IntPtr[1];
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EventActivate_Public_rem_Void_Action_2_Quest_Int32_0, instance, (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EventActivate_Public_rem_Void_Action_2_Quest_Int32_0, instance, (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -196,7 +196,7 @@ namespace BrareLor.Runtime.Quests
             IntPtr exception = IntPtr.Zero;
             IntPtr* arguments = stackalloc IntPtr[1];
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EventDeactivate_Public_add_Void_Action_2_Quest_Int32_0, instance, (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EventDeactivate_Public_add_Void_Action_2_Quest_Int32_0, instance, (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -211,7 +211,7 @@ namespace BrareLor.Runtime.Quests
             IntPtr exception = IntPtr.Zero;
             IntPtr* arguments = stackalloc IntPtr[1];
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EventDeactivate_Public_rem_Void_Action_2_Quest_Int32_0, instance, (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EventDeactivate_Public_rem_Void_Action_2_Quest_Int32_0, instance, (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -226,7 +226,7 @@ namespace BrareLor.Runtime.Quests
             IntPtr exception = IntPtr.Zero;
             IntPtr* arguments = stackalloc IntPtr[1];
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EventComplete_Public_add_Void_Action_2_Quest_Int32_0, instance, (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EventComplete_Public_add_Void_Action_2_Quest_Int32_0, instance, (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -241,7 +241,7 @@ namespace BrareLor.Runtime.Quests
             IntPtr exception = IntPtr.Zero;
             IntPtr* arguments = stackalloc IntPtr[1];
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EventComplete_Public_rem_Void_Action_2_Quest_Int32_0, instance, (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EventComplete_Public_rem_Void_Action_2_Quest_Int32_0, instance, (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -258,7 +258,7 @@ namespace BrareLor.Runtime.Quests
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
             // Same argument layout as the other add and remove methods: one native delegate
             // pointer in the stack array, with the instance passed separately.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EventAbandon_Public_add_Void_Action_2_Quest_Int32_0, instance, (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EventAbandon_Public_add_Void_Action_2_Quest_Int32_0, instance, (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

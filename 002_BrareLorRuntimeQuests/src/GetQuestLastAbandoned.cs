@@ -30,7 +30,7 @@ namespace BrareLor.Runtime.Quests
             IntPtr returnedException = default;
             // The method is resolved as virtual on the native object, so an override in a native
             // subclass runs instead of this class's own body.
-            var ___fastCallResult___ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Get_Public_Virtual_Quest_Args_0), ptr, (void**) argsPtr, ref returnedException);
+            var ___fastCallResult___ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Get_Public_Virtual_Quest_Args_0), ptr, (void**) argsPtr, out returnedException);
             // A native exception is rethrown here as a managed one before the result pointer is
             // read.
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
@@ -50,7 +50,7 @@ namespace BrareLor.Runtime.Quests
             IntPtr* argsPtr = stackalloc IntPtr[1];
             argsPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(gameObject);
             IntPtr returnedException = default;
-            var ___fastCallResult___ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Get_Public_Virtual_Quest_GameObject_0), ptr, (void**) argsPtr, ref returnedException);
+            var ___fastCallResult___ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Get_Public_Virtual_Quest_GameObject_0), ptr, (void**) argsPtr, out returnedException);
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
             var ___returnedObject___ = ___fastCallResult___;
             Quest ___result___ = ___returnedObject___ == IntPtr.Zero ? null : Il2CppObjectPool.Get<Quest>(___returnedObject___);
@@ -65,7 +65,7 @@ namespace BrareLor.Runtime.Quests
             IntPtr returnedException = default;
             // This is a static method, so the receiver is a zero pointer and the argument array is
             // null because it takes no parameters.
-            var ___fastCallResult___ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_PropertyGetQuest_0, IntPtr.Zero, (void**) argsPtr, ref returnedException);
+            var ___fastCallResult___ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_PropertyGetQuest_0, IntPtr.Zero, (void**) argsPtr, out returnedException);
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
             var ___returnedObject___ = ___fastCallResult___;
             PropertyGetQuest ___result___ = ___returnedObject___ == IntPtr.Zero ? null : Il2CppObjectPool.Get<PropertyGetQuest>(___returnedObject___);
@@ -81,7 +81,7 @@ namespace BrareLor.Runtime.Quests
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* argsPtr = null;
                 IntPtr returnedException = default;
-                var ___fastCallResult___ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0), ptr, (void**) argsPtr, ref returnedException);
+                var ___fastCallResult___ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0), ptr, (void**) argsPtr, out returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
                 var ___returnedObject___ = ___fastCallResult___;
                 string ___result___ = IL2CPP.Il2CppStringToManaged(___returnedObject___);
@@ -95,7 +95,7 @@ namespace BrareLor.Runtime.Quests
         {
             IntPtr* argsPtr = null;
             IntPtr returnedException = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) argsPtr, ref returnedException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) argsPtr, out returnedException);
             Il2CppException.RaiseExceptionIfNecessary(returnedException);
         }
         

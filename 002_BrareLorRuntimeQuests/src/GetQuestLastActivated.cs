@@ -47,7 +47,7 @@ public class GetQuestLastActivated : PropertyTypeGetQuest
         *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)args);
         // Resolves the virtual method on the object's actual native class, so a native subclass
         // override runs instead of this class's implementation.
-        IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GetQuestLastActivated.NativeMethodInfoPtr_Get_Public_Virtual_Quest_Args_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+        IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GetQuestLastActivated.NativeMethodInfoPtr_Get_Public_Virtual_Quest_Args_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
         // Turns a native exception into a managed one; the result is not read when the call fails.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr resultPointer = nativeResult;
@@ -79,7 +79,7 @@ public class GetQuestLastActivated : PropertyTypeGetQuest
         // native method.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)gameObject);
-        IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GetQuestLastActivated.NativeMethodInfoPtr_Get_Public_Virtual_Quest_GameObject_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+        IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GetQuestLastActivated.NativeMethodInfoPtr_Get_Public_Virtual_Quest_GameObject_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr resultPointer = nativeResult;
         global::BrareLor.Runtime.Quests.Quest result;
@@ -106,7 +106,7 @@ public class GetQuestLastActivated : PropertyTypeGetQuest
         // Create takes no parameters, so no argument array is allocated.
         IntPtr* ptr = null;
         // Static native method, so the instance pointer is zero.
-        IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(GetQuestLastActivated.NativeMethodInfoPtr_Create_Public_Static_PropertyGetQuest_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(GetQuestLastActivated.NativeMethodInfoPtr_Create_Public_Static_PropertyGetQuest_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr resultPointer = nativeResult;
         global::BrareLor.Runtime.Quests.PropertyGetQuest result;
@@ -134,7 +134,7 @@ public class GetQuestLastActivated : PropertyTypeGetQuest
             IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             IntPtr exc = default(IntPtr);
             // Passes no argument array because the getter takes no parameters.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GetQuestLastActivated.NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GetQuestLastActivated.NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Copies the native string into a managed one; a zero pointer yields null.
             return IL2CPP.Il2CppStringToManaged(result);
@@ -152,7 +152,7 @@ public class GetQuestLastActivated : PropertyTypeGetQuest
         IntPtr exc = default(IntPtr);
         // Without this call the native object exists but its constructor-set fields are left at
         // their defaults.
-        IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(GetQuestLastActivated.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref exc);
+        IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(GetQuestLastActivated.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -42,7 +42,7 @@ public class GetQuestLastDeDeactivated : PropertyTypeGetQuest
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)args);
         // Looks up the override on the runtime class of the native object.
-        IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GetQuestLastDeDeactivated.NativeMethodInfoPtr_Get_Public_Virtual_Quest_Args_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+        IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GetQuestLastDeDeactivated.NativeMethodInfoPtr_Get_Public_Virtual_Quest_Args_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
         // Native exceptions are raised here before the result pointer is used.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr resultPointer = nativeResult;
@@ -70,7 +70,7 @@ public class GetQuestLastDeDeactivated : PropertyTypeGetQuest
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)gameObject);
-        IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GetQuestLastDeDeactivated.NativeMethodInfoPtr_Get_Public_Virtual_Quest_GameObject_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+        IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GetQuestLastDeDeactivated.NativeMethodInfoPtr_Get_Public_Virtual_Quest_GameObject_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr resultPointer = nativeResult;
         global::BrareLor.Runtime.Quests.Quest result;
@@ -95,7 +95,7 @@ public class GetQuestLastDeDeactivated : PropertyTypeGetQuest
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = null;
         // A static call, so the instance pointer is zero and no argument array is passed.
-        IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(GetQuestLastDeDeactivated.NativeMethodInfoPtr_Create_Public_Static_PropertyGetQuest_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(GetQuestLastDeDeactivated.NativeMethodInfoPtr_Create_Public_Static_PropertyGetQuest_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr resultPointer = nativeResult;
         global::BrareLor.Runtime.Quests.PropertyGetQuest result;
@@ -121,7 +121,7 @@ public class GetQuestLastDeDeactivated : PropertyTypeGetQuest
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             IntPtr exc = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GetQuestLastDeDeactivated.NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), GetQuestLastDeDeactivated.NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -137,7 +137,7 @@ public class GetQuestLastDeDeactivated : PropertyTypeGetQuest
     {
         IntPtr exc = default(IntPtr);
         // Skipping this leaves the native fields at their default values.
-        IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(GetQuestLastDeDeactivated.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, ref exc);
+        IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(GetQuestLastDeDeactivated.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -25,7 +25,7 @@ public class GetQuestLastFailed : PropertyTypeGetQuest
             IntPtr exc = default;
             // The virtual lookup on the object's own class means an override in a native subclass
             // runs, not only this class's body.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // A nonzero exc means the native call threw, and its return value is not used.
             if (exc != IntPtr.Zero)
             {
@@ -73,7 +73,7 @@ public class GetQuestLastFailed : PropertyTypeGetQuest
         // than rejected, unlike this.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Get_Public_Virtual_Quest_Args_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Get_Public_Virtual_Quest_Args_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         if (exc != IntPtr.Zero)
         {
             throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
@@ -94,7 +94,7 @@ public class GetQuestLastFailed : PropertyTypeGetQuest
         IntPtr exc = default;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(gameObject);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Get_Public_Virtual_Quest_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Get_Public_Virtual_Quest_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         if (exc != IntPtr.Zero)
         {
             throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
@@ -112,7 +112,7 @@ public class GetQuestLastFailed : PropertyTypeGetQuest
         IntPtr exc = default;
         // Being static, this is invoked with a zero instance and the direct method handle, with no
         // virtual lookup.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_PropertyGetQuest_0, IntPtr.Zero, null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_PropertyGetQuest_0, IntPtr.Zero, null, out exc);
         if (exc != IntPtr.Zero)
         {
             throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
@@ -129,7 +129,7 @@ public class GetQuestLastFailed : PropertyTypeGetQuest
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetQuestLastFailed>.NativeClassPtr))
     {
         IntPtr exc = default;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         if (exc != IntPtr.Zero)
         {
             throw new global::Il2CppInterop.Runtime.Il2CppException(exc);

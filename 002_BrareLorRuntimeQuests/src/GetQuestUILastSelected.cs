@@ -56,7 +56,7 @@ namespace BrareLor.Runtime.Quests
             IntPtr exc = default(IntPtr);
             // Looks up the override on the object's actual native class, so a subclass's
             // implementation runs instead of only this class's method.
-            var raw = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Get_Public_Virtual_Quest_Args_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            var raw = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Get_Public_Virtual_Quest_Args_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // A native exception arrives in exc instead of being thrown, so it is rethrown here as
             // a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -73,7 +73,7 @@ namespace BrareLor.Runtime.Quests
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(gameObject);
             IntPtr exc = default(IntPtr);
-            var raw = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Get_Public_Virtual_Quest_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            var raw = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Get_Public_Virtual_Quest_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var ptr = raw; return ptr == IntPtr.Zero ? (Quest)null : Il2CppObjectPool.Get<Quest>(ptr);
         }
@@ -84,7 +84,7 @@ namespace BrareLor.Runtime.Quests
         {
             IntPtr exc = default(IntPtr);
             // Static method, so there is no target instance (zero pointer) and no argument array.
-            var raw = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_PropertyGetQuest_0, IntPtr.Zero, (void**)null, ref exc);
+            var raw = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_PropertyGetQuest_0, IntPtr.Zero, (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var ptr = raw; return ptr == IntPtr.Zero ? (PropertyGetQuest)null : Il2CppObjectPool.Get<PropertyGetQuest>(ptr);
         }
@@ -97,7 +97,7 @@ namespace BrareLor.Runtime.Quests
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                var raw = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                var raw = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Copies the returned native string into a managed string.
                 return IL2CPP.Il2CppStringToManaged(raw);
@@ -112,7 +112,7 @@ namespace BrareLor.Runtime.Quests
         public unsafe GetQuestUILastSelected() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GetQuestUILastSelected>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

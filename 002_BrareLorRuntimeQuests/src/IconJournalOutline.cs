@@ -29,7 +29,7 @@ public class IconJournalOutline : TIcon
 			IntPtr exception = default;
 			// The getter is looked up on the object's own native class, so a further override is
 			// the one that runs.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// This is checked before the result is used, which turns a native failure into a
 			// managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

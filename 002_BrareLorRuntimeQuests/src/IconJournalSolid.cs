@@ -29,7 +29,7 @@ public class IconJournalSolid : TIcon
 			IntPtr exception = default;
 			// Dispatch goes through the object's native class, so an override in a subclass is
 			// honoured.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// A native error is raised here, before the returned pointer is trusted.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result maps to null rather than a pooled wrapper.

@@ -29,7 +29,7 @@ public class IconPointInterest : TIcon
 			IntPtr exception = default;
 			// The getter is resolved on the object's runtime native class, so overrides below this
 			// type still run.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Any native exception is rethrown here, before the pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer returns null instead of wrapping an empty address.

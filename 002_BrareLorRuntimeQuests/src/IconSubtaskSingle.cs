@@ -30,7 +30,7 @@ public class IconSubtaskSingle : TIcon
 			IntPtr* args = null;
 			// Resolves the override on the object's runtime class, so a native subclass's own
 			// bytes are returned; no arguments are passed, so args stays null.
-			IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref value);
+			IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
 			// A native exception arrives through value; this rethrows it as a managed exception
 			// before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(value);

@@ -61,7 +61,7 @@ namespace BrareLor.Runtime.Quests
                 // Title is virtual, so the concrete native override is looked up on the object
                 // before invoking, so that a subclass's title is used.
                 IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, out exception);
                 // Any native exception is rethrown as a managed one only after the call returns,
                 // so the result is never read when the call failed.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -75,7 +75,7 @@ namespace BrareLor.Runtime.Quests
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InstructionQuestTaskValue>.NativeClassPtr))
         {
             IntPtr exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -92,7 +92,7 @@ namespace BrareLor.Runtime.Quests
             // Run is resolved through the object's virtual table for the same reason as Title, so
             // a native subclass's override runs.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)arguments, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result becomes null; otherwise the pool returns a wrapper for the native
             // task, which the caller awaits as the instruction's completion.
@@ -212,7 +212,7 @@ namespace BrareLor.Runtime.Quests
                 IntPtr exception = default;
                 // The state machine is a value type, so the native method is invoked on the
                 // unboxed data inside the box rather than on the box itself.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(self), (void**)null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(self), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -224,7 +224,7 @@ namespace BrareLor.Runtime.Quests
                 IntPtr exception = default;
                 IntPtr* arguments = stackalloc IntPtr[1];
                 arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(self), (void**)arguments, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(self), (void**)arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

@@ -133,7 +133,7 @@ public class InstructionQuestsTaskAbandon : Instruction
 			void** ptr = null;
 			// The state machine is a value type, so the boxed object is unboxed first; native
 			// MoveNext then mutates the struct fields in place inside that box.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), ptr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -147,7 +147,7 @@ public class InstructionQuestsTaskAbandon : Instruction
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
 			// The single argument is passed as a one-slot pointer array; a null state machine is
 			// passed as a zero pointer.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -177,7 +177,7 @@ public class InstructionQuestsTaskAbandon : Instruction
 			void** ptr = null;
 			// Title is resolved virtually per instance, and the native string is converted to a
 			// managed copy after any native exception is rethrown.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -252,7 +252,7 @@ public class InstructionQuestsTaskAbandon : Instruction
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)args);
 		// Run is looked up as a virtual method on the live object, so a subclass override in
 		// native code is the one invoked, not necessarily this class's body.
-		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref val);
+		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// A zero pointer from native code comes back as null rather than a completed task, so
 		// callers that await the result must handle null.
@@ -266,7 +266,7 @@ public class InstructionQuestsTaskAbandon : Instruction
 	{
 		IntPtr val = default(IntPtr);
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

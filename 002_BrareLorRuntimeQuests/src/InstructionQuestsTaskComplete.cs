@@ -20,7 +20,7 @@ namespace BrareLor.Runtime.Quests
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default;
 				IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				// A native exception is reported through the out pointer and rethrown here as a
 				// managed exception.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -92,7 +92,7 @@ namespace BrareLor.Runtime.Quests
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0);
 			// Resolves the override on the native object so a subclass's Run is the one invoked,
 			// then calls it with the instance as the receiver.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result comes back as null rather than a wrapper; any other pointer is wrapped
 			// through the object pool.
@@ -106,7 +106,7 @@ namespace BrareLor.Runtime.Quests
 			IntPtr exception = default;
 			// The constructor is invoked directly, not through virtual lookup, because a
 			// constructor is never overridden.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -228,7 +228,7 @@ namespace BrareLor.Runtime.Quests
 				parameters[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 				// The state machine is a value type, so the native method must receive the unboxed
 				// data pointer, not the boxed object, as its receiver.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameters, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameters, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -240,7 +240,7 @@ namespace BrareLor.Runtime.Quests
 				IntPtr exception = default;
 				// Same as SetStateMachine: MoveNext runs against the unboxed struct so state
 				// changes land in this box's data.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}

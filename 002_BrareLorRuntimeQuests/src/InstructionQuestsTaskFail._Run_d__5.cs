@@ -14,7 +14,7 @@ public partial class InstructionQuestsTaskFail {
             System.IntPtr* param_00 = default;
             // MoveNext is invoked on the unboxed struct, so state changes land in the boxed copy
             // this wrapper owns, not in any other copy of the machine.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param_00, ref ret);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param_00, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 
@@ -24,7 +24,7 @@ public partial class InstructionQuestsTaskFail {
             System.IntPtr ret = default;
             System.IntPtr* param_00 = stackalloc System.IntPtr[1];
             *(System.IntPtr*) param_00 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param_00, ref ret);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param_00, out ret);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         }
 

@@ -10,7 +10,7 @@ public partial class InstructionQuestsTaskFail : BrareLor.Runtime.VisualScriptin
             // The method is resolved through the object's virtual table rather than called
             // directly, so an override in a native subclass is the one that runs. No arguments are
             // passed, so the argument pointer stays null.
-            System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), (void**)param_00, ref ret11);
+            System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), (void**)param_00, out ret11);
             // A native exception is rethrown here as a managed one before the returned pointer is
             // used.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret11);
@@ -26,7 +26,7 @@ public partial class InstructionQuestsTaskFail : BrareLor.Runtime.VisualScriptin
         // zero pointer, not rejected here.
         System.IntPtr* param_00 = stackalloc System.IntPtr[1];
         *(System.IntPtr*) param_00 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
-        System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), (void**)param_00, ref ret);
+        System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), (void**)param_00, out ret);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
         System.IntPtr obj = ptr;
         // A zero result becomes null instead of a wrapper around an empty pointer.
@@ -38,7 +38,7 @@ public partial class InstructionQuestsTaskFail : BrareLor.Runtime.VisualScriptin
     public unsafe InstructionQuestsTaskFail() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<InstructionQuestsTaskFail>.NativeClassPtr)) {
         System.IntPtr ret = default;
         System.IntPtr* param_00 = default;
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_00, ref ret);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_00, out ret);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ret);
     }
     

@@ -22,7 +22,7 @@ namespace BrareLor.Runtime.Quests
         {
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PropertyGetQuest.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PropertyGetQuest.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -35,7 +35,7 @@ namespace BrareLor.Runtime.Quests
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(defaultType);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PropertyGetQuest.NativeMethodInfoPtr__ctor_Public_Void_PropertyTypeGetQuest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PropertyGetQuest.NativeMethodInfoPtr__ctor_Public_Void_PropertyTypeGetQuest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

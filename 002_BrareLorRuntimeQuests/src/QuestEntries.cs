@@ -77,7 +77,7 @@ namespace BrareLor.Runtime.Quests
             // questId throws here instead of reaching native code.
             intPtr[0] = (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(questId));
             
-            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetState_Public_State_IdString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref ptr);
+            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetState_Public_State_IdString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
             // Native exceptions are rethrown as managed ones here, before the return value is
             // touched, since a failed call has no valid result to unbox.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -100,7 +100,7 @@ namespace BrareLor.Runtime.Quests
             void** intPtr = stackalloc void*[1];
             intPtr[0] = (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(questId));
             
-            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsActive_Public_Boolean_IdString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref ptr);
+            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsActive_Public_Boolean_IdString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(System.Boolean*) IL2CPP.il2cpp_object_unbox(ptr1);
         }
@@ -115,7 +115,7 @@ namespace BrareLor.Runtime.Quests
             void** intPtr = stackalloc void*[1];
             intPtr[0] = (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(questId));
             
-            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInactive_Public_Boolean_IdString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref ptr);
+            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInactive_Public_Boolean_IdString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(System.Boolean*) IL2CPP.il2cpp_object_unbox(ptr1);
         }
@@ -130,7 +130,7 @@ namespace BrareLor.Runtime.Quests
             void** intPtr = stackalloc void*[1];
             intPtr[0] = (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(questId));
             
-            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCompleted_Public_Boolean_IdString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref ptr);
+            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCompleted_Public_Boolean_IdString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(System.Boolean*) IL2CPP.il2cpp_object_unbox(ptr1);
         }
@@ -145,7 +145,7 @@ namespace BrareLor.Runtime.Quests
             void** intPtr = stackalloc void*[1];
             intPtr[0] = (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(questId));
             
-            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAbandoned_Public_Boolean_IdString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref ptr);
+            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAbandoned_Public_Boolean_IdString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(System.Boolean*) IL2CPP.il2cpp_object_unbox(ptr1);
         }
@@ -160,7 +160,7 @@ namespace BrareLor.Runtime.Quests
             void** intPtr = stackalloc void*[1];
             intPtr[0] = (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(questId));
             
-            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFailed_Public_Boolean_IdString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref ptr);
+            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFailed_Public_Boolean_IdString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(System.Boolean*) IL2CPP.il2cpp_object_unbox(ptr1);
         }
@@ -175,7 +175,7 @@ namespace BrareLor.Runtime.Quests
             void** intPtr = stackalloc void*[1];
             intPtr[0] = (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(questId));
             
-            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTracking_Public_Boolean_IdString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref ptr);
+            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsTracking_Public_Boolean_IdString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(System.Boolean*) IL2CPP.il2cpp_object_unbox(ptr1);
         }
@@ -192,7 +192,7 @@ namespace BrareLor.Runtime.Quests
             
             // The native constructor takes no arguments, so a null argument array is passed.
             void** intPtr = null;
-            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref ptr);
+            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
             // Without this check a failing native constructor would leave a half-built object
             // without any error.
             Il2CppException.RaiseExceptionIfNecessary(ptr);

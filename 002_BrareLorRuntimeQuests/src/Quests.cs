@@ -28,7 +28,7 @@ public class Quests : Il2CppSystem.Object
 			IntPtr* intPtr = null;
 			// No arguments are passed, so the argument array pointer stays null; a native
 			// exception is written into obj rather than thrown.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_get_Entries_Public_get_QuestEntries_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_get_Entries_Public_get_QuestEntries_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
 			// Rethrows a native exception as a managed one; without this check a native failure
 			// would pass silently and the return value would be meaningless.
 			Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -45,7 +45,7 @@ public class Quests : Il2CppSystem.Object
 			IntPtr intPtr = default;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_set_Entries_Public_set_Void_QuestEntries_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_set_Entries_Public_set_Void_QuestEntries_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -135,7 +135,7 @@ public class Quests : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_add_EventTrack_Public_add_Void_Action_1_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_add_EventTrack_Public_add_Void_Action_1_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -148,7 +148,7 @@ public class Quests : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_remove_EventTrack_Public_rem_Void_Action_1_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_remove_EventTrack_Public_rem_Void_Action_1_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -161,7 +161,7 @@ public class Quests : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_add_EventUntrack_Public_add_Void_Action_1_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_add_EventUntrack_Public_add_Void_Action_1_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -174,7 +174,7 @@ public class Quests : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_remove_EventUntrack_Public_rem_Void_Action_1_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_remove_EventUntrack_Public_rem_Void_Action_1_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -186,7 +186,7 @@ public class Quests : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(journal);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_Setup_Public_Void_Journal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_Setup_Public_Void_Journal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -198,7 +198,7 @@ public class Quests : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(quest);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_GetState_Public_State_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_GetState_Public_State_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Reads the enum value out of the boxed result; this assumes the native call returned a
 		// non-null box.
@@ -213,7 +213,7 @@ public class Quests : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(quest);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_IsActive_Public_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_IsActive_Public_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The bool comes back boxed and is read through its unboxed data pointer.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -227,7 +227,7 @@ public class Quests : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(quest);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_IsInactive_Public_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_IsInactive_Public_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -240,7 +240,7 @@ public class Quests : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(quest);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_IsCompleted_Public_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_IsCompleted_Public_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -253,7 +253,7 @@ public class Quests : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(quest);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_IsAbandoned_Public_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_IsAbandoned_Public_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -266,7 +266,7 @@ public class Quests : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(quest);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_IsFailed_Public_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_IsFailed_Public_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -279,7 +279,7 @@ public class Quests : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(quest);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_IsTracking_Public_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_IsTracking_Public_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -292,7 +292,7 @@ public class Quests : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(quest);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_Activate_Public_Task_1_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_Activate_Public_Task_1_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<bool>>(intPtr3);
@@ -306,7 +306,7 @@ public class Quests : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(quest);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_Deactivate_Public_Task_1_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_Deactivate_Public_Task_1_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<bool>>(intPtr3);
@@ -320,7 +320,7 @@ public class Quests : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(quest);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_Complete_Public_Task_1_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_Complete_Public_Task_1_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<bool>>(intPtr3);
@@ -334,7 +334,7 @@ public class Quests : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(quest);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_Abandon_Public_Task_1_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_Abandon_Public_Task_1_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<bool>>(intPtr3);
@@ -348,7 +348,7 @@ public class Quests : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(quest);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_Fail_Public_Task_1_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_Fail_Public_Task_1_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<bool>>(intPtr3);
@@ -362,7 +362,7 @@ public class Quests : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(quest);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_Track_Public_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_Track_Public_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -375,7 +375,7 @@ public class Quests : Il2CppSystem.Object
 		IntPtr intPtr = default;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(quest);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_Untrack_Public_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr_Untrack_Public_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -386,7 +386,7 @@ public class Quests : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default;
 		// The constructor takes no arguments, so null is passed as the argument array.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -570,7 +570,7 @@ public class Quests : Il2CppSystem.Object
 			// Value-type methods expect this as a pointer to the raw data, so the boxed object is
 			// unboxed before the call; passing the box itself would shift every field access by
 			// the object header.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests._Abandon_d__22.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref obj);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests._Abandon_d__22.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -583,7 +583,7 @@ public class Quests : Il2CppSystem.Object
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// Also passes the unboxed data pointer as this, for the same reason as MoveNext.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Quests._Abandon_d__22.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Quests._Abandon_d__22.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -703,7 +703,7 @@ public class Quests : Il2CppSystem.Object
 			IntPtr obj = default;
 			IntPtr* intPtr = null;
 			// Passes the unboxed data pointer as this, which a value-type method requires.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests._Activate_d__19.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref obj);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests._Activate_d__19.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -715,7 +715,7 @@ public class Quests : Il2CppSystem.Object
 			IntPtr obj = default;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Quests._Activate_d__19.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Quests._Activate_d__19.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -829,7 +829,7 @@ public class Quests : Il2CppSystem.Object
 			IntPtr obj = default;
 			IntPtr* intPtr = null;
 			// Passes the unboxed data pointer as this, which a value-type method requires.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests._Complete_d__21.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref obj);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests._Complete_d__21.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -841,7 +841,7 @@ public class Quests : Il2CppSystem.Object
 			IntPtr obj = default;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Quests._Complete_d__21.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Quests._Complete_d__21.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -955,7 +955,7 @@ public class Quests : Il2CppSystem.Object
 			IntPtr obj = default;
 			IntPtr* intPtr = null;
 			// Passes the unboxed data pointer as this, which a value-type method requires.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests._Deactivate_d__20.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref obj);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests._Deactivate_d__20.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -967,7 +967,7 @@ public class Quests : Il2CppSystem.Object
 			IntPtr obj = default;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Quests._Deactivate_d__20.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Quests._Deactivate_d__20.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -1081,7 +1081,7 @@ public class Quests : Il2CppSystem.Object
 			IntPtr obj = default;
 			IntPtr* intPtr = null;
 			// Passes the unboxed data pointer as this, which a value-type method requires.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests._Fail_d__23.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref obj);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Quests._Fail_d__23.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -1093,7 +1093,7 @@ public class Quests : Il2CppSystem.Object
 			IntPtr obj = default;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Quests._Fail_d__23.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Quests._Fail_d__23.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 

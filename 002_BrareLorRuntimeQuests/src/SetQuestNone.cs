@@ -44,7 +44,7 @@ namespace BrareLor.Runtime.Quests
             *(IntPtr*)((ulong)(nint)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)args);
             // Resolving the method on the object itself gives virtual dispatch, so a native
             // override in a subclass runs instead of this class's own method.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Set_Public_Virtual_Void_Quest_Args_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Set_Public_Virtual_Void_Quest_Args_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // A native exception is only reported through exc, so it must be checked here or the
             // failure is silently lost.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -57,7 +57,7 @@ namespace BrareLor.Runtime.Quests
             IntPtr* intPtr = stackalloc IntPtr[2];
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
             *(IntPtr*)((ulong)(nint)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)gameObject);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Set_Public_Virtual_Void_Quest_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Set_Public_Virtual_Void_Quest_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -68,7 +68,7 @@ namespace BrareLor.Runtime.Quests
                 IntPtr exc = default;
                 IntPtr* intPtr = null;
                 // The getter is static, so there is no instance pointer and no argument array.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Create_Public_Static_get_PropertySetQuest_0, IntPtr.Zero, (void**)intPtr, ref exc);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Create_Public_Static_get_PropertySetQuest_0, IntPtr.Zero, (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr3 = intPtr2;
                 // A zero native result maps to null; any other pointer comes back as a pooled
@@ -85,7 +85,7 @@ namespace BrareLor.Runtime.Quests
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 IntPtr* intPtr = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native string must be converted before it can be returned as a managed
                 // string.
@@ -101,7 +101,7 @@ namespace BrareLor.Runtime.Quests
         {
             IntPtr exc = default;
             IntPtr* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

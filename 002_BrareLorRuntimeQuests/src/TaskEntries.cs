@@ -61,7 +61,7 @@ namespace BrareLor.Runtime.Quests
             IntPtr ptr = default;
             
             void** intPtr = null;
-            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref ptr);
+            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
     }

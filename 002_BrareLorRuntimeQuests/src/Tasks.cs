@@ -62,7 +62,7 @@ public partial class Tasks : Il2CppSystem.Object
 			// The state machine is a value type, so the native method gets a pointer to the
 			// unboxed struct data rather than the boxed object. Passing the boxed pointer would
 			// make it read the object header as fields.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
 			// A native exception comes back only through the out pointer. This turns it into a
 			// managed throw, so a failed call never returns silently.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -78,7 +78,7 @@ public partial class Tasks : Il2CppSystem.Object
 			// zero pointer, not rejected.
 			IntPtr* arguments = stackalloc IntPtr[1];
 			*arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -304,7 +304,7 @@ public partial class Tasks : Il2CppSystem.Object
 		*arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
 		// The delegate's native pointer is passed unchanged. Removing a handler depends on the
 		// native event matching the same delegate object that was added.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EventAbandon_Public_rem_Void_Action_2_Quest_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EventAbandon_Public_rem_Void_Action_2_Quest_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -319,7 +319,7 @@ public partial class Tasks : Il2CppSystem.Object
 		*arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
 		// The subscription is stored on the native object. A managed delegate that is wrapped only
 		// for this call must stay reachable for as long as it is subscribed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EventFail_Public_add_Void_Action_2_Quest_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EventFail_Public_add_Void_Action_2_Quest_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -332,7 +332,7 @@ public partial class Tasks : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		IntPtr* arguments = stackalloc IntPtr[1];
 		*arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EventFail_Public_rem_Void_Action_2_Quest_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EventFail_Public_rem_Void_Action_2_Quest_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -345,7 +345,7 @@ public partial class Tasks : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		IntPtr* arguments = stackalloc IntPtr[1];
 		*arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EventValueChange_Public_add_Void_Action_2_Quest_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EventValueChange_Public_add_Void_Action_2_Quest_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -358,7 +358,7 @@ public partial class Tasks : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		IntPtr* arguments = stackalloc IntPtr[1];
 		*arguments = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EventValueChange_Public_rem_Void_Action_2_Quest_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EventValueChange_Public_rem_Void_Action_2_Quest_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -372,7 +372,7 @@ public partial class Tasks : Il2CppSystem.Object
 		*arguments = IL2CPP.Il2CppObjectBaseToPtr(quest);
 		// The native method returns a Task object pointer. A zero pointer becomes null rather than
 		// a completed task, so callers must check for null before awaiting.
-		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EvaluateQuestOnChangeTask_Private_Task_1_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EvaluateQuestOnChangeTask_Private_Task_1_Boolean_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Il2CppSystem.Threading.Tasks.Task<bool> result;
 		if (!(returned == IntPtr.Zero))
@@ -396,7 +396,7 @@ public partial class Tasks : Il2CppSystem.Object
 		*arguments = IL2CPP.Il2CppObjectBaseToPtr(journal);
 		// The journal is handed to native code as it is; a null journal is passed as a zero
 		// pointer, and any failure surfaces as the rethrown exception below.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_Journal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Void_Journal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -408,7 +408,7 @@ public partial class Tasks : Il2CppSystem.Object
 		// Allocating the object does not run its constructor. The native parameterless constructor
 		// is invoked here so its field initialisers take effect.
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

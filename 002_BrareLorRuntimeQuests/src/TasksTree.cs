@@ -15,7 +15,7 @@ namespace BrareLor.Runtime.Quests
 			IntPtr exception = default(IntPtr);
 			// Allocation alone leaves the object unconstructed; this runs the game's own
 			// parameterless constructor on it.
-			IL2CPP.il2cpp_runtime_invoke(TasksTree.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(TasksTree.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

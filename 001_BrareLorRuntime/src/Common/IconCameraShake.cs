@@ -27,7 +27,7 @@ public partial class IconCameraShake : TIcon
 			IntPtr* ptr = null;
 			// No arguments are passed, so the argument array pointer stays null; a native
 			// exception lands in exc instead of unwinding through managed code.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IconCameraShake.NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IconCameraShake.NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// Must run before the result is used, because a failed call may still leave intPtr
 			// holding a value that means nothing.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

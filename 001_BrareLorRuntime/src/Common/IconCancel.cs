@@ -27,7 +27,7 @@ public partial class IconCancel : TIcon
 			IntPtr* ptr = null;
 			// The native getter takes no arguments, so the argument pointer is null and exceptions
 			// are reported through exc.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IconCancel.NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IconCancel.NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// Rethrows a native exception as a managed one before the returned pointer is trusted.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Null result from native code stays null for the caller; an empty array is not

@@ -27,7 +27,7 @@ public partial class IconCapsuleOutline : TIcon
 			IntPtr* ptr = null;
 			// No arguments are needed, hence the null argument pointer; a native throw is captured
 			// in exc rather than crossing into managed code.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IconCapsuleOutline.NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IconCapsuleOutline.NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// Checked before touching intPtr, since after a native exception the returned pointer
 			// carries no usable value.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -27,7 +27,7 @@ public partial class IconCapsuleSolid : TIcon
 			IntPtr* ptr = null;
 			// The getter has no parameters, so a null argument pointer is passed and native
 			// exceptions are collected in exc.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IconCapsuleSolid.NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IconCapsuleSolid.NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// Turns a captured native exception into a managed throw before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer yields null rather than an empty array; callers must allow for null.

@@ -27,7 +27,7 @@ public partial class IconCharacter : TIcon
 			IntPtr* ptr = null;
 			// Null argument pointer because the getter takes no parameters; native exceptions go
 			// into exc rather than unwinding.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IconCharacter.NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IconCharacter.NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// Must run before intPtr is used, since a failed native call leaves the pointer
 			// meaningless.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

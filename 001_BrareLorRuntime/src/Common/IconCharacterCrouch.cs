@@ -27,7 +27,7 @@ public partial class IconCharacterCrouch : TIcon
 			IntPtr* ptr = null;
 			// The native getter takes no arguments, which is why a null argument pointer is
 			// passed; any native throw is stored in exc.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IconCharacterCrouch.NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IconCharacterCrouch.NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// Raises a captured native exception as a managed one before the returned pointer is
 			// wrapped.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

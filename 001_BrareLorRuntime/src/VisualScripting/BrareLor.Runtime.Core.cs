@@ -30,7 +30,7 @@ namespace BrareLor.Runtime.VisualScripting
             get
             {
                 IntPtr zero = IntPtr.Zero;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), this.Pointer, null, ref zero);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), this.Pointer, null, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 return IL2CPP.Il2CppStringToManaged(num);
             }
@@ -47,7 +47,7 @@ namespace BrareLor.Runtime.VisualScripting
             IntPtr zero = IntPtr.Zero;
             // The method is resolved on the object's actual native class, so a subclass override
             // runs instead of this class's version.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0), this.Pointer, (void**)ptr, ref zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0), this.Pointer, (void**)ptr, out zero);
             // Any native exception written to zero is rethrown here as a managed exception, before
             // the result is used.
             Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -62,7 +62,7 @@ namespace BrareLor.Runtime.VisualScripting
         public unsafe InstructionCameraShotRevertPrevious() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InstructionCameraShotRevertPrevious>.NativeClassPtr))
         {
             IntPtr zero = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

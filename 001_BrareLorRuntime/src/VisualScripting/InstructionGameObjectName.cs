@@ -29,7 +29,7 @@ public partial class InstructionGameObjectName : TInstructionGameObject
 			IntPtr* intPtr = default(IntPtr*);
 			// The getter takes no arguments, so a null argument array is passed; a native
 			// exception lands in exc rather than unwinding through this frame.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), InstructionGameObjectName.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), InstructionGameObjectName.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
 			// Rethrows any native exception as a managed one before the returned pointer is read,
 			// since the pointer is not usable once the call failed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -51,7 +51,7 @@ public partial class InstructionGameObjectName : TInstructionGameObject
 		// not rejected here.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)args);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), InstructionGameObjectName.NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), InstructionGameObjectName.NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr obj = intPtr;
 		// A native null task comes back as null, so callers must check before awaiting it.
@@ -70,7 +70,7 @@ public partial class InstructionGameObjectName : TInstructionGameObject
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* param = null;
-		IL2CPP.il2cpp_runtime_invoke(InstructionGameObjectName.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(InstructionGameObjectName.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

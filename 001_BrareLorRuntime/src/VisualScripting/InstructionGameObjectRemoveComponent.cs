@@ -29,7 +29,7 @@ public partial class InstructionGameObjectRemoveComponent : TInstructionGameObje
 			IntPtr* intPtr = default(IntPtr*);
 			// No arguments are passed; failures arrive in exc instead of crashing through managed
 			// code.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), InstructionGameObjectRemoveComponent.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), InstructionGameObjectRemoveComponent.NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out exc);
 			// Any native exception is raised here, before the returned string pointer is turned
 			// into a managed string.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -51,7 +51,7 @@ public partial class InstructionGameObjectRemoveComponent : TInstructionGameObje
 		// unchanged.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)args);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), InstructionGameObjectRemoveComponent.NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), InstructionGameObjectRemoveComponent.NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr obj = intPtr;
 		// A zero task pointer maps to null rather than a wrapper, so the result may be null.
@@ -70,7 +70,7 @@ public partial class InstructionGameObjectRemoveComponent : TInstructionGameObje
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* param = null;
-		IL2CPP.il2cpp_runtime_invoke(InstructionGameObjectRemoveComponent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(InstructionGameObjectRemoveComponent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

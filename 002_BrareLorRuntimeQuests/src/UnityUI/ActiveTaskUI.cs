@@ -32,7 +32,7 @@ public class ActiveTaskUI : TActiveUI
 	public unsafe ActiveTaskUI() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ActiveTaskUI>.NativeClassPtr))
 	{
 		IntPtr d = default;
-		IL2CPP.il2cpp_runtime_invoke(ActiveTaskUI.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref d);
+		IL2CPP.il2cpp_runtime_invoke(ActiveTaskUI.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out d);
 		Il2CppException.RaiseExceptionIfNecessary(d);
 	}
 

@@ -34,7 +34,7 @@ public class FormatTaskUI : TFormatUI
 	{
 		IntPtr intPtr = default(IntPtr);
 		// Allocation alone skips the native constructor, so it is invoked here on the new object.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// A non-zero exception pointer is rethrown as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

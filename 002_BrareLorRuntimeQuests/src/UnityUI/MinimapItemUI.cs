@@ -120,7 +120,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(spot);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_TSpotPoi_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_TSpotPoi_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			// Any managed exception thrown by the native method comes back through exc and is
 			// rethrown here, so failures are not silently swallowed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -134,7 +134,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
 			IntPtr exc = default(IntPtr);
 			// The native constructor takes no arguments, so a null argument array is passed.
 			IntPtr* intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -84,7 +84,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
 				// Throws before invoking if this wrapper has no native object behind it.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(QuestListUI._Start_d__11.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(QuestListUI._Start_d__11.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				// The exception pointer must start at zero. If the native call threw, its
 				// exception is rethrown here as a managed exception.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -95,7 +95,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(QuestListUI._Start_d__11.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(QuestListUI._Start_d__11.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native MoveNext returns a boxed bool. It is unboxed here, and false means
 				// the coroutine has finished.
@@ -109,7 +109,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(QuestListUI._Start_d__11.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(QuestListUI._Start_d__11.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr intPtr2 = intPtr;
 					// A zero pointer maps to null. Otherwise the object pool returns the wrapper
@@ -123,7 +123,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(QuestListUI._Start_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(QuestListUI._Start_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 			
@@ -134,7 +134,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exc = default(IntPtr);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(QuestListUI._Start_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(QuestListUI._Start_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					IntPtr intPtr2 = intPtr;
 					return (Object)((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Object>(intPtr2));
@@ -269,7 +269,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr_get_Show_Public_get_StateFlags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr_get_Show_Public_get_StateFlags_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// StateFlags comes back boxed and is read from the unboxed value. Callers get a
 				// copy, not a live view of the field.
@@ -292,7 +292,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
 			// stack holds the delegate. A null value is passed as a zero pointer.
 			void* ptr = stackalloc byte[1 * sizeof(IntPtr)];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr_add_EventRefreshUI_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr_add_EventRefreshUI_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
@@ -309,7 +309,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
 			IntPtr exc = default(IntPtr);
 			void* ptr = stackalloc byte[1 * sizeof(IntPtr)];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr_remove_EventRefreshUI_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr_remove_EventRefreshUI_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
@@ -321,7 +321,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
 			IntPtr exc = default(IntPtr);
 			// Returns the native coroutine enumerator. Unity drives it through MoveNext and
 			// Current. The result is null if the native side returns a zero pointer.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			return (Il2CppSystem.Collections.IEnumerator)((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2));
@@ -336,7 +336,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
@@ -349,7 +349,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
@@ -366,7 +366,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
 			// pointer.
 			void* ptr = stackalloc byte[1 * sizeof(IntPtr)];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(quest);
-			IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr_OnQuestsChange_Private_Void_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr_OnQuestsChange_Private_Void_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
@@ -378,7 +378,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr_RefreshUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr_RefreshUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
@@ -387,7 +387,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr_CollectQuests_Private_Il2CppReferenceArray_1_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr_CollectQuests_Private_Il2CppReferenceArray_1_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			// The result is null when the native call returns a zero pointer, so callers must
@@ -405,7 +405,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
 			void* ptr = stackalloc byte[2 * sizeof(IntPtr)];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(a);
 			*(IntPtr*)((byte*)ptr + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(b);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr_SortQuests_Private_Int32_Quest_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr_SortQuests_Private_Int32_Quest_Quest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The invoke result is boxed, so it is unboxed to read the comparison int. Negative,
 			// zero and positive follow the usual comparer convention for a before, equal to, or
@@ -418,7 +418,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
 		{
 			// The object was just allocated, so no separate null check on this precedes the call.
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(QuestListUI.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		

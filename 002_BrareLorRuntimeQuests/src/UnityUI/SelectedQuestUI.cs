@@ -54,7 +54,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
             IntPtr exception = IntPtr.Zero;
             // A native exception is returned through the out pointer rather than thrown, so it is
             // rethrown on the managed side right after the call.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_IEnumerator_0, self, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_IEnumerator_0, self, null, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result means the native method returned null; anything else is wrapped
             // through the object pool so the same native object maps to one wrapper.
@@ -67,7 +67,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, self, null, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -77,7 +77,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, self, null, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -94,7 +94,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
             // non-null.
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(journal);
             arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(quest);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSelectQuest_Private_Void_Journal_Quest_0, self, (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSelectQuest_Private_Void_Journal_Quest_0, self, (void**)arguments, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -105,7 +105,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
             IntPtr exception = IntPtr.Zero;
             IntPtr* arguments = stackalloc IntPtr[1];
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(quest);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnChangeQuest_Private_Void_Quest_0, self, (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnChangeQuest_Private_Void_Quest_0, self, (void**)arguments, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -114,7 +114,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
         public SelectedQuestUI() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SelectedQuestUI>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -205,7 +205,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, self, null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, self, null, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -214,7 +214,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, self, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, self, null, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // MoveNext returns the native bool boxed, so the result is unboxed and read in
                 // place; a null result here would be dereferenced, as no zero check is made.
@@ -227,7 +227,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
                 {
                     IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, self, null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, self, null, out exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
                 }
@@ -239,7 +239,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, self, null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, self, null, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -249,7 +249,7 @@ namespace BrareLor.Runtime.Quests.UnityUI
                 {
                     IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, self, null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, self, null, out exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
                 }

@@ -126,7 +126,7 @@ public class SelectedTaskUI : TTaskUI
         public unsafe void System_IDisposable_Dispose()
         {
             nint exc = 0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Any exception raised on the native side comes back through exc and is rethrown here
             // as a managed exception; skipping this check would silently drop native failures.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -136,7 +136,7 @@ public class SelectedTaskUI : TTaskUI
         public unsafe bool MoveNext()
         {
             nint exc = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native invoke returns a boxed Boolean, so the result must be unboxed before it
             // can be read as a bool.
@@ -150,7 +150,7 @@ public class SelectedTaskUI : TTaskUI
             get
             {
                 nint exc = 0;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
             }
@@ -161,7 +161,7 @@ public class SelectedTaskUI : TTaskUI
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             nint exc = 0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -172,7 +172,7 @@ public class SelectedTaskUI : TTaskUI
             get
             {
                 nint exc = 0;
-                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
             }
@@ -243,7 +243,7 @@ public class SelectedTaskUI : TTaskUI
     public unsafe Il2CppSystem.Collections.IEnumerator Start()
     {
         nint exc = 0;
-        nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value);
     }
@@ -253,7 +253,7 @@ public class SelectedTaskUI : TTaskUI
     public unsafe void OnEnable()
     {
         nint exc = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -262,7 +262,7 @@ public class SelectedTaskUI : TTaskUI
     public unsafe void OnDisable()
     {
         nint exc = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -278,7 +278,7 @@ public class SelectedTaskUI : TTaskUI
         nint exc = 0;
         // The native constructor still has to run after allocation; without it the native fields
         // keep their zeroed defaults.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
