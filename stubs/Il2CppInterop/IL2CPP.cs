@@ -169,11 +169,13 @@ namespace Il2CppInterop.Runtime
         {
             for (Type t = type; t != null && t != typeof(Il2CppObjectBase); t = t.BaseType)
             {
-                IntPtr klass = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(t).GetProperty("NativeClassPtr").GetValue(null);
+                IntPtr klass = Of(t);
                 if (klass != IntPtr.Zero) return klass;
             }
             return IntPtr.Zero;
         }
+
+        public static IntPtr Of(Type type) => (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr").GetValue(null);
     }
 
     public class Il2CppException : Exception

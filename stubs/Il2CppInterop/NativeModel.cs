@@ -17,6 +17,11 @@ namespace HostStandIn
         public string Name;
         public Type Managed;
         public readonly Dictionary<string, FieldSlot> Fields = new Dictionary<string, FieldSlot>();
+
+        /// <summary>The end of a value type's fields in its box (its fields lie in the box, not in the shared layout).</summary>
+        public int ValueEnd = NativeModel.ObjectHeader;
+
+        public bool IsValue => Managed != null && typeof(Il2CppSystem.ValueType).IsAssignableFrom(Managed);
     }
 
     internal sealed class FieldSlot
@@ -38,6 +43,10 @@ namespace HostStandIn
         public string Name;
         public MethodBase Managed;
         public bool Resolved;
+
+        /// <summary>For an instance of a generic method: its definition and the classes of its type arguments.</summary>
+        public MethodSlot Definition;
+        public IntPtr[] TypeArguments;
     }
 
     /// <summary>The stand-in runtime's tables: classes, fields, methods and the objects' memory.</summary>
@@ -117,21 +126,35 @@ namespace HostStandIn
             lock (Gate)
             {
                 if (owner.Fields.TryGetValue(name, out FieldSlot known)) return known.Handle;
-                Type type = MemberType(owner.Managed, name);
-                bool isReference = type == null || !type.IsValueType && !typeof(Il2CppSystem.ValueType).IsAssignableFrom(type);
-                int size = isReference ? IntPtr.Size : SizeOf(type);
-                FieldSlot slot = new FieldSlot
+            }
+            Type type = MemberType(owner.Managed, name);
+            bool isReference = type == null || IsReference(type);
+            int size = isReference ? IntPtr.Size : SizeOf(type);
+            int room = Math.Max(8, (type == null ? UnknownValueSize : size) + 7 & ~7);
+            lock (Gate)
+            {
+                if (owner.Fields.TryGetValue(name, out FieldSlot known)) return known.Handle;
+                FieldSlot slot = new FieldSlot { Handle = NewHandle(), Owner = owner, Name = name, Size = size, IsReference = isReference };
+                // A value type's fields follow one another in its own box. Every other field gets a
+                // slot of its own, so no two fields of a class or its bases share one.
+                if (owner.IsValue)
                 {
-                    Handle = NewHandle(), Owner = owner, Name = name, Size = size, IsReference = isReference,
-                    Offset = nextOffset,
-                };
-                // Each field gets a slot of its own, so no two fields of a class or its bases share one.
-                nextOffset += Math.Max(8, (type == null ? UnknownValueSize : size) + 7 & ~7);
+                    slot.Offset = owner.ValueEnd;
+                    owner.ValueEnd += room;
+                }
+                else
+                {
+                    slot.Offset = nextOffset;
+                    nextOffset += room;
+                }
                 owner.Fields[name] = slot;
                 FieldsByHandle[slot.Handle] = slot;
                 return slot.Handle;
             }
         }
+
+        /// <summary>A field of this type holds a pointer; wrappers of the game's value types are stored inline.</summary>
+        public static bool IsReference(Type type) => !type.IsValueType && !typeof(Il2CppSystem.ValueType).IsAssignableFrom(type);
 
         public static FieldSlot FieldSlot(IntPtr handle)
         {
@@ -174,7 +197,15 @@ namespace HostStandIn
         {
             if (type == null) return UnknownValueSize;
             if (type.IsByRef || type.IsPointer) return IntPtr.Size;
-            if (!type.IsValueType) return typeof(Il2CppSystem.ValueType).IsAssignableFrom(type) ? UnknownValueSize : IntPtr.Size;
+            if (typeof(Il2CppSystem.ValueType).IsAssignableFrom(type))
+            {
+                // The wrapper's static constructor names its fields; they make up the value.
+                ClassInfo info = type.ContainsGenericParameters ? null : Class(Il2CppInterop.Runtime.Il2CppClassPointerStore.Of(type));
+                if (info == null) return UnknownValueSize;
+                RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+                lock (Gate) return Math.Max(8, info.ValueEnd - ObjectHeader);
+            }
+            if (!type.IsValueType) return IntPtr.Size;
             if (type.IsEnum) type = Enum.GetUnderlyingType(type);
             if (type == typeof(bool)) return 1;
             if (type == typeof(char)) return 2;
@@ -198,7 +229,7 @@ namespace HostStandIn
                 if (!t.ContainsGenericParameters) RuntimeHelpers.RunClassConstructor(t.TypeHandle);
             }
             int size;
-            lock (Gate) size = nextOffset + UnknownValueSize;
+            lock (Gate) size = Math.Max(nextOffset, info?.ValueEnd ?? 0) + UnknownValueSize;
             IntPtr obj = (IntPtr)NativeMemory.AllocZeroed((nuint)size);
             *(IntPtr*)obj = klass;
             return obj;
@@ -266,6 +297,23 @@ namespace HostStandIn
             }
         }
 
+        /// <summary>One handle per generic method and list of type arguments (their classes).</summary>
+        public static IntPtr GenericMethod(IntPtr definition, IntPtr[] typeArguments)
+        {
+            MethodSlot generic = MethodSlot(definition);
+            string key = "<" + string.Join(",", typeArguments) + ">";
+            lock (Gate)
+            {
+                if (!MethodsByKey.TryGetValue(definition + key, out MethodSlot slot))
+                {
+                    slot = new MethodSlot { Handle = NewHandle(), Owner = generic?.Owner, Key = generic?.Key + key, Definition = generic, TypeArguments = typeArguments };
+                    MethodsByKey[definition + key] = slot;
+                    Methods[slot.Handle] = slot;
+                }
+                return slot.Handle;
+            }
+        }
+
         public static MethodSlot MethodSlot(IntPtr handle)
         {
             lock (Gate) return Methods.TryGetValue(handle, out MethodSlot slot) ? slot : null;
@@ -282,6 +330,11 @@ namespace HostStandIn
             if (slot.Resolved) return;
             slot.Resolved = true;
             slot.Name = slot.Key;
+            if (slot.Definition != null)
+            {
+                ResolveInstance(slot);
+                return;
+            }
             Type managed = slot.Owner?.Managed;
             if (managed == null) return;
             string fieldName = null;
@@ -332,6 +385,27 @@ namespace HostStandIn
             slot.Managed = best;
         }
 
+        /// <summary>A generic method's instance is named after its definition and its type arguments.</summary>
+        private static void ResolveInstance(MethodSlot slot)
+        {
+            Resolve(slot.Definition);
+            List<string> names = new List<string>();
+            List<Type> types = new List<Type>();
+            foreach (IntPtr argument in slot.TypeArguments)
+            {
+                ClassInfo info = Class(argument);
+                names.Add(info?.Name ?? "?");
+                types.Add(info?.Managed);
+            }
+            slot.Name = slot.Definition.Name + "<" + string.Join(",", names) + ">";
+            slot.Managed = slot.Definition.Managed;
+            if (slot.Managed is MethodInfo method && method.IsGenericMethodDefinition && method.GetGenericArguments().Length == types.Count && !types.Contains(null))
+            {
+                try { slot.Managed = method.MakeGenericMethod(types.ToArray()); }
+                catch (ArgumentException) { }
+            }
+        }
+
         private static IEnumerable<Type> Holders(Type managed)
         {
             yield return managed;
@@ -363,8 +437,10 @@ namespace HostStandIn
             if (!type.IsValueType)
             {
                 if (ptr == IntPtr.Zero) return null;
-                if (typeof(Il2CppObjectBase).IsAssignableFrom(type) && Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Owner(ptr) is object owner) return owner;
-                return ptr;
+                if (!typeof(Il2CppObjectBase).IsAssignableFrom(type)) return ptr;
+                // A value of the game's value types is passed unboxed: its box lies a header before it.
+                if (typeof(Il2CppSystem.ValueType).IsAssignableFrom(type) && Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Owner(ptr - ObjectHeader) is object boxed) return boxed;
+                return Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Owner(ptr) ?? (object)ptr;
             }
             if (ptr == IntPtr.Zero) return Activator.CreateInstance(type);
             return typeof(NativeModel).GetMethod(nameof(Read), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(type).Invoke(null, new object[] { ptr });

@@ -108,10 +108,9 @@ namespace Il2CppSystem.Reflection
         /// <summary>One method handle per generic method and argument list.</summary>
         public MethodInfo MakeGenericMethod(Il2CppReferenceArray<Type> typeArguments)
         {
-            MethodSlot slot = NativeModel.MethodSlot(Handle);
-            List<string> names = new List<string>();
-            foreach (Type argument in typeArguments) names.Add(argument.FullName);
-            return Of(NativeModel.Method(slot.Owner.Handle, slot.Key + "<" + string.Join(",", names) + ">"));
+            List<IntPtr> classes = new List<IntPtr>();
+            foreach (Type argument in typeArguments) classes.Add(argument.ClassHandle);
+            return Of(NativeModel.GenericMethod(Handle, classes.ToArray()));
         }
     }
 }
