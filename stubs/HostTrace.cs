@@ -22,7 +22,25 @@ namespace HostStandIn
 
         public override string ToString()
         {
-            return $"{Class}.{Method}({string.Join(", ", Arguments.Select(a => a ?? "null"))}) on {Target ?? "static"}";
+            return $"{Class}.{Method}({string.Join(", ", Arguments.Select(Describe))}) on {(Target == null ? "static" : Describe(Target))}";
+        }
+
+        /// <summary>
+        /// A value as the trace prints it. A wrapper is named by its type: its own ToString may
+        /// be a host call itself; the stand-in's classes describe themselves.
+        /// </summary>
+        public static string Describe(object value)
+        {
+            switch (value)
+            {
+                case null: return "null";
+                case string text: return "\"" + text + "\"";
+                case System.IntPtr pointer: return "0x" + pointer.ToString("x");
+                case Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase wrapper:
+                    bool described = wrapper.GetType().GetMethod("ToString", System.Type.EmptyTypes).DeclaringType.Assembly == typeof(HostCall).Assembly;
+                    return described ? wrapper.ToString() : wrapper.GetType().Name;
+                default: return value.ToString();
+            }
         }
     }
 

@@ -47,7 +47,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppStructArray(long size) : base(Allocate(size, sizeof(T))) { }
 
-        public Il2CppStructArray(T[] array) : this(array.Length)
+        public Il2CppStructArray(T[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++) this[i] = array[i];
         }
@@ -67,7 +67,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppReferenceArray(long size) : base(Allocate(size, IntPtr.Size)) { }
 
-        public Il2CppReferenceArray(T[] array) : this(array.Length)
+        public Il2CppReferenceArray(T[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++) this[i] = array[i];
         }
@@ -87,7 +87,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppStringArray(long size) : base(Allocate(size, IntPtr.Size)) { }
 
-        public Il2CppStringArray(string[] array) : this(array.Length)
+        public Il2CppStringArray(string[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++) this[i] = array[i];
         }

@@ -105,7 +105,7 @@ namespace HostStandIn
         public static string NameOf(Type type)
         {
             string ns = type.Namespace ?? "";
-            if (ns.StartsWith("Il2CppSystem")) ns = ns.Substring(3);
+            if (ns.StartsWith("Il2CppSystem")) ns = ns.Substring("Il2Cpp".Length);
             string name = type.Name;
             if (type.IsGenericType)
             {
@@ -363,7 +363,7 @@ namespace HostStandIn
             slot.Name = name == "_ctor" ? ".ctor" : name;
             const BindingFlags members = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
             MethodBase best = null;
-            int bestScore = -1;
+            int bestScore = int.MinValue;
             List<MethodBase> candidates = new List<MethodBase>();
             candidates.AddRange(managed.GetMethods(members));
             candidates.AddRange(managed.GetConstructors(members));
