@@ -66,7 +66,7 @@ namespace Il2CppSystem
         public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
         {
             List<string> names = new List<string>();
-            foreach (Type argument in typeArguments) names.Add(NativeModel.Class(argument.ClassHandle)?.Name ?? "?");
+            foreach (Type argument in typeArguments) names.Add(argument == null ? "?" : NativeModel.Class(argument.ClassHandle)?.Name ?? "?");
             ClassInfo definition = NativeModel.Class(ClassHandle);
             ClassInfo instance = NativeModel.Class(definition.Name + "[" + string.Join(",", names) + "]");
             return internal_from_handle(instance.TypeHandle);
@@ -109,7 +109,7 @@ namespace Il2CppSystem.Reflection
         public MethodInfo MakeGenericMethod(Il2CppReferenceArray<Type> typeArguments)
         {
             List<IntPtr> classes = new List<IntPtr>();
-            foreach (Type argument in typeArguments) classes.Add(argument.ClassHandle);
+            foreach (Type argument in typeArguments) classes.Add(argument?.ClassHandle ?? IntPtr.Zero);
             return Of(NativeModel.GenericMethod(Handle, classes.ToArray()));
         }
     }
