@@ -66,7 +66,7 @@ namespace Il2CppSystem
         public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
         {
             List<string> names = new List<string>();
-            foreach (Type argument in typeArguments) names.Add(NativeModel.Class(argument.ClassHandle)?.Name ?? "?");
+            foreach (Type argument in typeArguments) names.Add(argument == null ? "?" : NativeModel.Class(argument.ClassHandle)?.Name ?? "?");
             ClassInfo definition = NativeModel.Class(ClassHandle);
             ClassInfo instance = NativeModel.Class(definition.Name + "[" + string.Join(",", names) + "]");
             return internal_from_handle(instance.TypeHandle);
@@ -108,10 +108,9 @@ namespace Il2CppSystem.Reflection
         /// <summary>One method handle per generic method and argument list.</summary>
         public MethodInfo MakeGenericMethod(Il2CppReferenceArray<Type> typeArguments)
         {
-            MethodSlot slot = NativeModel.MethodSlot(Handle);
-            List<string> names = new List<string>();
-            foreach (Type argument in typeArguments) names.Add(argument.FullName);
-            return Of(NativeModel.Method(slot.Owner.Handle, slot.Key + "<" + string.Join(",", names) + ">"));
+            List<IntPtr> classes = new List<IntPtr>();
+            foreach (Type argument in typeArguments) classes.Add(argument?.ClassHandle ?? IntPtr.Zero);
+            return Of(NativeModel.GenericMethod(Handle, classes.ToArray()));
         }
     }
 }
