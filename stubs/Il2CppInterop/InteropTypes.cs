@@ -8,9 +8,18 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Il2CppInterop.Runtime.InteropTypes
 {
-    public class Il2CppObjectBase
+    /// <summary>
+    /// The game's attribute classes are wrappers too, and the managed classes apply them as C#
+    /// attributes, so the stand-in's wrapper base is an attribute class; wrappers keep reference
+    /// equality all the same.
+    /// </summary>
+    public class Il2CppObjectBase : Attribute
     {
         private IntPtr pointer;
+
+        public override bool Equals(object obj) => ReferenceEquals(this, obj);
+
+        public override int GetHashCode() => System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this);
 
         public IntPtr Pointer => pointer;
 

@@ -31,9 +31,8 @@ namespace Il2CppSystem.Threading.Tasks
         public static Task Delay(TimeSpan delay) => new Task(System.Threading.Tasks.Task.Delay(delay));
 
         public static YieldAwaitable Yield() => new YieldAwaitable();
-
-        public TaskAwaiter GetAwaiter() => new TaskAwaiter(this);
     }
+
 
     [System.Runtime.CompilerServices.AsyncMethodBuilder(typeof(AsyncTaskMethodBuilder<>))]
     public class Task<TResult> : Task
@@ -43,8 +42,6 @@ namespace Il2CppSystem.Threading.Tasks
         internal Task(System.Threading.Tasks.Task<TResult> managed) : base(managed) { }
 
         internal TResult Result => Managed is System.Threading.Tasks.Task<TResult> task ? task.GetAwaiter().GetResult() : default;
-
-        public new TaskAwaiter<TResult> GetAwaiter() => new TaskAwaiter<TResult>(this);
     }
 }
 
@@ -216,4 +213,16 @@ namespace Il2CppSystem.Runtime.CompilerServices
 
         public void SetException(Exception exception) => builder.SetException(exception);
     }
+}
+
+/// <summary>
+/// Awaiting a task: a host call with no native body returns no task, and awaiting that
+/// completes at once, so GetAwaiter takes a null task. In the global namespace, so every
+/// file that awaits a host task finds it.
+/// </summary>
+public static class TaskAwaiting
+{
+    public static Il2CppSystem.Runtime.CompilerServices.TaskAwaiter GetAwaiter(this Il2CppSystem.Threading.Tasks.Task task) => new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(task);
+
+    public static Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<TResult> GetAwaiter<TResult>(this Il2CppSystem.Threading.Tasks.Task<TResult> task) => new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<TResult>(task);
 }
