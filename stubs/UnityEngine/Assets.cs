@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine's assets (AudioClip, Sprite, Texture, Texture2D, Material,
-// AnimationClip, AnimationCurve): named objects that hold what scripts set on them; nothing is
-// loaded, decoded or drawn.
+// AnimationClip, AnimationCurve): named objects of the types the files hold; nothing is loaded,
+// decoded or drawn.
 using System;
 
 namespace UnityEngine
@@ -10,8 +10,6 @@ namespace UnityEngine
         public AudioClip(IntPtr pointer) : base(pointer) { }
 
         public AudioClip() : base() { }
-
-        public float length { get; set; }
     }
 
     public class Texture : Object
@@ -19,20 +17,13 @@ namespace UnityEngine
         public Texture(IntPtr pointer) : base(pointer) { }
 
         public Texture() : base() { }
-
-        public virtual int width { get; set; }
-        public virtual int height { get; set; }
     }
 
     public class Texture2D : Texture
     {
         public Texture2D(IntPtr pointer) : base(pointer) { }
 
-        public Texture2D(int width, int height) : base()
-        {
-            this.width = width;
-            this.height = height;
-        }
+        public Texture2D() : base() { }
     }
 
     public class Sprite : Object
@@ -40,8 +31,6 @@ namespace UnityEngine
         public Sprite(IntPtr pointer) : base(pointer) { }
 
         public Sprite() : base() { }
-
-        public Texture2D texture { get; set; }
     }
 
     public class Material : Object
@@ -49,8 +38,6 @@ namespace UnityEngine
         public Material(IntPtr pointer) : base(pointer) { }
 
         public Material() : base() { }
-
-        public Color color { get; set; } = Color.white;
     }
 
     public class AnimationClip : Object
@@ -58,8 +45,6 @@ namespace UnityEngine
         public AnimationClip(IntPtr pointer) : base(pointer) { }
 
         public AnimationClip() : base() { }
-
-        public float length { get; set; }
     }
 
     public class AnimationCurve : Il2CppSystem.Object

@@ -1,6 +1,5 @@
 // Stand-in for the Unity engine's built-in components (Animator, Light, AudioSource, CanvasGroup,
-// Camera, Renderer, Collider, Rigidbody ...): the state that scripts read and write, no rendering,
-// physics simulation or sound output.
+// Collider): the state that scripts read and write, with no rendering, physics or sound output.
 using System;
 using System.Collections.Generic;
 
@@ -15,8 +14,6 @@ namespace UnityEngine
         public Animator(IntPtr pointer) : base(pointer) { }
 
         public Animator() : base() { }
-
-        public float speed { get; set; } = 1f;
 
         private T Get<T>(string name) => parameters.TryGetValue(name, out object value) && value is T typed ? typed : default;
 
@@ -34,27 +31,17 @@ namespace UnityEngine
         public void SetLayerWeight(int layerIndex, float weight) => layerWeights[layerIndex] = weight;
     }
 
-    public enum LightType
-    {
-        Spot = 0,
-        Directional = 1,
-        Point = 2,
-        Area = 3,
-    }
-
     public class Light : Behaviour
     {
         public Light(IntPtr pointer) : base(pointer) { }
 
         public Light() : base() { }
 
-        public LightType type { get; set; } = LightType.Point;
         public float intensity { get; set; } = 1f;
-        public float range { get; set; } = 10f;
         public Color color { get; set; } = Color.white;
     }
 
-    /// <summary>A sound source: what it plays and how, no sound output.</summary>
+    /// <summary>A sound source: what it plays and how; nothing is heard.</summary>
     public class AudioSource : Behaviour
     {
         private bool playing;
@@ -66,24 +53,11 @@ namespace UnityEngine
         public AudioClip clip { get; set; }
         public float volume { get; set; } = 1f;
         public float pitch { get; set; } = 1f;
-        public bool loop { get; set; }
-        public bool mute { get; set; }
-        public float time { get; set; }
         public bool isPlaying => playing && isActiveAndEnabled;
 
-        public void Play()
-        {
-            time = 0;
-            playing = clip != null;
-        }
+        public void Play() => playing = clip != null;
 
-        public void Stop()
-        {
-            time = 0;
-            playing = false;
-        }
-
-        public void Pause() => playing = false;
+        public void Stop() => playing = false;
     }
 
     public class CanvasGroup : Behaviour
@@ -93,43 +67,6 @@ namespace UnityEngine
         public CanvasGroup() : base() { }
 
         public float alpha { get; set; } = 1f;
-        public bool interactable { get; set; } = true;
-        public bool blocksRaycasts { get; set; } = true;
-    }
-
-    public class Camera : Behaviour
-    {
-        public Camera(IntPtr pointer) : base(pointer) { }
-
-        public Camera() : base() { }
-
-        public float fieldOfView { get; set; } = 60f;
-        public bool orthographic { get; set; }
-        public float orthographicSize { get; set; } = 5f;
-
-        /// <summary>The first enabled camera tagged MainCamera.</summary>
-        public static Camera main
-        {
-            get
-            {
-                foreach (Camera camera in FindObjectsOfType<Camera>())
-                {
-                    if (camera.CompareTag("MainCamera")) return camera;
-                }
-                return null;
-            }
-        }
-    }
-
-    public class Renderer : Component
-    {
-        public Renderer(IntPtr pointer) : base(pointer) { }
-
-        public Renderer() : base() { }
-
-        public bool enabled { get; set; } = true;
-        public Material material { get; set; }
-        public Material sharedMaterial { get => material; set => material = value; }
     }
 
     public class Collider : Component
@@ -137,9 +74,6 @@ namespace UnityEngine
         public Collider(IntPtr pointer) : base(pointer) { }
 
         public Collider() : base() { }
-
-        public bool enabled { get; set; } = true;
-        public bool isTrigger { get; set; }
     }
 
     public class MeshCollider : Collider
@@ -147,38 +81,5 @@ namespace UnityEngine
         public MeshCollider(IntPtr pointer) : base(pointer) { }
 
         public MeshCollider() : base() { }
-
-        public bool convex { get; set; }
-    }
-
-    /// <summary>A body's flags; with no simulation a body stays awake until put to sleep.</summary>
-    public class Rigidbody : Component
-    {
-        private bool sleeping;
-
-        public Rigidbody(IntPtr pointer) : base(pointer) { }
-
-        public Rigidbody() : base() { }
-
-        public bool isKinematic { get; set; }
-        public float mass { get; set; } = 1f;
-        public bool IsSleeping() => sleeping;
-        public void Sleep() => sleeping = true;
-        public void WakeUp() => sleeping = false;
-    }
-
-    public class Rigidbody2D : Component
-    {
-        private bool sleeping;
-
-        public Rigidbody2D(IntPtr pointer) : base(pointer) { }
-
-        public Rigidbody2D() : base() { }
-
-        public bool isKinematic { get; set; }
-        public float mass { get; set; } = 1f;
-        public bool IsSleeping() => sleeping;
-        public void Sleep() => sleeping = true;
-        public void WakeUp() => sleeping = false;
     }
 }

@@ -62,8 +62,6 @@ namespace UnityEngine
             if (!IsNull(obj)) obj.HostDestroy();
         }
 
-        public static void DestroyImmediate(Object obj) => Destroy(obj);
-
         internal virtual void HostDestroy() => isDestroyed = true;
 
         /// <summary>
@@ -102,7 +100,6 @@ namespace UnityEngine
         {
             for (Type type = from.GetType(); type != stop && type != null; type = type.BaseType)
             {
-                if (type == typeof(MonoBehaviour) || type == typeof(Transform)) continue;
                 foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
                     object value = field.GetValue(from);
@@ -116,28 +113,6 @@ namespace UnityEngine
         {
             GameObject gameObject = target as GameObject ?? (target as Component)?.gameObject;
             if (gameObject != null) SceneManager.MoveToDontDestroyOnLoad(gameObject.transform.root.gameObject);
-        }
-
-        public static T FindObjectOfType<T>() where T : Object
-        {
-            T[] found = FindObjectsOfType<T>();
-            return found.Length > 0 ? found[0] : null;
-        }
-
-        /// <summary>The active objects of the loaded scenes that are, or hold a component that is, a T.</summary>
-        public static T[] FindObjectsOfType<T>() where T : Object
-        {
-            List<T> found = new List<T>();
-            foreach (GameObject gameObject in SceneManager.LiveObjects())
-            {
-                if (!gameObject.activeInHierarchy) continue;
-                if (gameObject is T self) found.Add(self);
-                foreach (Component component in gameObject.ComponentList)
-                {
-                    if (component is T match && (component is not Behaviour behaviour || behaviour.enabled)) found.Add(match);
-                }
-            }
-            return found.ToArray();
         }
     }
 
@@ -159,11 +134,6 @@ namespace UnityEngine
             SceneManager.Register(this);
         }
 
-        public GameObject(string name, params Type[] components) : this(name)
-        {
-            foreach (Type type in components) AddComponent(type);
-        }
-
         internal List<Component> ComponentList
         {
             get
@@ -181,8 +151,6 @@ namespace UnityEngine
                 return transformComponent;
             }
         }
-
-        public GameObject gameObject => this;
 
         public Scene scene => new Scene(sceneHandle);
 
@@ -254,7 +222,8 @@ namespace UnityEngine
             GameObject copy = new GameObject(parent == null ? source.name + "(Clone)" : source.name) { active = source.active, tagName = source.tagName, layer = source.layer };
             if (parent == null)
             {
-                copy.transform.SetPositionAndRotation(source.transform.position, source.transform.rotation);
+                copy.transform.position = source.transform.position;
+                copy.transform.rotation = source.transform.rotation;
                 copy.transform.localScale = source.transform.lossyScale;
             }
             else
@@ -282,21 +251,6 @@ namespace UnityEngine
             return default;
         }
 
-        public Component GetComponent(Type type)
-        {
-            foreach (Component component in ComponentList)
-            {
-                if (type.IsInstanceOfType(component)) return component;
-            }
-            return null;
-        }
-
-        public bool TryGetComponent<T>(out T component)
-        {
-            component = GetComponent<T>();
-            return component != null;
-        }
-
         public T[] GetComponents<T>()
         {
             List<T> found = new List<T>();
@@ -320,22 +274,6 @@ namespace UnityEngine
             if (!includeInactive && !activeInHierarchy) return;
             found.AddRange(GetComponents<T>());
             foreach (Transform child in transform.Children) child.gameObject.CollectInChildren(found, includeInactive);
-        }
-
-        public T GetComponentInChildren<T>(bool includeInactive = false)
-        {
-            T[] found = GetComponentsInChildren<T>(includeInactive);
-            return found.Length > 0 ? found[0] : default;
-        }
-
-        public T GetComponentInParent<T>()
-        {
-            for (Transform t = transform; t != null; t = t.parent)
-            {
-                T found = t.gameObject.GetComponent<T>();
-                if (found != null) return found;
-            }
-            return default;
         }
 
         // MESSAGES -------------------------------------------------------------------------------
@@ -376,9 +314,9 @@ namespace UnityEngine
                 if (component is MonoBehaviour behaviour) Messages.Send(behaviour, "OnDestroy");
             }
             foreach (Transform child in transform.Children) child.gameObject.HostDestroy();
-            transform.SetParent(null, false);
-            foreach (Component component in components) component.isDestroyed = true;
             base.HostDestroy();
+            foreach (Component component in components) component.isDestroyed = true;
+            transform.SetParent(null, false);
             SceneManager.Unregister(this);
         }
     }
@@ -404,31 +342,7 @@ namespace UnityEngine
             }
         }
 
-        public string tag
-        {
-            get => owner.tag;
-            set => owner.tag = value;
-        }
-
-        public bool CompareTag(string tag) => owner.CompareTag(tag);
-
         public T GetComponent<T>() => owner.GetComponent<T>();
-
-        public Component GetComponent(Type type) => owner.GetComponent(type);
-
-        public bool TryGetComponent<T>(out T component) => owner.TryGetComponent(out component);
-
-        public T[] GetComponents<T>() => owner.GetComponents<T>();
-
-        public T GetComponentInChildren<T>(bool includeInactive = false) => owner.GetComponentInChildren<T>(includeInactive);
-
-        public T[] GetComponentsInChildren<T>(bool includeInactive = false) => owner.GetComponentsInChildren<T>(includeInactive);
-
-        public T GetComponentInParent<T>() => owner.GetComponentInParent<T>();
-
-        public void SendMessage(string methodName, SendMessageOptions options = SendMessageOptions.RequireReceiver) => owner.SendMessage(methodName, options);
-
-        public void BroadcastMessage(string methodName, SendMessageOptions options = SendMessageOptions.RequireReceiver) => owner.BroadcastMessage(methodName, options);
 
         internal override void HostDestroy()
         {

@@ -13,8 +13,6 @@ namespace HostStandIn
         /// <summary>Set by Application.Quit.</summary>
         public static bool QuitRequested { get; set; }
 
-        public static int ExitCode { get; set; }
-
         /// <summary>Starts the next frame: Time.frameCount goes up by one and the clocks by <paramref name="unscaledDeltaTime"/> (scaled by Time.timeScale).</summary>
         public static void Frame(float unscaledDeltaTime = 1f / 60f)
         {

@@ -25,8 +25,6 @@ namespace UnityEngine.InputSystem
         public InputControl(IntPtr pointer) : base(pointer) { }
 
         protected InputControl() : base() { }
-
-        public string name { get; internal set; }
     }
 
     public abstract class InputControl<TValue> : InputControl where TValue : struct
@@ -53,18 +51,16 @@ namespace UnityEngine.InputSystem
 
         private Keyboard() : base() { }
 
-        public static Keyboard current { get; internal set; } = new Keyboard { name = "Keyboard" };
+        public static Keyboard current { get; internal set; } = new Keyboard();
 
         public KeyControl this[Key key]
         {
             get
             {
-                if (!keys.TryGetValue(key, out KeyControl control)) keys[key] = control = new KeyControl(key);
+                if (!keys.TryGetValue(key, out KeyControl control)) keys[key] = control = new KeyControl();
                 return control;
             }
         }
-
-        public KeyControl spaceKey => this[Key.Space];
     }
 
     public class Mouse : InputDevice
@@ -75,12 +71,12 @@ namespace UnityEngine.InputSystem
 
         public static Mouse current { get; internal set; } = new Mouse();
 
-        public ButtonControl leftButton { get; } = new ButtonControl("leftButton");
-        public ButtonControl rightButton { get; } = new ButtonControl("rightButton");
-        public ButtonControl middleButton { get; } = new ButtonControl("middleButton");
-        public Vector2Control position { get; } = new Vector2Control("position");
-        public Vector2Control delta { get; } = new Vector2Control("delta");
-        public Vector2Control scroll { get; } = new Vector2Control("scroll");
+        public ButtonControl leftButton { get; } = new ButtonControl();
+        public ButtonControl rightButton { get; } = new ButtonControl();
+        public ButtonControl middleButton { get; } = new ButtonControl();
+        public Vector2Control position { get; } = new Vector2Control();
+        public Vector2Control delta { get; } = new Vector2Control();
+        public Vector2Control scroll { get; } = new Vector2Control();
     }
 
     public class Gamepad : InputDevice
@@ -98,13 +94,13 @@ namespace UnityEngine.InputSystem
         {
             get
             {
-                if (!buttons.TryGetValue(button, out ButtonControl control)) buttons[button] = control = new ButtonControl(button.ToString());
+                if (!buttons.TryGetValue(button, out ButtonControl control)) buttons[button] = control = new ButtonControl();
                 return control;
             }
         }
 
-        public Vector2Control leftStick { get; } = new Vector2Control("leftStick");
-        public Vector2Control rightStick { get; } = new Vector2Control("rightStick");
+        public Vector2Control leftStick { get; } = new Vector2Control();
+        public Vector2Control rightStick { get; } = new Vector2Control();
     }
 
     public class Touchscreen : InputDevice
@@ -118,30 +114,17 @@ namespace UnityEngine.InputSystem
         public TouchControl primaryTouch { get; } = new TouchControl();
     }
 
-    public enum InputActionType
-    {
-        Value = 0,
-        Button = 1,
-        PassThrough = 2,
-    }
-
     /// <summary>An action whose button state and value HostStandIn.EngineDriver sets; it reads only while enabled.</summary>
     public class InputAction : Il2CppSystem.Object
     {
-        internal readonly ButtonControl button = new ButtonControl("action");
+        internal readonly ButtonControl button = new ButtonControl();
         internal object value;
 
         public InputAction(IntPtr pointer) : base(pointer) { }
 
-        public InputAction(string name = null, InputActionType type = InputActionType.Value) : base()
-        {
-            this.name = name;
-            this.type = type;
-        }
+        public InputAction(string name = null) : base() { this.name = name; }
 
         public string name { get; }
-
-        public InputActionType type { get; }
 
         public bool enabled { get; private set; }
 
@@ -163,18 +146,10 @@ namespace UnityEngine.InputSystem
 
         public bool WasReleasedThisFrame() => enabled && button.wasReleasedThisFrame;
 
-        public bool triggered => WasPressedThisFrame();
-
-        /// <summary>The action's state handed to its callbacks (a reference-holding value, boxed as the wrappers see it).</summary>
+        /// <summary>The state handed to an action's callbacks: a value holding references, so boxed as the wrappers see it.</summary>
         public class CallbackContext : Il2CppSystem.ValueType
         {
             public CallbackContext(IntPtr pointer) : base(pointer) { }
-
-            public CallbackContext(InputAction action) : base() { this.action = action; }
-
-            public InputAction action { get; }
-
-            public TValue ReadValue<TValue>() where TValue : struct => action == null ? default : action.ReadValue<TValue>();
         }
     }
 
@@ -205,7 +180,7 @@ namespace UnityEngine.InputSystem.Controls
 
         public ButtonControl(IntPtr pointer) : base(pointer) { }
 
-        internal ButtonControl(string name) : base() { this.name = name; }
+        internal ButtonControl() : base() { }
 
         public bool isPressed => pressed;
 
@@ -220,9 +195,7 @@ namespace UnityEngine.InputSystem.Controls
     {
         public KeyControl(IntPtr pointer) : base(pointer) { }
 
-        internal KeyControl(Key key) : base(key.ToString()) { keyCode = key; }
-
-        public Key keyCode { get; }
+        internal KeyControl() : base() { }
     }
 
     public class Vector2Control : InputControl<Vector2>
@@ -231,7 +204,7 @@ namespace UnityEngine.InputSystem.Controls
 
         public Vector2Control(IntPtr pointer) : base(pointer) { }
 
-        internal Vector2Control(string name) : base() { this.name = name; }
+        internal Vector2Control() : base() { }
 
         public override Vector2 ReadValue() => value;
     }
@@ -240,10 +213,10 @@ namespace UnityEngine.InputSystem.Controls
     {
         public TouchControl(IntPtr pointer) : base(pointer) { }
 
-        internal TouchControl() : base() { name = "primaryTouch"; }
+        internal TouchControl() : base() { }
 
-        public ButtonControl press { get; } = new ButtonControl("press");
-        public Vector2Control position { get; } = new Vector2Control("position");
+        public ButtonControl press { get; } = new ButtonControl();
+        public Vector2Control position { get; } = new Vector2Control();
     }
 }
 

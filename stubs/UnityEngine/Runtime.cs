@@ -21,18 +21,10 @@ namespace UnityEngine
 
     public static class Application
     {
-        public static bool isPlaying { get; internal set; } = true;
-
         public static string version { get; internal set; } = "1.0";
 
-        /// <summary>Asks the player to quit: the stand-in keeps the request (see HostStandIn.EngineDriver).</summary>
-        public static void Quit() => Quit(0);
-
-        public static void Quit(int exitCode)
-        {
-            HostStandIn.EngineDriver.QuitRequested = true;
-            HostStandIn.EngineDriver.ExitCode = exitCode;
-        }
+        /// <summary>Asks the player to quit: the stand-in keeps the request (HostStandIn.EngineDriver.QuitRequested).</summary>
+        public static void Quit() => HostStandIn.EngineDriver.QuitRequested = true;
     }
 
     /// <summary>The player's preferences, kept in memory: one value per key, of the type last set.</summary>
@@ -86,8 +78,6 @@ namespace UnityEngine
         public static implicit operator PropertyName(string name) => new PropertyName(name);
         public static bool operator ==(PropertyName a, PropertyName b) => a.id == b.id;
         public static bool operator !=(PropertyName a, PropertyName b) => a.id != b.id;
-
-        public static bool IsNullOrEmpty(PropertyName prop) => prop.id == 0;
 
         public bool Equals(PropertyName other) => id == other.id;
         public override bool Equals(object obj) => obj is PropertyName other && Equals(other);

@@ -16,10 +16,6 @@ namespace UnityEngine
         internal bool done;
 
         public bool isDone => done;
-
-        public float progress => done ? 1f : 0f;
-
-        public bool allowSceneActivation { get; set; } = true;
     }
 }
 
@@ -51,8 +47,6 @@ namespace UnityEngine.SceneManagement
         public int buildIndex => Data == null ? -1 : SceneUtility.GetBuildIndexByScenePath(Data.Path);
 
         public bool isLoaded => Data?.IsLoaded ?? false;
-
-        public int rootCount => GetRootGameObjects().Length;
 
         public GameObject[] GetRootGameObjects()
         {
@@ -148,21 +142,9 @@ namespace UnityEngine.SceneManagement
 
         public static Scene GetActiveScene() => new Scene(active?.Handle ?? 0);
 
-        public static bool SetActiveScene(Scene scene)
-        {
-            SceneData data = scenes.Find(s => s.Handle == scene.handle);
-            if (data == null) return false;
-            active = data;
-            return true;
-        }
-
         public static Scene GetSceneAt(int index) => new Scene(scenes[index].Handle);
 
         public static Scene GetSceneByName(string name) => new Scene(scenes.Find(s => s.Name == name)?.Handle ?? 0);
-
-        public static Scene GetSceneByPath(string scenePath) => new Scene(scenes.Find(s => s.Path == scenePath)?.Handle ?? 0);
-
-        public static Scene GetSceneByBuildIndex(int buildIndex) => GetSceneByPath(SceneUtility.GetScenePathByBuildIndex(buildIndex));
 
         /// <summary>Loads a scene of the build's list; Single first unloads every loaded scene.</summary>
         public static void LoadScene(string sceneName, LoadSceneMode mode = LoadSceneMode.Single) => LoadScene(SceneUtility.GetBuildIndexByScenePath(sceneName), mode);
@@ -205,10 +187,6 @@ namespace UnityEngine.SceneManagement
             if (active == data) active = scenes[0];
             return new AsyncOperation { done = true };
         }
-
-        public static AsyncOperation UnloadSceneAsync(string sceneName) => UnloadSceneAsync(GetSceneByName(sceneName).IsValid() ? GetSceneByName(sceneName) : GetSceneByPath(sceneName));
-
-        public static AsyncOperation UnloadSceneAsync(int sceneBuildIndex) => UnloadSceneAsync(GetSceneByBuildIndex(sceneBuildIndex));
 
         private static void Close(SceneData scene)
         {

@@ -1,7 +1,6 @@
 // Stand-in for the Unity engine's Transform and RectTransform: local position, rotation and scale
 // under a parent, with the world values and point and direction transforms computed from them.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -12,7 +11,7 @@ namespace UnityEngine
         Self = 1,
     }
 
-    public class Transform : Component, IEnumerable
+    public class Transform : Component
     {
         private readonly List<Transform> children = new List<Transform>();
         private Transform parentTransform;
@@ -60,12 +59,6 @@ namespace UnityEngine
             set => scale0 = value;
         }
 
-        public Vector3 localEulerAngles
-        {
-            get => rotation0.eulerAngles;
-            set => rotation0 = Quaternion.Euler(value);
-        }
-
         // WORLD ----------------------------------------------------------------------------------
 
         public Vector3 position
@@ -80,31 +73,7 @@ namespace UnityEngine
             set => rotation0 = parentTransform == null ? value : Quaternion.Inverse(parentTransform.rotation) * value;
         }
 
-        public Vector3 eulerAngles
-        {
-            get => rotation.eulerAngles;
-            set => rotation = Quaternion.Euler(value);
-        }
-
         public Vector3 lossyScale => parentTransform == null ? scale0 : Vector3.Scale(parentTransform.lossyScale, scale0);
-
-        public Vector3 forward
-        {
-            get => rotation * Vector3.forward;
-            set => rotation = Quaternion.LookRotation(value);
-        }
-
-        public Vector3 right
-        {
-            get => rotation * Vector3.right;
-            set => rotation = Quaternion.FromToRotation(Vector3.right, value);
-        }
-
-        public Vector3 up
-        {
-            get => rotation * Vector3.up;
-            set => rotation = Quaternion.FromToRotation(Vector3.up, value);
-        }
 
         public Vector3 TransformPoint(Vector3 point)
         {
@@ -120,31 +89,7 @@ namespace UnityEngine
 
         public Vector3 TransformDirection(Vector3 direction) => rotation * direction;
 
-        public Vector3 InverseTransformDirection(Vector3 direction) => Quaternion.Inverse(rotation) * direction;
-
-        public Vector3 TransformVector(Vector3 vector) => TransformPoint(vector) - TransformPoint(Vector3.zero);
-
-        public Vector3 InverseTransformVector(Vector3 vector) => InverseTransformPoint(vector) - InverseTransformPoint(Vector3.zero);
-
         private static Vector3 Divide(Vector3 a, Vector3 b) => new Vector3(b.x != 0 ? a.x / b.x : 0, b.y != 0 ? a.y / b.y : 0, b.z != 0 ? a.z / b.z : 0);
-
-        public void SetPositionAndRotation(Vector3 position, Quaternion rotation)
-        {
-            this.position = position;
-            this.rotation = rotation;
-        }
-
-        public void Translate(Vector3 translation, Space relativeTo = Space.Self)
-        {
-            position += relativeTo == Space.World ? translation : TransformDirection(translation);
-        }
-
-        public void Rotate(Vector3 eulers, Space relativeTo = Space.Self)
-        {
-            Quaternion turn = Quaternion.Euler(eulers);
-            if (relativeTo == Space.Self) rotation0 = rotation0 * turn;
-            else rotation = turn * rotation;
-        }
 
         /// <summary>Turns the forward axis toward the target, the up axis leaning to <paramref name="worldUp"/>.</summary>
         public void LookAt(Vector3 worldPosition, Vector3 worldUp)
@@ -173,8 +118,6 @@ namespace UnityEngine
 
         public Transform GetChild(int index) => children[index];
 
-        public int GetSiblingIndex() => parentTransform == null ? 0 : parentTransform.children.IndexOf(this);
-
         public bool IsChildOf(Transform parent)
         {
             for (Transform t = this; t != null; t = t.parentTransform)
@@ -182,16 +125,6 @@ namespace UnityEngine
                 if (t == parent) return true;
             }
             return false;
-        }
-
-        public Transform Find(string name)
-        {
-            Transform found = this;
-            foreach (string part in name.Split('/'))
-            {
-                found = found?.children.Find(child => child.name == part);
-            }
-            return found;
         }
 
         public void SetParent(Transform parent) => SetParent(parent, true);
@@ -217,13 +150,6 @@ namespace UnityEngine
             if (parent?.gameObject != null) SceneManagement.SceneManager.MoveToScene(gameObject, parent.gameObject.sceneHandle);
             if (wasActive != gameObject.activeInHierarchy && gameObject.activeSelf) gameObject.ActiveChanged(!wasActive);
         }
-
-        public void DetachChildren()
-        {
-            foreach (Transform child in Children) child.SetParent(null, true);
-        }
-
-        public IEnumerator GetEnumerator() => Children.GetEnumerator();
     }
 
     public class RectTransform : Transform

@@ -1,6 +1,6 @@
 // Stand-in for Unity's UI (UnityEngine.EventSystems, UnityEngine.UI): the event system's selection,
-// which sends OnSelect and OnDeselect to the handlers of the objects, and the UI components' state;
-// nothing is laid out or drawn.
+// which sends OnSelect and OnDeselect to the handlers of the objects, and the UI component types
+// that the files derive from or hold; nothing is laid out or drawn.
 using System;
 
 namespace UnityEngine.EventSystems
@@ -24,8 +24,6 @@ namespace UnityEngine.EventSystems
         public BaseEventData(EventSystem eventSystem) : base() { currentEventSystem = eventSystem; }
 
         public EventSystem currentEventSystem { get; }
-
-        public GameObject selectedObject => currentEventSystem?.currentSelectedGameObject;
     }
 
     public class PointerEventData : BaseEventData
@@ -33,8 +31,6 @@ namespace UnityEngine.EventSystems
         public PointerEventData(IntPtr pointer) : base(pointer) { }
 
         public PointerEventData(EventSystem eventSystem) : base(eventSystem) { }
-
-        public Vector2 position { get; set; }
     }
 
     /// <summary>The base of the UI components; the engine's messages reach these public virtual methods.</summary>
@@ -97,24 +93,13 @@ namespace UnityEngine.UI
         public Graphic(IntPtr pointer) : base(pointer) { }
 
         protected Graphic() : base() { }
-
-        public virtual Color color { get; set; } = Color.white;
     }
 
-    public class MaskableGraphic : Graphic
-    {
-        public MaskableGraphic(IntPtr pointer) : base(pointer) { }
-
-        protected MaskableGraphic() : base() { }
-    }
-
-    public class Image : MaskableGraphic
+    public class Image : Graphic
     {
         public Image(IntPtr pointer) : base(pointer) { }
 
         protected Image() : base() { }
-
-        public Sprite sprite { get; set; }
     }
 
     public class Selectable : UIBehaviour
@@ -122,7 +107,5 @@ namespace UnityEngine.UI
         public Selectable(IntPtr pointer) : base(pointer) { }
 
         protected Selectable() : base() { }
-
-        public bool interactable { get; set; } = true;
     }
 }
