@@ -282,13 +282,18 @@ namespace UnityEngine
         /// Calls the parameterless method of that name on each MonoBehaviour of this object (enabled
         /// or not); an inactive object gets no messages.
         /// </summary>
-        public void SendMessage(string methodName, SendMessageOptions options = SendMessageOptions.RequireReceiver)
+        public void SendMessage(string methodName, SendMessageOptions options = SendMessageOptions.RequireReceiver) => Send(methodName, null, options);
+
+        /// <summary>As SendMessage, to a method that takes the value (or no parameter), as in OnApplicationFocus(bool).</summary>
+        public void SendMessage(string methodName, object value, SendMessageOptions options = SendMessageOptions.RequireReceiver) => Send(methodName, new[] { value }, options);
+
+        private void Send(string methodName, object[] value, SendMessageOptions options)
         {
             if (!activeInHierarchy) return;
             bool received = false;
             foreach (Component component in ComponentList.ToArray())
             {
-                if (component is MonoBehaviour behaviour && !behaviour.isDestroyed) received |= Messages.Send(behaviour, methodName);
+                if (component is MonoBehaviour behaviour && !behaviour.isDestroyed) received |= Messages.Send(behaviour, methodName, value);
             }
             if (!received && options == SendMessageOptions.RequireReceiver) Debug.LogError($"SendMessage {methodName} has no receiver!");
         }
@@ -406,15 +411,24 @@ namespace UnityEngine
     {
         private const BindingFlags Flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 
-        public static bool Send(MonoBehaviour target, string methodName)
+        /// <summary>Calls the method of that name that takes the one value given, else the parameterless one.</summary>
+        public static bool Send(MonoBehaviour target, string methodName, object[] value = null)
         {
             for (Type type = target.GetType(); type != null && type != typeof(MonoBehaviour); type = type.BaseType)
             {
-                MethodInfo method = type.GetMethod(methodName, Flags, null, Type.EmptyTypes, null);
-                if (method == null || method.IsAbstract || method.ContainsGenericParameters) continue;
+                MethodInfo method = null;
+                foreach (MethodInfo candidate in type.GetMethods(Flags))
+                {
+                    if (candidate.Name != methodName || candidate.IsAbstract || candidate.ContainsGenericParameters) continue;
+                    ParameterInfo[] parameters = candidate.GetParameters();
+                    if (value != null && parameters.Length == 1 && (value[0] == null ? !parameters[0].ParameterType.IsValueType : parameters[0].ParameterType.IsInstanceOfType(value[0]))) method = candidate;
+                    else if (parameters.Length == 0) method ??= candidate;
+                }
+                if (method == null) continue;
+                object[] arguments = method.GetParameters().Length == 0 ? null : value;
                 try
                 {
-                    Invoke(() => method.Invoke(target, null));
+                    Invoke(() => method.Invoke(target, arguments));
                 }
                 catch (Exception exception)
                 {
