@@ -1,0 +1,60 @@
+using System.Linq;
+using BrareLor.Runtime.Common;
+using BrareLor.Runtime.Console;
+using HostStandIn;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Xunit;
+
+/// <summary>The rules the generated wrappers rest on, through wrappers of the first commit.</summary>
+public class WrapperRuntimeTests
+{
+    private static Output NewOutput() => new Output(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Output>.NativeClassPtr));
+
+    [Fact]
+    public void FieldsSetThroughAWrapperReadBackAndKeepToTheirOwnSlots()
+    {
+        Output output = NewOutput();
+        output._Text_k__BackingField = "Saved";
+        output._IsError_k__BackingField = true;
+
+        Assert.Equal("Saved", output._Text_k__BackingField);
+        Assert.True(output._IsError_k__BackingField);
+        Assert.Null(NewOutput()._Text_k__BackingField);
+    }
+
+    [Fact]
+    public void ThePoolGivesBackThePointersOwner()
+    {
+        Output output = NewOutput();
+        output._Text_k__BackingField = "Owned";
+
+        Assert.Same(output, Il2CppObjectPool.Get<Output>(output.Pointer));
+        Assert.Same(output, Il2CppObjectPool.Get<Il2CppSystem.Object>(output.Pointer));
+    }
+
+    [Fact]
+    public void AValueTypeWrapperKeepsItsFieldsInItsBox()
+    {
+        Parameter parameter = new Parameter();
+        parameter._Name_k__BackingField = "scene";
+        parameter._Value_k__BackingField = "Main";
+
+        Parameter copy = new Parameter(parameter.Pointer);
+        Assert.Equal("scene", copy._Name_k__BackingField);
+        Assert.Equal("Main", copy._Value_k__BackingField);
+    }
+
+    [Fact]
+    public void AMethodCallReachesTheTraceWithItsTargetAndArguments()
+    {
+        HostTrace.Clear();
+        Parameter parameter = new Parameter("scene", "Main");
+
+        HostCall call = HostTrace.Calls.Single();
+        Assert.Equal("BrareLor.Runtime.Console.Parameter", call.Class);
+        Assert.Equal(".ctor", call.Method);
+        Assert.Same(parameter, call.Target);
+        Assert.Equal(new object[] { "scene", "Main" }, call.Arguments);
+    }
+}
