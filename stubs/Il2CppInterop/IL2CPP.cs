@@ -117,6 +117,12 @@ namespace Il2CppInterop.Runtime
         }
     }
 
+    /// <summary>The host type object of a wrapper type (a typeof the game's attributes take).</summary>
+    public static class Il2CppType
+    {
+        public static Il2CppSystem.Type From(Type type) => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore.Of(type)));
+    }
+
     /// <summary>The native class of a wrapper type; set by the wrapper's static constructor.</summary>
     public static class Il2CppClassPointerStore<T>
     {

@@ -130,6 +130,18 @@ public partial class VersionAttribute : Il2CppSystem.Attribute
     {
     }
 
+    [CallerCount(0)]
+    public unsafe VersionAttribute(int x, int y, int z)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VersionAttribute>.NativeClassPtr))
+    {
+        IntPtr* intPtr = stackalloc IntPtr[3];
+        intPtr[0] = (IntPtr)(&x);
+        intPtr[1] = (IntPtr)(&y);
+        intPtr[2] = (IntPtr)(&z);
+        IL2CPP.il2cpp_runtime_invoke(VersionAttribute.NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     public unsafe int _X_k__BackingField
     {
         get
@@ -172,4 +184,15 @@ public partial class VersionAttribute : Il2CppSystem.Attribute
             *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(VersionAttribute.NativeFieldInfoPtr__Z_k__BackingField)) = value;
         }
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr__X_k__BackingField;
+    internal static System.IntPtr NativeFieldInfoPtr__Y_k__BackingField;
+    internal static System.IntPtr NativeFieldInfoPtr__Z_k__BackingField;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Int32_0;
+    internal static System.IntPtr NativeMethodInfoPtr_CompareTo_Public_Int32_VersionAttribute_0;
+    internal static System.IntPtr NativeMethodInfoPtr_EqualTo_Public_Boolean_VersionAttribute_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_X_Public_get_Int32_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Y_Public_get_Int32_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Z_Public_get_Int32_0;
+    internal static System.IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
 }

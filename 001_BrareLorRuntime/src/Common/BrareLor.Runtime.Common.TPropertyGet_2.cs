@@ -14,6 +14,18 @@ public unsafe partial class TPropertyGet<TType, TValue> : Il2CppSystem.Object wh
     public TPropertyGet(nint pointer) : base(pointer)
     {
     }
+
+    protected TPropertyGet() : base()
+    {
+    }
+
+    protected TPropertyGet(TType defaultType) : this()
+    {
+        void** values = stackalloc void*[1];
+        values[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(defaultType);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_TType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
     
     static TPropertyGet()
     {
@@ -124,4 +136,11 @@ public unsafe partial class TPropertyGet<TType, TValue> : Il2CppSystem.Object wh
         // yields null.
         return IL2CPP.Il2CppStringToManaged(returnValue);
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_Property;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_TType_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_New_TValue_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_New_TValue_Component_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_New_TValue_GameObject_0;
+    internal static System.IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
 }

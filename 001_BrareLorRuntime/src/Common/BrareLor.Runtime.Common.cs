@@ -139,6 +139,12 @@ public partial class DescriptionAttribute : global::Il2CppSystem.Attribute
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BrareLor.Runtime.Common.DescriptionAttribute.NativeFieldInfoPtr__Description_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr__Description_k__BackingField;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Description_Public_get_String_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_SearchPriority_Public_Virtual_Final_New_get_Int32_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_SearchText_Public_Virtual_Final_New_get_String_0;
 }
 public partial class ExampleAttribute : global::Il2CppSystem.Attribute
 {
@@ -215,6 +221,10 @@ public partial class ExampleAttribute : global::Il2CppSystem.Attribute
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BrareLor.Runtime.Common.ExampleAttribute.NativeFieldInfoPtr__Content_k__BackingField)), global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr__Content_k__BackingField;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Content_Public_get_String_0;
 }
 public partial class HideInSelectorAttribute : global::Il2CppSystem.Attribute
 {
@@ -248,6 +258,8 @@ public partial class HideInSelectorAttribute : global::Il2CppSystem.Attribute
 		: base(pointer)
 	{
 	}
+
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 }
 public partial class ImageAttribute : global::Il2CppSystem.Attribute
 {
@@ -293,6 +305,18 @@ public partial class ImageAttribute : global::Il2CppSystem.Attribute
 	{
 	}
 
+	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public unsafe ImageAttribute(global::System.Type image, ColorTheme.Type color)
+		: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BrareLor.Runtime.Common.ImageAttribute>.NativeClassPtr))
+	{
+		IntPtr* ptr = stackalloc IntPtr[2];
+		// The icon's class goes as its host type object; the colour is passed by pointer to its value.
+		ptr[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(global::Il2CppInterop.Runtime.Il2CppType.From(image));
+		ptr[1] = (IntPtr)(&color);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BrareLor.Runtime.Common.ImageAttribute.NativeMethodInfoPtr__ctor_Public_Void_Type_Type_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	public unsafe IIcon m_Icon
 	{
 		get
@@ -313,4 +337,11 @@ public partial class ImageAttribute : global::Il2CppSystem.Attribute
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BrareLor.Runtime.Common.ImageAttribute.NativeFieldInfoPtr_m_Icon)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr_m_Icon;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_Color_0;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_Color_Type_0;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_Type_0;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_Type_Type_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Image_Public_get_Texture2D_0;
 }

@@ -50,4 +50,6 @@ public partial class IIcon : Il2CppObjectBase
         : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr_get_Texture_Public_Abstract_Virtual_New_get_Texture2D_0;
 }

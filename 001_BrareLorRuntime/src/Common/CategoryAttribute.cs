@@ -176,5 +176,16 @@ namespace BrareLor.Runtime.Common
         public CategoryAttribute(IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr__Name_k__BackingField;
+        internal static System.IntPtr NativeFieldInfoPtr__Path_k__BackingField;
+        internal static System.IntPtr NativeFieldInfoPtr_SEPARATOR;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Name_Public_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Path_Public_get_Il2CppStringArray_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_SearchPriority_Public_Virtual_Final_New_get_Int32_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_SearchText_Public_Virtual_Final_New_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_ToString_Public_String_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
     }
 }

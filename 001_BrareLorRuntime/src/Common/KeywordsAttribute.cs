@@ -103,4 +103,20 @@ public partial class KeywordsAttribute(IntPtr pointer) : Il2CppSystem.Attribute(
     : this(new Il2CppStringArray(keywords))
   {
   }
+
+  [CallerCount(0)]
+  public unsafe KeywordsAttribute(Il2CppStringArray keywords)
+    : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeywordsAttribute>.NativeClassPtr))
+  {
+    IntPtr* args = stackalloc IntPtr[1];
+    args[0] = IL2CPP.Il2CppObjectBaseToPtr(keywords);
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
+  }
+
+  internal static System.IntPtr NativeFieldInfoPtr__Keywords_k__BackingField;
+  internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0;
+  internal static System.IntPtr NativeMethodInfoPtr_get_Keywords_Public_get_Il2CppStringArray_0;
+  internal static System.IntPtr NativeMethodInfoPtr_get_SearchPriority_Public_Virtual_Final_New_get_Int32_0;
+  internal static System.IntPtr NativeMethodInfoPtr_get_SearchText_Public_Virtual_Final_New_get_String_0;
 }

@@ -134,4 +134,12 @@ public partial class ParameterAttribute(IntPtr pointer) : Il2CppSystem.Attribute
     // object allocated but uninitialised.
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
+
+  internal static System.IntPtr NativeFieldInfoPtr__Description_k__BackingField;
+  internal static System.IntPtr NativeFieldInfoPtr__Name_k__BackingField;
+  internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_String_0;
+  internal static System.IntPtr NativeMethodInfoPtr_get_Description_Public_get_String_0;
+  internal static System.IntPtr NativeMethodInfoPtr_get_Name_Public_get_String_0;
+  internal static System.IntPtr NativeMethodInfoPtr_get_SearchPriority_Public_Virtual_Final_New_get_Int32_0;
+  internal static System.IntPtr NativeMethodInfoPtr_get_SearchText_Public_Virtual_Final_New_get_String_0;
 }

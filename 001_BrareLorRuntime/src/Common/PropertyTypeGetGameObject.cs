@@ -137,6 +137,8 @@ public partial class PropertyTypeGetGameObject : TPropertyTypeGet<GameObject>
                     new MethodInfo(IL2CPP.il2cpp_method_get_object(PropertyTypeGetGameObject.NativeMethodInfoPtr_Get_Public_Virtual_New_T_Args_0, Il2CppClassPointerStore<PropertyTypeGetGameObject>.NativeClassPtr))
                     .MakeGenericMethod(types)));
         }
+
+        internal static System.IntPtr Pointer;
     }
 
     private sealed partial class MethodInfoStoreGeneric_Get_Public_Virtual_New_T_GameObject_0<T>
@@ -157,6 +159,8 @@ public partial class PropertyTypeGetGameObject : TPropertyTypeGet<GameObject>
                     new MethodInfo(IL2CPP.il2cpp_method_get_object(PropertyTypeGetGameObject.NativeMethodInfoPtr_Get_Public_Virtual_New_T_GameObject_0, Il2CppClassPointerStore<PropertyTypeGetGameObject>.NativeClassPtr))
                         .MakeGenericMethod(types)));
         }
+
+        internal static System.IntPtr Pointer;
     }
 
     private sealed partial class MethodInfoStoreGeneric_Get_Public_Virtual_New_T_Component_0<T>
@@ -176,5 +180,13 @@ public partial class PropertyTypeGetGameObject : TPropertyTypeGet<GameObject>
                     new MethodInfo(IL2CPP.il2cpp_method_get_object(PropertyTypeGetGameObject.NativeMethodInfoPtr_Get_Public_Virtual_New_T_Component_0, Il2CppClassPointerStore<PropertyTypeGetGameObject>.NativeClassPtr))
                         .MakeGenericMethod(types)));
         }
+
+        internal static System.IntPtr Pointer;
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_New_T_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_New_T_Component_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_New_T_GameObject_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_SceneReference_Public_Virtual_New_get_GameObject_0;
 }

@@ -271,6 +271,13 @@ namespace BrareLor.Runtime.Console
                     IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__8_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
+
+            internal static System.IntPtr NativeFieldInfoPtr___9;
+            internal static System.IntPtr NativeFieldInfoPtr___9__8_0;
+            internal static System.IntPtr NativeFieldInfoPtr___9__8_1;
+            internal static System.IntPtr NativeMethodInfoPtr___ctor_b__8_0_Internal_Il2CppStringArray_String_Int32_0;
+            internal static System.IntPtr NativeMethodInfoPtr___ctor_b__8_1_Internal_IEnumerable_1_String_Il2CppStringArray_0;
+            internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         }
 
         /// <summary>
@@ -290,5 +297,14 @@ namespace BrareLor.Runtime.Console
             NativeMethodInfoPtr__ctor_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Input>.NativeClassPtr, 100666562);
             NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Input>.NativeClassPtr, 100666563);
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr__Command_k__BackingField;
+        internal static System.IntPtr NativeFieldInfoPtr__Parameters_k__BackingField;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppReferenceArray_1_Parameter_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Command_Public_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Parameters_Public_get_Il2CppReferenceArray_1_Parameter_0;
+        internal static System.IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
     }
 }

@@ -139,6 +139,13 @@ public partial class Instruction : global::BrareLor.Runtime.Common.TPolymorphicI
 			: this(IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Instruction._NextFrame_d__16>.NativeClassPtr))
 		{
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr___1__state;
+		internal static System.IntPtr NativeFieldInfoPtr___4__this;
+		internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+		internal static System.IntPtr NativeFieldInfoPtr___u__1;
+		internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 	}
 
 	[ObfuscatedName("BrareLor.Runtime.VisualScripting.Instruction+<Schedule>d__13")]
@@ -298,6 +305,15 @@ public partial class Instruction : global::BrareLor.Runtime.Common.TPolymorphicI
 			: this(IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Instruction._Schedule_d__13>.NativeClassPtr))
 		{
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr___1__state;
+		internal static System.IntPtr NativeFieldInfoPtr___4__this;
+		internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+		internal static System.IntPtr NativeFieldInfoPtr___u__1;
+		internal static System.IntPtr NativeFieldInfoPtr_args;
+		internal static System.IntPtr NativeFieldInfoPtr_parent;
+		internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 	}
 
 	[ObfuscatedName("BrareLor.Runtime.VisualScripting.Instruction+<Time>d__17")]
@@ -415,6 +431,14 @@ public partial class Instruction : global::BrareLor.Runtime.Common.TPolymorphicI
 			: this(IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Instruction._Time_d__17>.NativeClassPtr))
 		{
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr___1__state;
+		internal static System.IntPtr NativeFieldInfoPtr___4__this;
+		internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+		internal static System.IntPtr NativeFieldInfoPtr___u__1;
+		internal static System.IntPtr NativeFieldInfoPtr_duration;
+		internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 	}
 
 	[ObfuscatedName("BrareLor.Runtime.VisualScripting.Instruction+<Time>d__18")]
@@ -566,6 +590,16 @@ public partial class Instruction : global::BrareLor.Runtime.Common.TPolymorphicI
 			: this(IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Instruction._Time_d__18>.NativeClassPtr))
 		{
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr___1__state;
+		internal static System.IntPtr NativeFieldInfoPtr___4__this;
+		internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+		internal static System.IntPtr NativeFieldInfoPtr___u__1;
+		internal static System.IntPtr NativeFieldInfoPtr__startTime_5__2;
+		internal static System.IntPtr NativeFieldInfoPtr_duration;
+		internal static System.IntPtr NativeFieldInfoPtr_time;
+		internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 	}
 
 	[ObfuscatedName("BrareLor.Runtime.VisualScripting.Instruction+<Until>d__20")]
@@ -694,6 +728,14 @@ public partial class Instruction : global::BrareLor.Runtime.Common.TPolymorphicI
 			: this(IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Instruction._Until_d__20>.NativeClassPtr))
 		{
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr___1__state;
+		internal static System.IntPtr NativeFieldInfoPtr___4__this;
+		internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+		internal static System.IntPtr NativeFieldInfoPtr___u__1;
+		internal static System.IntPtr NativeFieldInfoPtr_function;
+		internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 	}
 
 	[ObfuscatedName("BrareLor.Runtime.VisualScripting.Instruction+<While>d__19")]
@@ -822,6 +864,14 @@ public partial class Instruction : global::BrareLor.Runtime.Common.TPolymorphicI
 			: this(IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Instruction._While_d__19>.NativeClassPtr))
 		{
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr___1__state;
+		internal static System.IntPtr NativeFieldInfoPtr___4__this;
+		internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+		internal static System.IntPtr NativeFieldInfoPtr___u__1;
+		internal static System.IntPtr NativeFieldInfoPtr_function;
+		internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 	}
 
 	[ObfuscatedName("BrareLor.Runtime.VisualScripting.Instruction+<Yield>d__15")]
@@ -931,6 +981,13 @@ public partial class Instruction : global::BrareLor.Runtime.Common.TPolymorphicI
 			: this(IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Instruction._Yield_d__15>.NativeClassPtr))
 		{
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr___1__state;
+		internal static System.IntPtr NativeFieldInfoPtr___4__this;
+		internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+		internal static System.IntPtr NativeFieldInfoPtr___u__1;
+		internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 	}
 
 	public static unsafe int DEFAULT_NEXT_INSTRUCTION
@@ -1294,4 +1351,24 @@ public partial class Instruction : global::BrareLor.Runtime.Common.TPolymorphicI
 		global::BrareLor.Runtime.VisualScripting.Instruction.NativeMethodInfoPtr_Until_Protected_Task_Func_1_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::BrareLor.Runtime.VisualScripting.Instruction>.NativeClassPtr, 100665332);
 		global::BrareLor.Runtime.VisualScripting.Instruction.NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::BrareLor.Runtime.VisualScripting.Instruction>.NativeClassPtr, 100665333);
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr__NextInstruction_k__BackingField;
+	internal static System.IntPtr NativeFieldInfoPtr__Parent_k__BackingField;
+	internal static System.IntPtr NativeFieldInfoPtr_DEFAULT_NEXT_INSTRUCTION;
+	internal static System.IntPtr NativeFieldInfoPtr_DefaultResult;
+	internal static System.IntPtr NativeFieldInfoPtr_DefaultTime;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_IsCanceled_Protected_get_Boolean_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_NextInstruction_Protected_get_Int32_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Parent_Protected_get_InstructionList_0;
+	internal static System.IntPtr NativeMethodInfoPtr_NextFrame_Protected_Task_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Abstract_Virtual_New_Task_Args_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Schedule_Public_Task_1_InstructionResult_Args_InstructionList_0;
+	internal static System.IntPtr NativeMethodInfoPtr_set_NextInstruction_Protected_set_Void_Int32_0;
+	internal static System.IntPtr NativeMethodInfoPtr_set_Parent_Private_set_Void_InstructionList_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Time_Protected_Task_Single_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Time_Protected_Task_Single_TimeMode_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Until_Protected_Task_Func_1_Boolean_0;
+	internal static System.IntPtr NativeMethodInfoPtr_While_Protected_Task_Func_1_Boolean_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Yield_Private_Task_0;
 }

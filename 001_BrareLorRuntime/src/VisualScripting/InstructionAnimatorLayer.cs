@@ -13,7 +13,7 @@ namespace BrareLor.Runtime.VisualScripting
         
         public override string Title => "Animator Layer";
 
-        public override async System.Threading.Tasks.Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             Animator animator = GetAnimator(args);
             if (animator == null) return;
@@ -29,7 +29,7 @@ namespace BrareLor.Runtime.VisualScripting
             
             // Awaits the tween's completion; whether the script waits or continues immediately
             // depends on the transition's own settings, not on this line.
-            await this.Until(() => tween.IsDone());
+            await this.Until((System.Func<bool>)(() => tween.IsDone()));
         }
     }
 }

@@ -29,5 +29,8 @@ namespace BrareLor.Runtime.VisualScripting
 		public TInstructionAnimator(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		/// <summary>The Animator on the game object that m_Animator picks from the Args.</summary>
+		protected Animator GetAnimator(Args args) => this.m_Animator?.Get<Animator>(args);
 	}
 }
