@@ -31,7 +31,7 @@ namespace BrareLor.Runtime.Common
         /// While a scene is being edited there are no Args to pass, so the character is resolved
         /// with null.
         /// </summary>
-        public override GameObject SceneReference => this.m_Character.Get<GameObject>(null);
+        public override GameObject SceneReference => this.m_Character.Get<GameObject>((Args)null);
         
         // GET: -----------------------------------------------------------------------------------
 

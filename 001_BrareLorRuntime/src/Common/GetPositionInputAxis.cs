@@ -19,7 +19,7 @@ namespace BrareLor.Runtime.Common
 
             // The offset length equals the input magnitude, e.g. axis (0.6, 0.8) lands exactly 1
             // unit from Self.
-            Vector3 position = args.Self.position + direction;
+            Vector3 position = args.Self.transform.position + direction;
 
             return position;
         }

@@ -76,10 +76,10 @@ namespace BrareLor.Runtime.VisualScripting
 			set
 			{
 				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Input));
+				IntPtr @field = (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Input));
 				// Goes through the write barrier so the native garbage collector tracks the new
 				// reference. A plain store would bypass it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

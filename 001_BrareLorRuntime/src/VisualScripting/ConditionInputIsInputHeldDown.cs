@@ -76,9 +76,9 @@ namespace BrareLor.Runtime.VisualScripting
 			set
 			{
 				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Input));
+				IntPtr @field = (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Input));
 				// Storing m_Input needs the write barrier, not a raw pointer write.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

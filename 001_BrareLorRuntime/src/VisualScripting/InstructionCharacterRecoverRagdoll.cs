@@ -28,7 +28,7 @@ namespace BrareLor.Runtime.VisualScripting
         /// <summary>
         /// Marked async but awaits nothing; the task completes as soon as recovery is requested.
         /// </summary>
-        protected override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             GameObject go = this.m_Character.Get(args);
             // No target resolved means nothing to recover; the step just returns.

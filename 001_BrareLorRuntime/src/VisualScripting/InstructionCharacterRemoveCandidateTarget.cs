@@ -20,7 +20,7 @@ namespace BrareLor.Runtime.VisualScripting
         /// </summary>
         public override string Title => "Remove Candidate Target";
 
-        public override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             // Yielding returns control to the caller first, so the returned task never completes
             // synchronously.

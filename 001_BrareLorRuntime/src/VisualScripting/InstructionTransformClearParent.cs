@@ -15,7 +15,7 @@ namespace BrareLor.Runtime.VisualScripting
     {
         public override string Title => "Clear Parent";
     
-        protected override async System.Threading.Tasks.Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             Transform transform = this.m_Transform.Get<GameObject>(args).transform;
             // Assigning the parent property keeps the world position, rotation and scale, so the

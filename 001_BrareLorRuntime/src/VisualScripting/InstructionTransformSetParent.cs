@@ -19,7 +19,7 @@ namespace BrareLor.Runtime.VisualScripting
 
         public override string Title => "Set Parent";
 
-        protected override async System.Threading.Tasks.Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             Transform transform = this.m_Transform.Get<GameObject>(args).transform;
             Transform parent = this.m_Parent.Get<GameObject>(args).transform;

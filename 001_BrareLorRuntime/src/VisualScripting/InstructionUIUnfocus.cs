@@ -12,7 +12,7 @@ namespace BrareLor.Runtime.VisualScripting
     {
         public override string Title => "UIUnfocus";
 
-        protected override Task Run(Args args)
+        public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             // Remove focus from any active UI element
             if (EventSystem.current != null)
