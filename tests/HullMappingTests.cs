@@ -2,8 +2,6 @@ using Oblator.PhysicsCreator;
 using UnityEngine;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 public class HullMappingTests
 {
     [Fact]
