@@ -68,5 +68,9 @@ namespace BrareLor.Runtime.Common
         /// Wraps an existing native object; nothing is created on the native side.
         /// </summary>
         public IconCharacterGesture(IntPtr pointer) : base(pointer) { }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Color_IIcon_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_IIcon_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0;
     }
 }

@@ -53,4 +53,8 @@ public partial class IconColor : BrareLor.Runtime.Common.TIcon
         // Token order: the two constructors, then the Bytes getter.
         BrareLor.Runtime.Common.IconColor.NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrareLor.Runtime.Common.IconColor>.NativeClassPtr, 100666982);
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Color_IIcon_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_IIcon_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0;
 }

@@ -52,4 +52,8 @@ public partial class IconCompass : BrareLor.Runtime.Common.TIcon
         // The tokens run in order: two constructors, then the Bytes getter.
         BrareLor.Runtime.Common.IconCompass.NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrareLor.Runtime.Common.IconCompass>.NativeClassPtr, 100666985);
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Color_IIcon_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_IIcon_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0;
 }

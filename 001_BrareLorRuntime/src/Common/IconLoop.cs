@@ -49,5 +49,9 @@ namespace BrareLor.Runtime.Common
         public IconLoop(IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Color_IIcon_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_IIcon_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0;
     }
 }
