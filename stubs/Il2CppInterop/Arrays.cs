@@ -39,6 +39,15 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         }
 
         protected static IntPtr Allocate(long length, int size) => NativeModel.NewArray(NativeModel.Class(NativeModel.NameOf(typeof(T)) + "[]").Handle, length, size);
+
+        /// <summary>The array wrapper that fits T over an existing host array; null for a null array.</summary>
+        public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
+        {
+            if (pointer == IntPtr.Zero) return null;
+            if (typeof(T) == typeof(string)) return (Il2CppArrayBase<T>)(object)new Il2CppStringArray(pointer);
+            Type kind = typeof(Il2CppObjectBase).IsAssignableFrom(typeof(T)) ? typeof(Il2CppReferenceArray<>) : typeof(Il2CppStructArray<>);
+            return (Il2CppArrayBase<T>)Activator.CreateInstance(kind.MakeGenericType(typeof(T)), pointer);
+        }
     }
 
     public unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged

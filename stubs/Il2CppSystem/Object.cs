@@ -14,6 +14,8 @@ namespace Il2CppSystem
         public Object(IntPtr pointer) : base(pointer) { }
 
         public Object() : base() { }
+
+        public virtual bool Equals(Object obj) => ReferenceEquals(this, obj);
     }
 
     public class ValueType : Object

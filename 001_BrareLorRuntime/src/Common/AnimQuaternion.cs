@@ -164,4 +164,23 @@ public partial class AnimQuaternion : Il2CppSystem.Object
 			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Smooth_k__BackingField)) = value;
 		}
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr__Current_k__BackingField;
+	internal static System.IntPtr NativeFieldInfoPtr__Smooth_k__BackingField;
+	internal static System.IntPtr NativeFieldInfoPtr__Target_k__BackingField;
+	internal static System.IntPtr NativeFieldInfoPtr_SMOOTH;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Quaternion_Quaternion_Single_0;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Quaternion_Single_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Current_Public_get_Quaternion_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Smooth_Public_get_Single_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Target_Public_get_Quaternion_0;
+	internal static System.IntPtr NativeMethodInfoPtr_set_Current_Public_set_Void_Quaternion_0;
+	internal static System.IntPtr NativeMethodInfoPtr_set_Smooth_Public_set_Void_Single_0;
+	internal static System.IntPtr NativeMethodInfoPtr_set_Target_Public_set_Void_Quaternion_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Update_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Update_Public_Void_Quaternion_0;
+	internal static System.IntPtr NativeMethodInfoPtr_UpdateRotation_Private_Quaternion_Quaternion_Quaternion_Single_0;
+	internal static System.IntPtr NativeMethodInfoPtr_UpdateWithDelta_Public_Void_Quaternion_Single_0;
+	internal static System.IntPtr NativeMethodInfoPtr_UpdateWithDelta_Public_Void_Quaternion_Single_Single_0;
+	internal static System.IntPtr NativeMethodInfoPtr_UpdateWithDelta_Public_Void_Single_0;
 }

@@ -118,5 +118,10 @@ namespace BrareLor.Runtime.Common
                     IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Text;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Text_Public_get_String_0;
     }
 }

@@ -139,6 +139,13 @@ namespace BrareLor.Runtime.Common
                 IL2CPP.il2cpp_gc_wbarrier_set_field(gcHandlePointer, (IntPtr)((byte*) gcHandlePointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Renderer)), IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)value)));
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Renderer;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_GameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetColor_GameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Color_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
     }
     
     [Serializable]
@@ -220,5 +227,11 @@ namespace BrareLor.Runtime.Common
                 IL2CPP.il2cpp_gc_wbarrier_set_field(gcHandlePointer, (IntPtr)((byte*) gcHandlePointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Color)), IL2CPP.Il2CppObjectBaseToPtr(((Il2CppObjectBase)value)));
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Color;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetColor_Color_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Color_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
     }
 } // end namespace BrareLor.Runtime.Common

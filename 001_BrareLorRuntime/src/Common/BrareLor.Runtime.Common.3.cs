@@ -175,7 +175,16 @@ namespace BrareLor.Runtime.Common
                     Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TComponent>.NativeClassPtr))
                 }))));
             }
+
+            internal static System.IntPtr Pointer;
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr__Instance_k__BackingField;
+        internal static System.IntPtr NativeMethodInfoPtr_Change_Public_Static_Void_GameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_GameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Static_TComponent_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Transform_Public_Static_get_Transform_0;
+        internal static System.IntPtr NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_GameObject_0;
     }
 
     public partial class ISignalReceiver : Il2CppObjectBase
@@ -219,6 +228,9 @@ namespace BrareLor.Runtime.Common
             ISignalReceiver.NativeMethodInfoPtr_OnReceiveSignal_Public_Abstract_Virtual_New_Void_SignalArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISignalReceiver>.NativeClassPtr, 100669824);
             ISignalReceiver.NativeMethodInfoPtr_OnReceiveSignalString_Public_Abstract_Virtual_New_Void_SignalArgs_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISignalReceiver>.NativeClassPtr, 100669825);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr_OnReceiveSignal_Public_Abstract_Virtual_New_Void_SignalArgs_0;
+        internal static System.IntPtr NativeMethodInfoPtr_OnReceiveSignalString_Public_Abstract_Virtual_New_Void_SignalArgs_String_0;
     }
 
     [Serializable]
@@ -331,5 +343,12 @@ namespace BrareLor.Runtime.Common
                 return *(PropertyName*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_String;
+        internal static System.IntPtr NativeFieldInfoPtr_m_Value;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Value_Public_get_PropertyName_0;
+        internal static System.IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_UnityEngine_ISerializationCallbackReceiver_OnAfterDeserialize_Private_Virtual_Final_New_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_UnityEngine_ISerializationCallbackReceiver_OnBeforeSerialize_Private_Virtual_Final_New_Void_0;
     }
 }

@@ -91,6 +91,11 @@ public partial class NavAreaValue : Il2CppSystem.Object
 			*(int*)(void*)value2 = value;
 		}
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr_m_Index;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Index_Public_get_Int32_0;
+	internal static System.IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
 }
 
 [Serializable]
@@ -116,6 +121,9 @@ public partial class PercentageWithLabel : TPercentage
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PercentageWithLabel>.NativeClassPtr, 100670475);
 		NativeMethodInfoPtr__ctor_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PercentageWithLabel>.NativeClassPtr, 100670476);
 	}
+
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Single_0;
 }
 
 [Serializable]
@@ -141,4 +149,7 @@ public partial class PercentageWithoutLabel : TPercentage
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PercentageWithoutLabel>.NativeClassPtr, 100670477);
 		NativeMethodInfoPtr__ctor_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PercentageWithoutLabel>.NativeClassPtr, 100670478);
 	}
+
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Single_0;
 }

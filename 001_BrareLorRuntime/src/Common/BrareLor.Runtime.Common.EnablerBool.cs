@@ -6,6 +6,9 @@ namespace BrareLor.Runtime.Common;
 [global::System.Serializable]
 public partial class EnablerBool : global::BrareLor.Runtime.Common.TEnablerValueCommon
 {
+    /// <summary>The game's enum of the m_Value field; these files name none of its values.</summary>
+    public enum Bool { }
+
     /// <summary>
     /// Runs once before first use. Every lookup below reads the class pointer stored on the next
     /// line, so that assignment must stay first.
@@ -73,4 +76,11 @@ public partial class EnablerBool : global::BrareLor.Runtime.Common.TEnablerValue
             *(global::BrareLor.Runtime.Common.EnablerBool.Bool*) ptr = value;
         }
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_Value;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Boolean_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Boolean_Boolean_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Value_Public_get_Boolean_0;
+    internal static System.IntPtr NativeMethodInfoPtr_set_Value_Public_set_Void_Boolean_0;
 }

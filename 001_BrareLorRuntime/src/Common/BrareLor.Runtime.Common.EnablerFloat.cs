@@ -38,4 +38,8 @@ public partial class EnablerFloat : global::BrareLor.Runtime.Common.TEnablerValu
     public EnablerFloat(System.IntPtr pointer) : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Boolean_Single_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Single_0;
 }

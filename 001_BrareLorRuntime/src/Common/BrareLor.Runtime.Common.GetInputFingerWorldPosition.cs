@@ -111,4 +111,10 @@ public partial class GetInputFingerWorldPosition : PropertyTypeGetPosition
       NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetInputFingerWorldPosition>.NativeClassPtr, 100669037);
       NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetInputFingerWorldPosition>.NativeClassPtr, 100669038);
    }
+
+   internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+   internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertyGetPosition_0;
+   internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_Args_0;
+   internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_GameObject_0;
+   internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 }

@@ -53,4 +53,7 @@ public partial class ITouchStick : Il2CppObjectBase
 		: base(pointer)
 	{
 	}
+
+	internal static System.IntPtr NativeMethodInfoPtr_get_Root_Public_Abstract_Virtual_New_get_GameObject_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Value_Public_Abstract_Virtual_New_get_Vector2_0;
 }

@@ -160,4 +160,15 @@ public partial class InputValueFloatInputAction : TInputValueFloat
 		: base(pointer)
 	{
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr_m_Input;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Disable_Private_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Enable_Private_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Active_Public_Virtual_get_Boolean_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_InputAction_Public_get_InputAction_0;
+	internal static System.IntPtr NativeMethodInfoPtr_OnDispose_Public_Virtual_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_OnStartup_Public_Virtual_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Read_Public_Virtual_Single_0;
+	internal static System.IntPtr NativeMethodInfoPtr_set_Active_Public_Virtual_set_Void_Boolean_0;
 }

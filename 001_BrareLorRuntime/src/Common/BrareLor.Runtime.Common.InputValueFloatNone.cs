@@ -50,4 +50,7 @@ public partial class InputValueFloatNone : TInputValueFloat
 		: base(pointer)
 	{
 	}
+
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Read_Public_Virtual_Single_0;
 }

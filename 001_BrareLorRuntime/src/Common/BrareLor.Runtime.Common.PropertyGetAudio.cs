@@ -65,4 +65,8 @@ public unsafe partial class PropertyGetAudio : TPropertyGet<PropertyTypeGetAudio
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AudioClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_AudioClip_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_PropertyTypeGetAudio_0;
 }

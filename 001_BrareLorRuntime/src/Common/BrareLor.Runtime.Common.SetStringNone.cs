@@ -129,5 +129,11 @@ namespace BrareLor.Runtime.Common
                 IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrareLor.Runtime.Common.SetStringNone>.NativeClassPtr,
                     100669526);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertySetString_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_Void_String_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_Void_String_GameObject_0;
     }
 }

@@ -25,6 +25,10 @@ public unsafe partial class TPropertyGet<TType, TValue> : Il2CppSystem.Object wh
         values[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(defaultType);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_TType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+        // The native constructor that would keep the source has no body in the stand-in host, so
+        // the field that m_Property reads is written here.
+        nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Property), IL2CPP.Il2CppObjectBaseToPtr(defaultType));
     }
     
     static TPropertyGet()

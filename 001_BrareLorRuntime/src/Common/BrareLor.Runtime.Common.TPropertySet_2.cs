@@ -11,6 +11,25 @@ public unsafe partial class TPropertySet<TType, TValue> : Il2CppSystem.Object wh
     public TPropertySet(nint pointer) : base(pointer)
     {
     }
+
+    protected TPropertySet() : base()
+    {
+    }
+
+    protected TPropertySet(TType defaultType) : this()
+    {
+        void** values = stackalloc void*[1];
+        values[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(defaultType);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_TType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        // The native constructor that would keep the target has no body in the stand-in host, so
+        // the field that m_Property reads is written here.
+        nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Property), IL2CPP.Il2CppObjectBaseToPtr(defaultType));
+    }
+
+    /// <summary>Writes the value to the target that m_Property picks from the Args; nothing without a target.</summary>
+    public void Set(TValue value, global::BrareLor.Runtime.Common.Args args) => this.m_Property?.Set(value, args);
     
     static TPropertySet()
     {
@@ -120,4 +139,14 @@ public unsafe partial class TPropertySet<TType, TValue> : Il2CppSystem.Object wh
         // Copies the native string into a managed one, and null stays null.
         return IL2CPP.Il2CppStringToManaged(returnValue);
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_Property;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_TType_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_New_TValue_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_New_TValue_GameObject_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_New_TValue_Component_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_New_Void_TValue_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_New_Void_TValue_Component_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_New_Void_TValue_GameObject_0;
+    internal static System.IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
 }

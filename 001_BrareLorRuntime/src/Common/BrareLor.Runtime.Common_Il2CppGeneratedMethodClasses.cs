@@ -58,6 +58,9 @@ namespace BrareLor.Runtime.Common
 			}
 		}
 
+		/// <summary>What the property hands to its input when it reads a value: the property itself.</summary>
+		protected TInputProperty Context => this;
+
 		public unsafe bool IsEnabled
 		{
 			[CallerCount(0)]

@@ -67,6 +67,22 @@ namespace BrareLor.Runtime.Common
             return IL2CPP.PointerToValueGeneric<T>(__result_0, false, true);
         }
 
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual void Set(T value, Args args) => this.Invoke(NativeMethodInfoPtr_Set_Public_Virtual_New_Void_T_Args_0, value, args);
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual void Set(T value, UnityEngine.GameObject gameObject) => this.Invoke(NativeMethodInfoPtr_Set_Public_Virtual_New_Void_T_GameObject_0, value, gameObject);
+
+        /// <summary>Calls a Set(value, target) through the object's own class, so a native override runs.</summary>
+        private unsafe void Invoke(System.IntPtr method, T value, Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase target)
+        {
+            System.IntPtr* arguments = stackalloc System.IntPtr[2];
+            arguments[0] = typeof(T).IsValueType ? (System.IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : value is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+            arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out System.IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         public unsafe virtual string String {
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             get
@@ -101,6 +117,13 @@ namespace BrareLor.Runtime.Common
         public TPropertyTypeSet(System.IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_New_T_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_New_T_GameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Abstract_Virtual_New_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_New_Void_T_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_New_Void_T_GameObject_0;
     }
 }
 
@@ -171,5 +194,11 @@ namespace BrareLor.Runtime.Common
         public SetBoolNone(System.IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertySetBool_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_Void_Boolean_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_Void_Boolean_GameObject_0;
     }
 }

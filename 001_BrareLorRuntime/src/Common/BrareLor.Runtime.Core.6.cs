@@ -88,5 +88,13 @@ namespace BrareLor.Runtime.Common
             NativeMethodInfoPtr_Get_Public_Vector3_Vector3_Args_Space_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChangePosition>.NativeClassPtr, 100670347);
             NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ChangePosition>.NativeClassPtr, 100670348);
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Operation;
+        internal static System.IntPtr NativeFieldInfoPtr_m_Value;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Vector3_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_OperationName_Public_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Vector3_Vector3_Args_Space_Transform_0;
+        internal static System.IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
     }
 }

@@ -77,6 +77,10 @@ public partial class IconRotationYaw : TIcon
         : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Color_IIcon_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_IIcon_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0;
 }
 public partial class IconSatellite : TIcon
 {
@@ -127,6 +131,10 @@ public partial class IconSatellite : TIcon
         : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Color_IIcon_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_IIcon_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0;
 }
 public partial class IconScale : TIcon
 {
@@ -177,6 +185,10 @@ public partial class IconScale : TIcon
         : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Color_IIcon_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_IIcon_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0;
 }
 public partial class IconScroll : TIcon
 {
@@ -227,6 +239,10 @@ public partial class IconScroll : TIcon
         : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Color_IIcon_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_IIcon_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0;
 }
 public partial class IconSearch : TIcon
 {
@@ -277,6 +293,10 @@ public partial class IconSearch : TIcon
         : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Color_IIcon_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_IIcon_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0;
 }
 public partial class IconSelf : TIcon
 {
@@ -327,6 +347,10 @@ public partial class IconSelf : TIcon
         : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Color_IIcon_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_IIcon_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0;
 }
 public partial class IconShieldOutline : TIcon
 {
@@ -377,4 +401,8 @@ public partial class IconShieldOutline : TIcon
         : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Color_IIcon_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_IIcon_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Bytes_Protected_Virtual_get_Il2CppStructArray_1_Byte_0;
 }

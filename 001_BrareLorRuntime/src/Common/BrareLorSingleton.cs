@@ -33,10 +33,13 @@ namespace BrareLor.Runtime.Common
         protected BrareLorSingleton()
         { }
 
+        public BrareLorSingleton(System.IntPtr pointer) : base(pointer)
+        { }
+
         protected void WakeUp()
         { }
 
-        protected virtual void OnCreate()
+        public virtual void OnCreate()
         { }
 
         protected virtual bool SurviveSceneLoads => true;

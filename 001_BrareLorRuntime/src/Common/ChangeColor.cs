@@ -86,8 +86,8 @@ namespace BrareLor.Runtime.Common
             {
                 // The operation is stored inline at the field's offset, so it is copied directly;
                 // it holds no object reference, so the setter needs no write barrier.
-                IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Operation));
-                return *(Operation*)field;
+                IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Operation));
+                return *(Operation*)@field;
             }
             set
             {
@@ -101,8 +101,8 @@ namespace BrareLor.Runtime.Common
             {
                 // The field holds a reference to a native object, so it is read as a raw pointer
                 // and wrapped.
-                IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Value));
-                IntPtr val2 = *(IntPtr*)field;
+                IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Value));
+                IntPtr val2 = *(IntPtr*)@field;
                 PropertyGetColor result;
                 // A null native reference gives null rather than a wrapper around a zero pointer.
                 if (val2 == IntPtr.Zero)

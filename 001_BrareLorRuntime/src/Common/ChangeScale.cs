@@ -73,18 +73,18 @@ public partial class ChangeScale : Il2CppSystem.Object
     {
     }
 
-    public unsafe ChangeScale.Operation m_Operation
+    public unsafe Operation m_Operation
     {
         get
         {
             // The field offset comes from the runtime, and the enum value is read in place inside
             // the native object.
             IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Operation);
-            return *(ChangeScale.Operation*)(void*)value;
+            return *(Operation*)(void*)value;
         }
         set
         {
-            *(ChangeScale.Operation*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Operation)) = value;
+            *(Operation*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Operation)) = value;
         }
     }
 
@@ -106,4 +106,12 @@ public partial class ChangeScale : Il2CppSystem.Object
             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Value), (value != null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : ((IntPtr)0));
         }
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_Operation;
+    internal static System.IntPtr NativeFieldInfoPtr_m_Value;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Vector3_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_OperationName_Public_get_String_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Vector3_Vector3_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
 }

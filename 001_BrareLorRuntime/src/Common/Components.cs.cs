@@ -88,18 +88,18 @@ namespace BrareLor.Runtime.Common
         /// </summary>
         public ChangeDirection(IntPtr pointer) : base(pointer) { }
 
-        public unsafe global::BrareLor.Runtime.Common.ChangeDirection.Operation m_Operation
+        public unsafe global::BrareLor.Runtime.Common.Operation m_Operation
         {
             get
             {
                 // The operation is a value stored inline at the field offset, so it is read and
                 // written directly, with no barrier and no wrapper.
                 IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Operation));
-                return *(global::BrareLor.Runtime.Common.ChangeDirection.Operation*)num;
+                return *(global::BrareLor.Runtime.Common.Operation*)num;
             }
             set
             {
-                *(global::BrareLor.Runtime.Common.ChangeDirection.Operation*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Operation)) = value;
+                *(global::BrareLor.Runtime.Common.Operation*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Operation)) = value;
             }
         }
 

@@ -40,5 +40,7 @@ namespace BrareLor.Runtime.Common
         public ConditionDisablePlaymodeAttribute(IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     }
 }

@@ -26,11 +26,21 @@ namespace BrareLor.Runtime.Common
         {
         }
 
+        public unsafe ConditionEnableAttribute(Il2CppStringArray fields) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConditionEnableAttribute>.NativeClassPtr))
+        {
+            IntPtr* arguments = stackalloc IntPtr[1];
+            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(fields);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         /// <summary>
         /// Wraps an existing native object without calling its constructor.
         /// </summary>
         public ConditionEnableAttribute(IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0;
     }
 }

@@ -86,5 +86,11 @@ namespace BrareLor.Runtime.Common
         public DependencyAttribute(IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr__ID_k__BackingField;
+        internal static System.IntPtr NativeFieldInfoPtr__Version_k__BackingField;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_Int32_Int32_Int32_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_ID_Public_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Version_Public_get_Version_0;
     }
 }

@@ -6,6 +6,12 @@ namespace BrareLor.Runtime.Common
     
     public static partial class GameObjectUtils
     {
+        static GameObjectUtils()
+        {
+            IntPtr klass = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("BrareLor.Runtime.Core.dll", "BrareLor.Runtime.Common", "GameObjectUtils");
+            NativeMethodInfoPtr_GetBoundingBox_Public_Static_Bounds_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "GetBoundingBox", "UnityEngine.Bounds", "UnityEngine.GameObject");
+        }
+
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart=0, RefRangeEnd=0, XrefRangeStart=55008, XrefRangeEnd=55023, MetadataInitTokenRva=0, MetadataInitFlagRva=0)]
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public static unsafe UnityEngine.Bounds GetBoundingBox(this UnityEngine.GameObject gameObject)
@@ -21,5 +27,7 @@ namespace BrareLor.Runtime.Common
             // anything native.
             return *(UnityEngine.Bounds*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr_GetBoundingBox_Public_Static_Bounds_GameObject_0;
     }
 }

@@ -20,7 +20,7 @@ namespace BrareLor.Runtime.Common
             GeneralSettings.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GeneralSettings>.NativeClassPtr, 100669777);
         }
 
-        public override IIcon Icon
+        public override unsafe IIcon Icon
         {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 48265, XrefRangeEnd = 48280, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -39,7 +39,7 @@ namespace BrareLor.Runtime.Common
             }
         }
 
-        public override string Name
+        public override unsafe string Name
         {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 48280, XrefRangeEnd = 48282, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -70,7 +70,7 @@ namespace BrareLor.Runtime.Common
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 48282, XrefRangeEnd = 48285, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public GeneralSettings() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GeneralSettings>.NativeClassPtr))
+        public unsafe GeneralSettings() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GeneralSettings>.NativeClassPtr))
         {
             IntPtr num;
             // The native constructor is invoked directly on the object allocated just above, not
@@ -85,5 +85,10 @@ namespace BrareLor.Runtime.Common
         public GeneralSettings(IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Icon_Public_Virtual_get_IIcon_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Priority_Public_Virtual_get_Int32_0;
     }
 }

@@ -140,4 +140,11 @@ public partial class GetBoolGameObjectNotActive : PropertyTypeGetBool
 		NativeMethodInfoPtr_Create_Public_Static_PropertyGetBool_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetBoolGameObjectNotActive>.NativeClassPtr, 100668398);
 		NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetBoolGameObjectNotActive>.NativeClassPtr, 100668399);
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr_m_GameObject;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_GameObject_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetBool_GameObject_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Boolean_Args_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 }

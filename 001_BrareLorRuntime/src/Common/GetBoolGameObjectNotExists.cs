@@ -132,4 +132,11 @@ public partial class GetBoolGameObjectNotExists : PropertyTypeGetBool
 		NativeMethodInfoPtr_Create_Public_Static_PropertyGetBool_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetBoolGameObjectNotExists>.NativeClassPtr, 100668403);
 		NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetBoolGameObjectNotExists>.NativeClassPtr, 100668404);
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr_m_GameObject;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_GameObject_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetBool_GameObject_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Boolean_Args_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 }

@@ -110,4 +110,10 @@ public partial class GetBoolRandom : PropertyTypeGetBool
 		NativeMethodInfoPtr_get_Create_Public_Static_get_PropertyGetBool_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetBoolRandom>.NativeClassPtr, 100668408);
 		NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetBoolRandom>.NativeClassPtr, 100668409);
 	}
+
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertyGetBool_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Boolean_Args_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Boolean_GameObject_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 }

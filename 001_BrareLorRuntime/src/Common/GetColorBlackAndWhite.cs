@@ -87,5 +87,11 @@ namespace BrareLor.Runtime.Common
 				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BrareLor.Runtime.Common.GetColorBlackAndWhite.NativeFieldInfoPtr_m_Color)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 			}
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr_m_Color;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetColor_Color_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Color_Args_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 	}
 }

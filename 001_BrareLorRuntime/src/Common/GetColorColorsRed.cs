@@ -121,5 +121,10 @@ namespace BrareLor.Runtime.Common
         public GetColorColorsRed(IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertyGetColor_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Color_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
     }
 }

@@ -112,5 +112,11 @@ namespace BrareLor.Runtime.Common
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (global::System.IntPtr)((long)thisPtr + (long)(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BrareLor.Runtime.Common.GetColorMaterialsMaterial.NativeFieldInfoPtr_m_Material)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Material;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetColor_GameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Color_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
     }
 }

@@ -110,5 +110,13 @@ namespace BrareLor.Runtime.Common
 			GetColorValue.NativeMethodInfoPtr_Create_Public_Static_PropertyGetColor_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetColorValue>.NativeClassPtr, 100668486);
 			GetColorValue.NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetColorValue>.NativeClassPtr, 100668487);
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr_m_Value;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Color_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetColor_Color_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Color_Args_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Color_GameObject_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 	}
 }

@@ -107,5 +107,13 @@ namespace BrareLor.Runtime.Common
 			GetColorValueHDR.NativeMethodInfoPtr_Create_Public_Static_PropertyGetColor_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetColorValueHDR>.NativeClassPtr, 100668492);
 			GetColorValueHDR.NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetColorValueHDR>.NativeClassPtr, 100668493);
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr_m_Value;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Color_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetColor_Color_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Color_Args_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Color_GameObject_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 	}
 }

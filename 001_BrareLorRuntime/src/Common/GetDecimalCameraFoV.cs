@@ -135,5 +135,12 @@ namespace BrareLor.Runtime.Common
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out __exception0);
             Il2CppException.RaiseExceptionIfNecessary(__exception0);
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Camera;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertyGetDecimal_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Double_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_GetValue_Private_Double_Args_0;
     }
 }

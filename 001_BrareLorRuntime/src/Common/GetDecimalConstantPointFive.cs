@@ -102,5 +102,11 @@ namespace BrareLor.Runtime.Common
         /// Wraps a native object that already exists without creating a new one.
         /// </summary>
         public GetDecimalConstantPointFive(IntPtr pointer) : base(pointer) {}
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertyGetDecimal_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Double_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Double_GameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
     }
 }

@@ -109,4 +109,12 @@ public partial class GetDecimalInteger : PropertyTypeGetDecimal
         GetDecimalInteger.NativeMethodInfoPtr_Create_Public_Static_PropertyGetInteger_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetDecimalInteger>.NativeClassPtr, 100668539);
         GetDecimalInteger.NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetDecimalInteger>.NativeClassPtr, 100668540);
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_Value;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetInteger_Int32_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Double_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Double_GameObject_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 }

@@ -114,4 +114,10 @@ public partial class GetDecimalTransformsDirectionY : PropertyTypeGetDecimal
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr_m_Direction;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Double_Args_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Double_GameObject_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 }

@@ -117,5 +117,11 @@ namespace BrareLor.Runtime.Common
         public GetDecimalTransformsDirectionZ(System.IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Direction;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Double_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Double_GameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
     }
 }

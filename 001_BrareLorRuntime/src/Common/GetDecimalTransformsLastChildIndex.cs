@@ -118,5 +118,12 @@ namespace BrareLor.Runtime.Common
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (System.IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Transform)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Transform;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Transform_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetDecimal_Transform_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Double_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
     }
 }

@@ -111,5 +111,11 @@ namespace BrareLor.Runtime.Common
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Position)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr_m_Position;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Double_Args_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Double_GameObject_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 	}
 }

@@ -115,4 +115,10 @@ public partial class GetDecimalTransformsScaleX : PropertyTypeGetDecimal
 		NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetDecimalTransformsScaleX>.NativeClassPtr, 100668657);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetDecimalTransformsScaleX>.NativeClassPtr, 100668658);
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr_m_Scale;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Double_Args_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Double_GameObject_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 }

@@ -101,4 +101,9 @@ public partial class GetDirectionConstantRight : PropertyTypeGetDirection
     /// Wraps an existing native object without allocating or running any native constructor.
     /// </summary>
     public GetDirectionConstantRight(nint pointer) : base(pointer) { }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertyGetDirection_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 }

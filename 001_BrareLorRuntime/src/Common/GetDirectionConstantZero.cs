@@ -97,4 +97,9 @@ public partial class GetDirectionConstantZero : PropertyTypeGetDirection
     /// Wraps an already existing native object with no allocation or construction.
     /// </summary>
     public GetDirectionConstantZero(nint pointer) : base(pointer) { }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertyGetDirection_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 }

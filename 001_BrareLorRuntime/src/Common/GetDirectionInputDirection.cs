@@ -118,4 +118,11 @@ public partial class GetDirectionInputDirection : global::BrareLor.Runtime.Commo
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (nint)(int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BrareLor.Runtime.Common.GetDirectionInputDirection.NativeFieldInfoPtr_m_Input), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_Input;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetDirection_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 }

@@ -37,7 +37,7 @@ public partial class GetDirectionInputEuler : PropertyTypeGetDirection
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
         // Virtual dispatch is resolved on the native object so that a native override of Get runs,
         // not just this class's method.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Get_Public_Virtual_Vector3_Args_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
@@ -144,4 +144,11 @@ public partial class GetDirectionInputEuler : PropertyTypeGetDirection
             IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Input), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_Input;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetDirection_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 }

@@ -132,5 +132,12 @@ namespace BrareLor.Runtime.Common
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (global::System.IntPtr)((byte*)__this + global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BrareLor.Runtime.Common.GetDirectionTransformsBackward.NativeFieldInfoPtr_m_Transform)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Transform;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Transform_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertyGetDirection_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
     }
 }

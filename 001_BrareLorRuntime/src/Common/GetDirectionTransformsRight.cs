@@ -131,5 +131,12 @@ namespace BrareLor.Runtime.Common
                 IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Transform)), intPtr2);
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Transform;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Transform_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertyGetDirection_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
     }
 }

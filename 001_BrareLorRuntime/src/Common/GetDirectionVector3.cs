@@ -118,5 +118,14 @@ namespace BrareLor.Runtime.Common
 				*(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Direction)) = value;
 			}
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr_m_Direction;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Vector3_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetDirection_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetDirection_Vector3_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_Args_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_GameObject_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 	}
 }

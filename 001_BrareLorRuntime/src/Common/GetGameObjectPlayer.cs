@@ -152,5 +152,12 @@ namespace BrareLor.Runtime.Common
         public GetGameObjectPlayer(IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetGameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_GameObject_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_GameObject_GameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_SceneReference_Public_Virtual_get_GameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
     }
 }

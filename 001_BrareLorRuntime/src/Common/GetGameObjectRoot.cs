@@ -12,20 +12,20 @@ namespace BrareLor.Runtime.Common
     {
         public override GameObject Get(Args args)
         {
-            return null;
+            return GetRoot(this.m_Transform.Get(args));
         }
 
         public static PropertyGetGameObject Create()
         {
-            return new PropertyGetGameObject();
+            return new PropertyGetGameObject(new GetGameObjectRoot());
         }
 
-        public override string String => typeof(InterruptInvoke).Name;
+        public override string String => "Root";
         public override GameObject SceneReference => null;
         
         public static GameObject GetRoot(GameObject gameObject)
         {
-            return null;
+            return gameObject == null ? null : gameObject.transform.root.gameObject;
         }
         
         /// <summary>

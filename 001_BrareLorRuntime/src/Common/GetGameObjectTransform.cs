@@ -276,6 +276,8 @@ namespace BrareLor.Runtime.Common
                                     IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
                             }))));
             }
+
+            internal static System.IntPtr Pointer;
         }
 
         static GetGameObjectTransform()
@@ -322,5 +324,16 @@ namespace BrareLor.Runtime.Common
                 IL2CPP.GetIl2CppMethodByToken(
                     Il2CppClassPointerStore<GetGameObjectTransform>.NativeClassPtr, 100668923);
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Transform;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Transform_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetGameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetGameObject_Transform_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_GameObject_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_GameObject_GameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_T_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_SceneReference_Public_Virtual_get_GameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
     }
 }

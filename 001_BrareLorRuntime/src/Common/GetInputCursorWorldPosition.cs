@@ -115,4 +115,10 @@ public unsafe partial class GetInputCursorWorldPosition : PropertyTypeGetPositio
     /// Wraps an existing native object without running any constructor.
     /// </summary>
     public GetInputCursorWorldPosition(System.IntPtr pointer) : base(pointer) {}
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertyGetPosition_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_GameObject_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 }

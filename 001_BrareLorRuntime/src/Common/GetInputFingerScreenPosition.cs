@@ -107,4 +107,10 @@ public unsafe partial class GetInputFingerScreenPosition : PropertyTypeGetPositi
     /// Adopts an existing native object; no constructor runs.
     /// </summary>
     public GetInputFingerScreenPosition(System.IntPtr pointer) : base(pointer) {}
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertyGetPosition_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_GameObject_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 }

@@ -119,5 +119,12 @@ namespace BrareLor.Runtime.Common {
                 *(global::UnityEngine.Vector3*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::BrareLor.Runtime.Common.GetLocationRotation.NativeFieldInfoPtr_m_Rotation)) = value;
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Rotation;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertyGetLocation_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Location_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Location_GameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
     }
 }

@@ -132,4 +132,11 @@ public partial class GetLocationSelf : PropertyTypeGetLocation
         NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrareLor.Runtime.Common.GetLocationSelf>.NativeClassPtr, 100668982);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrareLor.Runtime.Common.GetLocationSelf>.NativeClassPtr, 100668983);
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_Position;
+    internal static System.IntPtr NativeFieldInfoPtr_m_Rotation;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertyGetLocation_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Location_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 }

@@ -26,8 +26,7 @@ namespace BrareLor.Runtime.Common
         // METHODS: -------------------------------------------------------------------------------
 
         public override Vector3 Get(Args args) => 
-            this.Get((args.Get<TargetTransform>())?.Get<GameObject>(args) 
-                ?? ComponentLocator.GetTransform(args.Self)?.gameObject);
+            this.Get(args.Target);
 
         /// <summary>
         /// The offset is returned as stored whichever object is passed, including null, so the

@@ -35,7 +35,7 @@ public partial class GetOffsetNone : PropertyTypeGetOffset
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
 		nint exception;
 		// Il2CppObjectBaseToPtrNotNull throws for a disposed or null wrapper before any native
 		// call is made.
@@ -52,7 +52,7 @@ public partial class GetOffsetNone : PropertyTypeGetOffset
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(transform);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(transform);
 		nint exception;
 		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (nint)NativeMethodInfoPtr_Get_Public_Virtual_Vector3_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -112,4 +112,10 @@ public partial class GetOffsetNone : PropertyTypeGetOffset
 		: base(pointer)
 	{
 	}
+
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertyGetOffset_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_Args_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_GameObject_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 }

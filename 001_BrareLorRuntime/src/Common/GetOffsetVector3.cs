@@ -49,7 +49,7 @@ public partial class GetOffsetVector3 : PropertyTypeGetOffset
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(args);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
 		nint exception;
 		// Virtual lookup means a native override of Get is what runs; a null args is passed
 		// through as a zero pointer.
@@ -64,7 +64,7 @@ public partial class GetOffsetVector3 : PropertyTypeGetOffset
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(transform);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(transform);
 		nint exception;
 		// Same dispatch as the Args overload, but resolved against the GameObject method info.
 		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (nint)NativeMethodInfoPtr_Get_Public_Virtual_Vector3_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
@@ -127,4 +127,13 @@ public partial class GetOffsetVector3 : PropertyTypeGetOffset
 		: base(pointer)
 	{
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr_m_Offset;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Vector3_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetOffset_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetOffset_Vector3_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_Args_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_GameObject_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 }

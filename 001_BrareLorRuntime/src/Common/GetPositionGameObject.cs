@@ -149,5 +149,12 @@ namespace BrareLor.Runtime.Common
             // the struct is copied out by value.
             return *(Vector3*)IL2CPP.il2cpp_object_unbox((IntPtr)(void*)ret);
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_GameObject;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_GameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertyGetPosition_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
     }
 }

@@ -90,5 +90,10 @@ namespace BrareLor.Runtime.Common
 			NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetPositionReflectionFieldVector3>.NativeClassPtr, 100669092);
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetPositionReflectionFieldVector3>.NativeClassPtr, 100669093);
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr_m_Field;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_Args_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 	}
 }

@@ -73,4 +73,9 @@ public partial class GetPositionSelf : PropertyTypeGetPosition {
     GetPositionSelf.NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetPositionSelf>.NativeClassPtr, 100669102);
     GetPositionSelf.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetPositionSelf>.NativeClassPtr, 100669103);
   }
+
+  internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+  internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetPosition_0;
+  internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_Args_0;
+  internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 }

@@ -128,5 +128,14 @@ namespace BrareLor.Runtime.Common
                 *((UnityEngine.Vector3*)val) = value;
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Position;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Vector3_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetPosition_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_PropertyGetPosition_Vector3_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_GameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
     }
 }

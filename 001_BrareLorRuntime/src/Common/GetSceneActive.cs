@@ -41,7 +41,7 @@ namespace BrareLor.Runtime.Common
 			}
 		}
 
-		public override String String
+		public override unsafe String String
 		{
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 45767, XrefRangeEnd = 45769, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -85,5 +85,10 @@ namespace BrareLor.Runtime.Common
 			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<GetSceneActive>.NativeClassPtr, 100669263)
 			;
 		}
+
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertyGetScene_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Int32_Args_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 	}
 }

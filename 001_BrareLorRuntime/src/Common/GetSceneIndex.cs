@@ -35,7 +35,7 @@ namespace BrareLor.Runtime.Common
 			}
 		}
 
-		public override String String
+		public override unsafe String String
 		{
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -100,5 +100,11 @@ namespace BrareLor.Runtime.Common
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) ((byte*) __this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Index)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr_m_Index;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertyGetScene_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Int32_Args_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 	}
 }

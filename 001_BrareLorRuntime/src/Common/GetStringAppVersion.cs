@@ -20,5 +20,7 @@ namespace BrareLor.Runtime.Common
             => new PropertyGetString(new GetStringAppVersion());
 
         public override string String => this.Get();
+
+        private string Get() => Application.version;
     }
 }

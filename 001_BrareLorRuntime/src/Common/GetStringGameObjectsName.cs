@@ -122,5 +122,12 @@ namespace BrareLor.Runtime.Common
                 IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_GameObject), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_GameObject;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertyGetString_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_String_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_GetName_Private_String_Args_0;
     }
 }

@@ -109,4 +109,10 @@ public partial class GetStringSelfName : PropertyTypeGetString
         : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertyGetString_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_String_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_String_GameObject_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 }

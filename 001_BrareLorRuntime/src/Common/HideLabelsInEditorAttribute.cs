@@ -62,5 +62,9 @@ namespace BrareLor.Runtime.Common
                 *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Hide_k__BackingField)) = value;
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr__Hide_k__BackingField;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Boolean_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Hide_Public_get_Boolean_0;
     }
 }

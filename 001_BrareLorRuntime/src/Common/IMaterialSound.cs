@@ -34,5 +34,9 @@ namespace BrareLor.Runtime.Common
         public virtual unsafe AudioClip Audio { [Il2CppInterop.Common.Attributes.CallerCount(0)] get { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); var method = NativeMethodInfoPtr_get_Audio_Public_Abstract_Virtual_New_get_AudioClip_0; var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), method), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc); return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.AudioClip>(result); } }
         // Public Abstract Virtual New 
         public virtual unsafe PoolField Impact { [Il2CppInterop.Common.Attributes.CallerCount(0)] get { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); var method = NativeMethodInfoPtr_get_Impact_Public_Abstract_Virtual_New_get_PoolField_0; var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), method), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc); return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<PoolField>(result); } }
+
+        internal static System.IntPtr NativeMethodInfoPtr_get_Audio_Public_Abstract_Virtual_New_get_AudioClip_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Impact_Public_Abstract_Virtual_New_get_PoolField_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Volume_Public_Abstract_Virtual_New_get_Single_0;
     }
 }

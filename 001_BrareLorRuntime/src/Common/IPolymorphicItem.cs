@@ -61,4 +61,7 @@ public partial class IPolymorphicItem : Il2CppObjectBase
 		: base(pointer)
 	{
 	}
+
+	internal static System.IntPtr NativeMethodInfoPtr_get_Color_Public_Abstract_Virtual_New_get_Color_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Abstract_Virtual_New_get_String_0;
 }

@@ -32,4 +32,6 @@ public partial class IProperty : Il2CppObjectBase
 		: base(pointer)
 	{
 	}
+
+	internal static System.IntPtr NativeMethodInfoPtr_ToString_Public_Abstract_Virtual_New_String_0;
 }

@@ -36,5 +36,7 @@ namespace BrareLor.Runtime.Common
 			: base(pointer)
 		{
 		}
+
+		internal static System.IntPtr NativeMethodInfoPtr_get_Type_Public_Abstract_Virtual_New_get_Type_0;
 	}
 }

@@ -102,5 +102,9 @@ namespace BrareLor.Runtime.Common
         public IRunnerConfig(IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr_get_Cancellable_Public_Abstract_Virtual_New_get_ICancellable_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Location_Public_Abstract_Virtual_New_get_IRunnerLocation_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_get_String_0;
     }
 }

@@ -54,5 +54,8 @@ namespace BrareLor.Runtime.Common
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
+
+		internal static System.IntPtr NativeMethodInfoPtr_get_SearchPriority_Public_Abstract_Virtual_New_get_Int32_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_SearchText_Public_Abstract_Virtual_New_get_String_0;
 	}
 }

@@ -59,5 +59,9 @@ namespace BrareLor.Runtime.Common
                 *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Level_k__BackingField)) = value;
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr__Level_k__BackingField;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Level_Public_get_Int32_0;
     }
 }

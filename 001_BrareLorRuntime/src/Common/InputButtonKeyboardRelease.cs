@@ -98,5 +98,10 @@ namespace BrareLor.Runtime.Common
         {
         }
 
+        internal static System.IntPtr NativeFieldInfoPtr_m_Key;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_InputPropertyButton_Key_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Active_Public_Virtual_get_Boolean_0;
+        internal static System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
     }
 }

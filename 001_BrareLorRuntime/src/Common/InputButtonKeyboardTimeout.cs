@@ -12,6 +12,9 @@ namespace BrareLor.Runtime.Common
     [Serializable]
     public partial class InputButtonKeyboardTimeout : TInputButton
     {
+        /// <summary>The game's enum of the m_Mode field; these files name none of its values.</summary>
+        public enum Mode { }
+
         /// <summary>
         /// Same one-time resolution as in the release binding; the field and token lookups depend
         /// on the class handle set just before them.
@@ -236,5 +239,19 @@ namespace BrareLor.Runtime.Common
         {
         }
 
+        internal static System.IntPtr NativeFieldInfoPtr__IsFired_k__BackingField;
+        internal static System.IntPtr NativeFieldInfoPtr__PressTime_k__BackingField;
+        internal static System.IntPtr NativeFieldInfoPtr_m_Duration;
+        internal static System.IntPtr NativeFieldInfoPtr_m_Key;
+        internal static System.IntPtr NativeFieldInfoPtr_m_Mode;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_InputPropertyButton_Key_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Active_Public_Virtual_get_Boolean_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_IsFired_Private_get_Boolean_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_PressTime_Private_get_Single_0;
+        internal static System.IntPtr NativeMethodInfoPtr_IsTimeout_Private_Boolean_0;
+        internal static System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_set_IsFired_Private_set_Void_Boolean_0;
+        internal static System.IntPtr NativeMethodInfoPtr_set_PressTime_Private_set_Void_Single_0;
     }
 }

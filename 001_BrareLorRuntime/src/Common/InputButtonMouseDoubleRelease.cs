@@ -87,5 +87,9 @@ namespace BrareLor.Runtime.Common
             InputButtonMouseDoubleRelease.NativeMethodInfoPtr_Create_Public_Static_InputPropertyButton_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputButtonMouseDoubleRelease>.NativeClassPtr, 100667889);
             InputButtonMouseDoubleRelease.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputButtonMouseDoubleRelease>.NativeClassPtr, 100667890);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_InputPropertyButton_0;
+        internal static System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
     }
 }

@@ -46,5 +46,8 @@ namespace BrareLor.Runtime.Common
         public InputButtonNone(IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_InputPropertyButton_0;
     }
 }

@@ -95,5 +95,11 @@ namespace BrareLor.Runtime.Common
                 *(GamepadButton*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(InputValueButtonGamepadRelease.NativeFieldInfoPtr_m_Button)) = value;
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Button;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_InputPropertyButton_GamepadButton_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Active_Public_Virtual_get_Boolean_0;
+        internal static System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
     }
 }

@@ -14,6 +14,9 @@ namespace BrareLor.Runtime.Common
     [Serializable]
     public partial class InputValueButtonGamepadTimeout : TInputButton
     {
+        /// <summary>The game's enum of the m_Mode field; these files name none of its values.</summary>
+        public enum Mode { }
+
         /// <summary>
         /// Same order as the release input: resolve the class, initialize it, then cache the
         /// handles for five fields and the methods bound by token.
@@ -224,5 +227,20 @@ namespace BrareLor.Runtime.Common
                 *(float*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(InputValueButtonGamepadTimeout.NativeFieldInfoPtr__PressTime_k__BackingField)) = value;
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr__IsFired_k__BackingField;
+        internal static System.IntPtr NativeFieldInfoPtr__PressTime_k__BackingField;
+        internal static System.IntPtr NativeFieldInfoPtr_m_Button;
+        internal static System.IntPtr NativeFieldInfoPtr_m_Duration;
+        internal static System.IntPtr NativeFieldInfoPtr_m_Mode;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_InputPropertyButton_GamepadButton_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Active_Public_Virtual_get_Boolean_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_IsFired_Private_get_Boolean_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_PressTime_Private_get_Single_0;
+        internal static System.IntPtr NativeMethodInfoPtr_IsTimeout_Private_Boolean_0;
+        internal static System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_set_IsFired_Private_set_Void_Boolean_0;
+        internal static System.IntPtr NativeMethodInfoPtr_set_PressTime_Private_set_Void_Single_0;
     }
 }

@@ -66,13 +66,13 @@ namespace BrareLor.Runtime.Common{
 			{
 				// The field lives inline in the native object at the offset the runtime reports,
 				// and is read and written as a raw GamepadButton.
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Button);
-				return *(GamepadButton*)field;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Button);
+				return *(GamepadButton*)@field;
 			}
 			set
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Button);
-				*(GamepadButton*)field = value;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Button);
+				*(GamepadButton*)@field = value;
 			}
 		}
 

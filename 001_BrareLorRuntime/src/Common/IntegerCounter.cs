@@ -45,4 +45,7 @@ public abstract partial class IntegerCounter : Il2CppSystem.Object
 			return num;
 		}
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr_Counter;
+	internal static System.IntPtr NativeMethodInfoPtr_Generate_Public_Static_Int32_0;
 }

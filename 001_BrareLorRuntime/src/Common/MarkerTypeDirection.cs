@@ -100,4 +100,9 @@ public partial class MarkerTypeDirection : TMarkerType
 		: base(pointer)
 	{
 	}
+
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_GetDirection_Public_Virtual_Vector3_Marker_GameObject_0;
+	internal static System.IntPtr NativeMethodInfoPtr_GetPosition_Public_Virtual_Vector3_Marker_GameObject_0;
+	internal static System.IntPtr NativeMethodInfoPtr_OnDrawGizmos_Public_Virtual_Void_Marker_0;
 }

@@ -71,5 +71,9 @@ namespace BrareLor.Runtime.Common
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), global::BrareLor.Runtime.Common.Memory.NativeMethodInfoPtr_OnRemember_Public_Abstract_Virtual_New_Void_GameObject_Token_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __params, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_GetToken_Public_Abstract_Virtual_New_Token_GameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_OnRemember_Public_Abstract_Virtual_New_Void_GameObject_Token_0;
     }
 }

@@ -118,5 +118,14 @@ namespace BrareLor.Runtime.Common
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Collection_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr__Collection_k__BackingField;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_CreatePool_Private_Void_GameObject_Int32_Single_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Collection_Private_get_Dictionary_2_Int32_PoolData_0;
+        internal static System.IntPtr NativeMethodInfoPtr_OnCreate_Protected_Virtual_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Pick_Public_GameObject_GameObject_Int32_Single_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Pick_Public_GameObject_GameObject_Vector3_Quaternion_Int32_Single_0;
+        internal static System.IntPtr NativeMethodInfoPtr_set_Collection_Private_set_Void_Dictionary_2_Int32_PoolData_0;
     }
 }

@@ -220,6 +220,17 @@ public partial class PoolObject : MonoBehaviour
             PoolObject._DisableInSeconds_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PoolObject._DisableInSeconds_d__2>.NativeClassPtr, 100669595);
             PoolObject._DisableInSeconds_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PoolObject._DisableInSeconds_d__2>.NativeClassPtr, 100669596);
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr___1__state;
+        internal static System.IntPtr NativeFieldInfoPtr___2__current;
+        internal static System.IntPtr NativeFieldInfoPtr___4__this;
+        internal static System.IntPtr NativeFieldInfoPtr_duration;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        internal static System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        internal static System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+        internal static System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
     }
 
     public unsafe Il2CppSystem.Collections.IEnumerator m_Coroutine
@@ -298,4 +309,10 @@ public partial class PoolObject : MonoBehaviour
         PoolObject.NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PoolObject>.NativeClassPtr, 100669589);
         PoolObject.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PoolObject>.NativeClassPtr, 100669590);
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_Coroutine;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_DisableInSeconds_Private_IEnumerator_Single_0;
+    internal static System.IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_SetDuration_Public_Void_Single_0;
 }

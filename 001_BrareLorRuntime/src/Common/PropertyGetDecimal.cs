@@ -20,5 +20,9 @@ namespace BrareLor.Runtime.Common
 		public PropertyGetDecimal(PropertyTypeGetDecimal defaultType) 
 			: base(defaultType)
 		{ }
+
+		public PropertyGetDecimal(IntPtr pointer)
+			: base(pointer)
+		{ }
 	}
 }

@@ -5,9 +5,8 @@ namespace BrareLor.Runtime.Common
 	using UnityEngine;
 
 	/// <summary>
-	/// Holds the source that picks a game object. The source it is made with is kept in the host
-	/// object's m_Property field, so the inherited m_Property reads it back, and Get asks that
-	/// source for the game object.
+	/// Holds the source that picks a game object, kept in the host object's m_Property field (see
+	/// TPropertyGet); Get asks that source for the game object.
 	/// </summary>
 	[Serializable]
 	public class PropertyGetGameObject : TPropertyGet<PropertyTypeGetGameObject, GameObject>
@@ -23,13 +22,8 @@ namespace BrareLor.Runtime.Common
 		public PropertyGetGameObject() : base()
 		{ }
 
-		public unsafe PropertyGetGameObject(PropertyTypeGetGameObject defaultType) : base(defaultType)
-		{
-			// The native constructor that would keep the source has no body in the stand-in host,
-			// so the field that the inherited m_Property reads is written here.
-			IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Property), IL2CPP.Il2CppObjectBaseToPtr(defaultType));
-		}
+		public PropertyGetGameObject(PropertyTypeGetGameObject defaultType) : base(defaultType)
+		{ }
 
 		public PropertyGetGameObject(IntPtr pointer) : base(pointer)
 		{ }

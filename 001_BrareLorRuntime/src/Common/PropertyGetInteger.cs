@@ -115,4 +115,11 @@ public partial class PropertyGetInteger : PropertyGetDecimal
         Il2CppException.RaiseExceptionIfNecessary(ex2);
         return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_PropertyTypeGetDecimal_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Double_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Double_Component_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Double_GameObject_0;
 }

@@ -15,7 +15,7 @@ namespace BrareLor.Runtime.Common
 		{
 		}
 
-		public PropertyGetLocation(PropertyTypeGetLocation defaultType)
+		public PropertyGetLocation(PropertyTypeGetLocation defaultType) : base(defaultType)
 		{
 		}
 	}

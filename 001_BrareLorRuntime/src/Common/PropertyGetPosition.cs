@@ -14,8 +14,11 @@ namespace BrareLor.Runtime.Common
 		{
 		}
 
-		public PropertyGetPosition(PropertyTypeGetPosition defaultType)
+		public PropertyGetPosition(PropertyTypeGetPosition defaultType) : base(defaultType)
 		{
 		}
+
+		/// <summary>The position that the source gives for the Args; zero without a source.</summary>
+		public override Vector3 Get(Args args) => this.m_Property?.Get(args) ?? Vector3.zero;
 	}
 }

@@ -14,7 +14,7 @@ namespace BrareLor.Runtime.Common
 		{
 		}
 
-		public PropertyGetRotation(PropertyTypeGetRotation defaultType)
+		public PropertyGetRotation(PropertyTypeGetRotation defaultType) : base(defaultType)
 		{
 		}
 	}

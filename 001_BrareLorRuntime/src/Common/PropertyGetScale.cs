@@ -14,7 +14,7 @@ namespace BrareLor.Runtime.Common
 		{
 		}
 
-		public PropertyGetScale(PropertyTypeGetScale defaultType)
+		public PropertyGetScale(PropertyTypeGetScale defaultType) : base(defaultType)
 		{
 		}
 	}

@@ -14,7 +14,7 @@ namespace BrareLor.Runtime.Common
 		{
 		}
 
-		public PropertyGetScene(PropertyTypeGetScene defaultType)
+		public PropertyGetScene(PropertyTypeGetScene defaultType) : base(defaultType)
 		{
 		}
 	}

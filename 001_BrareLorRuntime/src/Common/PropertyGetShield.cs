@@ -58,5 +58,8 @@ namespace BrareLor.Runtime.Common
         public PropertyGetShield(IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_PropertyTypeGetShield_0;
     }
 }

@@ -67,5 +67,9 @@ namespace BrareLor.Runtime.Common
         public PropertyGetSprite(IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_PropertyTypeGetSprite_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Sprite_0;
     }
 }

@@ -68,5 +68,9 @@ namespace BrareLor.Runtime.Common
         public PropertyGetString(IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_PropertyTypeGetString_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
     }
 }

@@ -52,5 +52,8 @@ namespace BrareLor.Runtime.Common
         public PropertyGetTexture(IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_PropertyTypeGetTexture_0;
     }
 }

@@ -53,5 +53,8 @@ namespace BrareLor.Runtime.Common
         public PropertySetBool(IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_PropertyTypeSetBool_0;
     }
 }

@@ -29,5 +29,8 @@ namespace BrareLor.Runtime.Common
         public PropertyTypeGetDecimal(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>A number as a getter's label shows it: up to two decimals.</summary>
+        protected static string AsString(double value) => value.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture);
     }
 }

@@ -40,4 +40,6 @@ public partial class PropertyTypeGetDirection : TPropertyTypeGet<Vector3>
     public PropertyTypeGetDirection(IntPtr pointer) : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 }

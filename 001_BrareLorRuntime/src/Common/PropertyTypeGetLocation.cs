@@ -38,4 +38,6 @@ public partial class PropertyTypeGetLocation : TPropertyTypeGet<Location>
     public PropertyTypeGetLocation(IntPtr pointer) : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 }

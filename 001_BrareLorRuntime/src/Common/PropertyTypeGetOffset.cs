@@ -39,4 +39,6 @@ public partial class PropertyTypeGetOffset : TPropertyTypeGet<Vector3>
     public PropertyTypeGetOffset(IntPtr pointer) : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 }

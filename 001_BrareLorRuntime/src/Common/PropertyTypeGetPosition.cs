@@ -39,4 +39,6 @@ public partial class PropertyTypeGetPosition : TPropertyTypeGet<Vector3>
     public PropertyTypeGetPosition(IntPtr pointer) : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 }

@@ -39,4 +39,6 @@ public partial class PropertyTypeGetRotation : TPropertyTypeGet<Quaternion>
     public PropertyTypeGetRotation(IntPtr pointer) : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 }

@@ -52,6 +52,8 @@ namespace BrareLor.Runtime.Common
             // invokes the wrong native code or fails.
             NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PropertyTypeSetColor>.NativeClassPtr, 100669383);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
     }
 
     [global::System.Serializable]
@@ -88,6 +90,8 @@ namespace BrareLor.Runtime.Common
             // constructor of the wrong native type.
             NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PropertyTypeSetGameObject>.NativeClassPtr, 100669384);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
     }
 
     [global::System.Serializable]
@@ -121,6 +125,8 @@ namespace BrareLor.Runtime.Common
             // the parameterless constructor invokes.
             NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PropertyTypeSetInteger>.NativeClassPtr, 100669385);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
     }
 
     [global::System.Serializable]
@@ -152,6 +158,8 @@ namespace BrareLor.Runtime.Common
             // This token is unique to the number setter, which holds a double rather than a float.
             NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PropertyTypeSetNumber>.NativeClassPtr, 100669386);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
     }
 
     [global::System.Serializable]
@@ -184,6 +192,8 @@ namespace BrareLor.Runtime.Common
             // stored value refers to a native object.
             NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PropertyTypeSetShield>.NativeClassPtr, 100669387);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
     }
 
     [global::System.Serializable]
@@ -215,6 +225,8 @@ namespace BrareLor.Runtime.Common
             // This token is unique to the sprite setter.
             NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PropertyTypeSetSprite>.NativeClassPtr, 100669388);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
     }
 
     [global::System.Serializable]
@@ -247,6 +259,8 @@ namespace BrareLor.Runtime.Common
             // native strings.
             NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PropertyTypeSetString>.NativeClassPtr, 100669389);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
     }
 
     [global::System.Serializable]
@@ -278,6 +292,8 @@ namespace BrareLor.Runtime.Common
             // This token is unique to the texture setter.
             NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PropertyTypeSetTexture>.NativeClassPtr, 100669390);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
     }
 
     [global::System.Serializable]
@@ -309,6 +325,8 @@ namespace BrareLor.Runtime.Common
             // This token is unique to the transform setter.
             NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PropertyTypeSetTransform>.NativeClassPtr, 100669391);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
     }
 
     [global::System.Serializable]
@@ -341,6 +359,8 @@ namespace BrareLor.Runtime.Common
             // value.
             NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PropertyTypeSetVector3>.NativeClassPtr, 100669392);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
     }
 
     [global::System.Serializable]
@@ -373,5 +393,7 @@ namespace BrareLor.Runtime.Common
             // interface reference to a native object.
             NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<PropertyTypeSetWeapon>.NativeClassPtr, 100669393);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
     }
 }

@@ -251,5 +251,23 @@ namespace BrareLor.Runtime.Common
         *(int*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) (int) IL2CPP.il2cpp_field_get_offset(global::BrareLor.Runtime.Common.Ring<T>.NativeFieldInfoPtr__Index_k__BackingField)) = value;
       }
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr__Buffer_k__BackingField;
+    internal static System.IntPtr NativeFieldInfoPtr__Index_k__BackingField;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_T_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Il2CppArrayBase_1_T_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_IReadOnlyList_1_T_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_List_1_T_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Current_Public_T_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Buffer_Public_get_Il2CppArrayBase_1_T_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Index_Public_get_Int32_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Length_Public_get_Int32_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Next_Public_T_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Previous_Public_T_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Reset_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_set_Index_Protected_set_Void_Int32_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Update_Public_Void_Action_1_T_0;
   }
 }

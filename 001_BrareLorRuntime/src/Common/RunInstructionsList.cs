@@ -212,6 +212,14 @@ public partial class RunInstructionsList : TRun<InstructionList>
     {
     }
 
+    public unsafe RunInstructionsList(Il2CppReferenceArray<Instruction> instructions)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RunInstructionsList>.NativeClassPtr))
+    {
+        IntPtr* arguments = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(instructions) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Instruction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     /// <summary>
     /// Wraps an existing native object and does not call any native constructor.
     /// </summary>
@@ -239,4 +247,16 @@ public partial class RunInstructionsList : TRun<InstructionList>
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Instructions)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
         }
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_Instructions;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Instruction_0;
+    internal static System.IntPtr NativeMethodInfoPtr_CreateTemplate_Public_Static_GameObject_InstructionList_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Template_Protected_Virtual_get_GameObject_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Value_Protected_Virtual_get_InstructionList_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Run_Public_Static_Task_Args_GameObject_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Run_Public_Static_Task_Args_GameObject_RunnerConfig_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Run_Public_Task_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Run_Public_Task_Args_RunnerConfig_0;
+    internal static System.IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
 }

@@ -42,5 +42,7 @@ namespace BrareLor.Runtime.Common
       IL2CPP.il2cpp_runtime_invoke(BrareLor.Runtime.Common.RunnerConditionsList.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out methodInfo);
       Il2CppException.RaiseExceptionIfNecessary(methodInfo);
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
   }
 }

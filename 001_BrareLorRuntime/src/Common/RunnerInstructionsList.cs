@@ -56,5 +56,8 @@ namespace BrareLor.Runtime.Common
       IL2CPP.il2cpp_runtime_invoke(BrareLor.Runtime.Common.RunnerInstructionsList.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out methodInfo);
       Il2CppException.RaiseExceptionIfNecessary(methodInfo);
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Cancel_Public_Void_0;
   }
 }

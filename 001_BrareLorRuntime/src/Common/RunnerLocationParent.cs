@@ -161,4 +161,13 @@ public sealed partial class RunnerLocationParent : Il2CppSystem.ValueType {
             Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BrareLor.Runtime.Common.RunnerLocationParent.NativeFieldInfoPtr_m_Parent)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(value))));
         }
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_Parent;
+    internal static System.IntPtr NativeFieldInfoPtr_m_Position;
+    internal static System.IntPtr NativeFieldInfoPtr_m_Rotation;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Transform_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Vector3_Quaternion_Transform_0;
+    internal static System.IntPtr NativeMethodInfoPtr_BrareLor_Runtime_Common_IRunnerLocation_get_Parent_Private_Virtual_Final_New_get_Transform_0;
+    internal static System.IntPtr NativeMethodInfoPtr_BrareLor_Runtime_Common_IRunnerLocation_get_Position_Private_Virtual_Final_New_get_Vector3_0;
+    internal static System.IntPtr NativeMethodInfoPtr_BrareLor_Runtime_Common_IRunnerLocation_get_Rotation_Private_Virtual_Final_New_get_Quaternion_0;
 }

@@ -74,5 +74,10 @@ namespace BrareLor.Runtime.Common
         *(bool*) ((long) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (long) (int) IL2CPP.il2cpp_field_get_offset(global::BrareLor.Runtime.Common.Save.NativeFieldInfoPtr_m_Save)) = value;
       }
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_Save;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Boolean_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Value_Public_get_Boolean_0;
   }
 }

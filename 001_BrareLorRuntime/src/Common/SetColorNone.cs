@@ -78,5 +78,11 @@ namespace BrareLor.Runtime.Common
             : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertySetColor_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_Void_Color_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_Void_Color_GameObject_0;
     }
 }

@@ -107,5 +107,11 @@ namespace BrareLor.Runtime.Common
             SetGameObjectNone.NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetGameObjectNone>.NativeClassPtr, 100669429);
             SetGameObjectNone.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SetGameObjectNone>.NativeClassPtr, 100669430);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertySetGameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_Void_GameObject_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_Void_GameObject_GameObject_0;
     }
 }

@@ -122,4 +122,10 @@ public partial class SetShieldNone : PropertyTypeSetShield
         : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertySetShield_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_Void_IShield_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_Void_IShield_GameObject_0;
 }

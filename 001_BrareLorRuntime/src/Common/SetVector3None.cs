@@ -76,5 +76,11 @@ namespace BrareLor.Runtime.Common
         /// Wraps an existing native object without running the native constructor.
         /// </summary>
         public SetVector3None(IntPtr pointer) : base(pointer) { }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertySetVector3_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_Void_Vector3_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_Void_Vector3_GameObject_0;
     }
 }

@@ -113,4 +113,10 @@ public partial class SetWeaponNone : PropertyTypeSetWeapon
         : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Create_Public_Static_get_PropertySetWeapon_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_Void_IWeapon_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_Void_IWeapon_GameObject_0;
 }

@@ -48,6 +48,10 @@ namespace BrareLor.Runtime.Common
 					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
 				}))));
 			}
+
+			internal static System.IntPtr Pointer;
 		}
+
+		internal static System.IntPtr NativeMethodInfoPtr_From_Public_Static_T_0;
 	}
 }

@@ -49,7 +49,7 @@ public abstract partial class SpatialHashMarkers : Il2CppSystem.Object
     {
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(spatialHash);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)spatialHash);
         // The native result is ignored because the method returns void.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Insert_Public_Static_Void_ISpatialHash_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -61,7 +61,7 @@ public abstract partial class SpatialHashMarkers : Il2CppSystem.Object
     {
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(spatialHash);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)spatialHash);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Static_Void_ISpatialHash_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -105,7 +105,14 @@ public abstract partial class SpatialHashMarkers : Il2CppSystem.Object
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Value_k__BackingField, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Value_k__BackingField, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr__Value_k__BackingField;
+    internal static System.IntPtr NativeMethodInfoPtr_Find_Public_Static_Void_Vector3_Single_List_1_ISpatialHash_ISpatialHash_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Value_Private_Static_get_SpatialHash_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Insert_Public_Static_Void_ISpatialHash_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Remove_Public_Static_Void_ISpatialHash_0;
+    internal static System.IntPtr NativeMethodInfoPtr_set_Value_Private_Static_set_Void_SpatialHash_0;
 }

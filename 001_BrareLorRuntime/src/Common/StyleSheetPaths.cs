@@ -39,5 +39,7 @@ namespace BrareLor.Runtime.Common
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_STYLESHEETS, (void*)(IL2CPP.ManagedStringToIl2Cpp(value)));
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_STYLESHEETS;
     }
 }

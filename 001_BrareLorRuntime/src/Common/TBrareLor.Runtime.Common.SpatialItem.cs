@@ -39,7 +39,7 @@ namespace BrareLor.Runtime.Common
                 // The field holds a reference to a native object, so the store goes through the GC
                 // write barrier rather than a raw pointer write. A null value is stored as a zero
                 // pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Instance_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Instance_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
             }
         }
 
@@ -131,7 +131,7 @@ namespace BrareLor.Runtime.Common
             IntPtr exception;
             var args = stackalloc void*[1];
             // A null instance is passed to the native constructor as a zero pointer.
-            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(instance);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)instance);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ISpatialHash_0, Pointer, args, out exception);
             if (exception != IntPtr.Zero) throw new Il2CppException(exception);
         }

@@ -52,6 +52,14 @@ namespace BrareLor.Runtime.Common
         {
         }
 
+        public unsafe TConditionAttribute(Il2CppStringArray fields) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TConditionAttribute>.NativeClassPtr))
+        {
+            IntPtr* arguments = stackalloc IntPtr[1];
+            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(fields);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         public TConditionAttribute(IntPtr pointer) : base(pointer)
         {
         }
@@ -76,5 +84,9 @@ namespace BrareLor.Runtime.Common
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Fields_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr__Fields_k__BackingField;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_Il2CppStringArray_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Fields_Public_get_Il2CppStringArray_0;
     }
 }

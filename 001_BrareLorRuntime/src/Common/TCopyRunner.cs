@@ -60,5 +60,10 @@ public partial class TCopyRunner : MonoBehaviour
 			// already have a registered native class pointer.
 			MethodInfoStoreGeneric_GetRunner_Public_Abstract_Virtual_New_T_0<T>.Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetRunner_Public_Abstract_Virtual_New_T_0, Il2CppClassPointerStore<TCopyRunner>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 		}
+
+		internal static System.IntPtr Pointer;
 	}
+
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_GetRunner_Public_Abstract_Virtual_New_T_0;
 }

@@ -41,6 +41,25 @@ namespace BrareLor.Runtime.Common{
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		
+		protected TEnablerValue(T value) : this(false, value) {
+		}
+
+		[CallerCount(0)]
+		protected unsafe TEnablerValue(bool isEnabled, T value) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TEnablerValue<T>>.NativeClassPtr)) {
+			IntPtr valuePointer = value is Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase obj ? obj.Pointer : value is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IntPtr.Zero;
+			void** arguments = stackalloc void*[2];
+			arguments[0] = &isEnabled;
+			arguments[1] = typeof(T).IsValueType ? System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : (void*)valuePointer;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_Boolean_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			// The native constructor that keeps both has no body in the stand-in host, so the
+			// fields that m_IsEnabled and m_Value read are written here.
+			this.m_IsEnabled = isEnabled;
+			void* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Value);
+			if (typeof(T).IsValueType) System.Runtime.CompilerServices.Unsafe.Write(field, value);
+			else *(IntPtr*)field = valuePointer;
+		}
+
 		/// <summary>
 		/// Wraps an existing native object without running any constructor.
 		/// </summary>
@@ -56,5 +75,11 @@ namespace BrareLor.Runtime.Common{
 				return IL2CPP.PointerToValueGeneric<T>(ptr, true, false);
 			}
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr_m_Value;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_Boolean_T_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_Value_Public_get_T_0;
+		internal static System.IntPtr NativeMethodInfoPtr_set_Value_Public_set_Void_T_0;
 	}
 }

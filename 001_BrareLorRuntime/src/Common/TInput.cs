@@ -76,6 +76,15 @@ namespace BrareLor.Runtime.Common
 				// rather than read the backing field.
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
+			[CallerCount(0)]
+			set
+			{
+				IntPtr intPtr;
+				void** arguments = stackalloc void*[1];
+				arguments[0] = &value;
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_Active_Public_Virtual_New_set_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
 		}
 
 		[CallerCount(344)]
@@ -113,5 +122,13 @@ namespace BrareLor.Runtime.Common
 			// to the caller or the native body.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr__Active_k__BackingField;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_Active_Public_Virtual_New_get_Boolean_0;
+		internal static System.IntPtr NativeMethodInfoPtr_OnDispose_Public_Virtual_New_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_OnStartup_Public_Virtual_New_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_New_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_set_Active_Public_Virtual_New_set_Void_Boolean_0;
 	}
 }

@@ -97,4 +97,9 @@ public partial class TMarkerType : Il2CppSystem.Object
 		: base(pointer)
 	{
 	}
+
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_GetDirection_Public_Abstract_Virtual_New_Vector3_Marker_GameObject_0;
+	internal static System.IntPtr NativeMethodInfoPtr_GetPosition_Public_Abstract_Virtual_New_Vector3_Marker_GameObject_0;
+	internal static System.IntPtr NativeMethodInfoPtr_OnDrawGizmos_Public_Abstract_Virtual_New_Void_Marker_0;
 }

@@ -66,4 +66,7 @@ public partial class TPolymorphicList<TItem> : Il2CppSystem.Object
 		: base(pointer)
 	{
 	}
+
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Length_Public_Abstract_Virtual_New_get_Int32_0;
 }

@@ -102,5 +102,10 @@ namespace BrareLor.Runtime.Common
         IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + IL2CPP.il2cpp_field_get_offset(BrareLor.Runtime.Common.TRun<TValue>.NativeFieldInfoPtr_m_Template)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
       }
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_Template;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Template_Protected_Abstract_Virtual_New_get_GameObject_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Value_Protected_Abstract_Virtual_New_get_TValue_0;
   }
 }

@@ -115,6 +115,8 @@ namespace BrareLor.Runtime.Common
           Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr))
         }))));
       }
+
+      internal static System.IntPtr Pointer;
     }
 
     private sealed partial class MethodInfoStoreGeneric_CreateRunner_Public_Static_TRunnerType_GameObject_RunnerConfig_0
@@ -130,6 +132,14 @@ namespace BrareLor.Runtime.Common
           Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr))
         }))));
       }
+
+      internal static System.IntPtr Pointer;
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_Value;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_CreateRunner_Public_Static_TRunnerType_GameObject_RunnerConfig_0;
+    internal static System.IntPtr NativeMethodInfoPtr_CreateTemplate_Public_Static_GameObject_TValue_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Value_Public_get_TValue_0;
   }
 }

@@ -154,6 +154,19 @@ namespace BrareLor.Runtime.Common
             }
             
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_HashSet;
+        internal static System.IntPtr NativeFieldInfoPtr_m_Values;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Add_Public_Boolean_T_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Clear_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Contains_Public_Boolean_T_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Count_Public_get_Int32_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Remove_Public_Boolean_T_0;
+        internal static System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0;
+        internal static System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+        internal static System.IntPtr NativeMethodInfoPtr_UnityEngine_ISerializationCallbackReceiver_OnAfterDeserialize_Private_Virtual_Final_New_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_UnityEngine_ISerializationCallbackReceiver_OnBeforeSerialize_Private_Virtual_Final_New_Void_0;
     }
 
     #endregion

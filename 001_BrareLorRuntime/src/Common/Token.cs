@@ -29,5 +29,7 @@ namespace BrareLor.Runtime.Common
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BrareLor.Runtime.Common.Token>.NativeClassPtr);
             global::BrareLor.Runtime.Common.Token.NativeMethodInfoPtr__ctor_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BrareLor.Runtime.Common.Token>.NativeClassPtr, 100669677);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
     }
 }

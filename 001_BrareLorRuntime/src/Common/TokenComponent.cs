@@ -67,4 +67,8 @@ public partial class TokenComponent : Token
         TokenComponent.NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TokenComponent>.NativeClassPtr, 100669711);
         TokenComponent.NativeMethodInfoPtr__ctor_Public_Void_Behaviour_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TokenComponent>.NativeClassPtr, 100669712);
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_Enabled;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Behaviour_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0;
 }

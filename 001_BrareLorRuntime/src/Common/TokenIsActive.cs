@@ -67,4 +67,8 @@ public partial class TokenIsActive : Token
         TokenIsActive.NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TokenIsActive>.NativeClassPtr, 100669715);
         TokenIsActive.NativeMethodInfoPtr__ctor_Public_Void_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TokenIsActive>.NativeClassPtr, 100669716);
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_IsActive;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_GameObject_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0;
 }

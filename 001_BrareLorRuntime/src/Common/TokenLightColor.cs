@@ -59,5 +59,9 @@ namespace BrareLor.Runtime.Common
             NativeMethodInfoPtr_get_Color_Public_get_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::BrareLor.Runtime.Common.TokenLightColor>.NativeClassPtr, 100669731);
             NativeMethodInfoPtr__ctor_Public_Void_Light_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::BrareLor.Runtime.Common.TokenLightColor>.NativeClassPtr, 100669732);
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Color;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Light_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Color_Public_get_Color_0;
     }
 }

@@ -98,5 +98,10 @@ namespace BrareLor.Runtime.Common
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_INTERNAL, (void*)(IL2CPP.ManagedStringToIl2Cpp(value)));
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_DEVELOPER;
+        internal static System.IntPtr NativeFieldInfoPtr_INTERNAL;
+        internal static System.IntPtr NativeFieldInfoPtr_ROOT;
+        internal static System.IntPtr NativeFieldInfoPtr_TOOLS;
     }
 }

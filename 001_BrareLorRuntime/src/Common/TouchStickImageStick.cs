@@ -57,4 +57,7 @@ public abstract partial class TouchStickImageStick : Il2CppSystem.Object
     public TouchStickImageStick(IntPtr pointer) : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr_get_Raw_Private_Static_get_String_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Value_Public_Static_get_Sprite_0;
 }

@@ -68,5 +68,8 @@ namespace BrareLor.Runtime.Common
             set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_INSTANCE, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
         }
 
+        internal static System.IntPtr NativeFieldInfoPtr_INSTANCE;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_ITouchStick_0;
     }
 }

@@ -114,5 +114,14 @@ namespace BrareLor.Runtime.Common
 				IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __ptr, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr_m_Inputs;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Cancel_Public_Void_Int32_0;
+		internal static System.IntPtr NativeMethodInfoPtr_CancelAll_Public_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_To_Public_Void_ITweenInput_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
 	}
 }

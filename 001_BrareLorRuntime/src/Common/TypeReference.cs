@@ -142,5 +142,11 @@ namespace BrareLor.Runtime.Common
                 IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(TypeReference<T>.NativeFieldInfoPtr_m_TypeName)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_TypeName;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Base_Public_get_Type_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Type_Public_get_Type_0;
+        internal static System.IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
     }
 }

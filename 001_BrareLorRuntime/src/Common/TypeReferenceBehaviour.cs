@@ -42,5 +42,7 @@ namespace BrareLor.Runtime.Common
             : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     }
 }

@@ -162,5 +162,15 @@ namespace BrareLor.Runtime.Common
                 return new BrareLor.Runtime.Common.IdString(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<BrareLor.Runtime.Common.IdString>.NativeClassPtr, ptr));
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_SerializedID;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0;
+        internal static System.IntPtr NativeMethodInfoPtr_GenerateID_Public_Static_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Get_Public_get_IdString_0;
+        internal static System.IntPtr NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0;
+        internal static System.IntPtr NativeMethodInfoPtr_set_Set_Public_set_Void_IdString_0;
+        internal static System.IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
     }
 }

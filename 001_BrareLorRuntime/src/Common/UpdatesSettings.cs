@@ -102,5 +102,10 @@ namespace BrareLor.Runtime.Common
 			UpdatesSettings.NativeMethodInfoPtr_get_Priority_Public_Virtual_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdatesSettings>.NativeClassPtr, 100669789);
 			UpdatesSettings.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdatesSettings>.NativeClassPtr, 100669790);
 		}
+
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_Icon_Public_Virtual_get_IIcon_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_Priority_Public_Virtual_get_Int32_0;
 	}
 }

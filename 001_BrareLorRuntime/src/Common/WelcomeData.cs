@@ -65,6 +65,14 @@ public partial class WelcomeData : Il2CppSystem.Object
 	{
 	}
 
+	public unsafe WelcomeData(Il2CppReferenceArray<WelcomePage> pages)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WelcomeData>.NativeClassPtr))
+	{
+		IntPtr* arguments = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(pages) };
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_WelcomePage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// Wraps an existing native object without running any native constructor; the pointer must
 	/// refer to a WelcomeData instance.
@@ -105,4 +113,9 @@ public partial class WelcomeData : Il2CppSystem.Object
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pages)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr_pages;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_WelcomePage_0;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_WelcomeData_0;
 }

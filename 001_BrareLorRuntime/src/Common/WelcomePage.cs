@@ -61,6 +61,14 @@ public partial class WelcomePage : Il2CppSystem.Object
 	{
 	}
 
+	public unsafe WelcomePage(string image, string color, Il2CppStringArray steps)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WelcomePage>.NativeClassPtr))
+	{
+		IntPtr* arguments = stackalloc IntPtr[3] { IL2CPP.ManagedStringToIl2Cpp(image), IL2CPP.ManagedStringToIl2Cpp(color), IL2CPP.Il2CppObjectBaseToPtr(steps) };
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// Wraps an existing native WelcomePage without constructing it again.
 	/// </summary>
@@ -126,4 +134,11 @@ public partial class WelcomePage : Il2CppSystem.Object
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_steps)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr_color;
+	internal static System.IntPtr NativeFieldInfoPtr_image;
+	internal static System.IntPtr NativeFieldInfoPtr_steps;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_String_Il2CppStringArray_0;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_WelcomePage_0;
 }

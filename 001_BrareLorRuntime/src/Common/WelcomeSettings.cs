@@ -103,5 +103,11 @@ namespace BrareLor.Runtime.Common
         public WelcomeSettings(System.IntPtr pointer) : 
                 base(pointer) {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Icon_Public_Virtual_get_IIcon_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_IsFullScreen_Public_Virtual_get_Boolean_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Priority_Public_Virtual_get_Int32_0;
     }
 }

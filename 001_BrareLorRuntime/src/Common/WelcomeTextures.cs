@@ -43,4 +43,6 @@ public partial class WelcomeTextures : TSerializableDictionary<string, string>
 		: base(pointer)
 	{
 	}
+
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 }

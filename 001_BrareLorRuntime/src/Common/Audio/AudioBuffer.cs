@@ -462,6 +462,16 @@ namespace BrareLor.Runtime.Common.Audio
 					*(Il2CppSystem.Runtime.CompilerServices.YieldAwaitable.YieldAwaiter*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
 				}
 			}
+
+			internal static System.IntPtr NativeFieldInfoPtr___1__state;
+			internal static System.IntPtr NativeFieldInfoPtr___4__this;
+			internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+			internal static System.IntPtr NativeFieldInfoPtr___u__1;
+			internal static System.IntPtr NativeFieldInfoPtr_args;
+			internal static System.IntPtr NativeFieldInfoPtr_audioClip;
+			internal static System.IntPtr NativeFieldInfoPtr_audioConfig;
+			internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+			internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 		}
 
 		[ObfuscatedName("BrareLor.Runtime.Common.Audio.AudioBuffer+<Stop>d__19")]
@@ -579,6 +589,33 @@ namespace BrareLor.Runtime.Common.Audio
 					*(Il2CppSystem.Runtime.CompilerServices.YieldAwaitable.YieldAwaiter*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)) = value;
 				}
 			}
+
+			internal static System.IntPtr NativeFieldInfoPtr___1__state;
+			internal static System.IntPtr NativeFieldInfoPtr___4__this;
+			internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+			internal static System.IntPtr NativeFieldInfoPtr___u__1;
+			internal static System.IntPtr NativeFieldInfoPtr_transition;
+			internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+			internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr__AudioSource_k__BackingField;
+		internal static System.IntPtr NativeFieldInfoPtr__Target_k__BackingField;
+		internal static System.IntPtr NativeFieldInfoPtr__Transform_k__BackingField;
+		internal static System.IntPtr NativeFieldInfoPtr_m_Args;
+		internal static System.IntPtr NativeFieldInfoPtr_m_AudioConfig;
+		internal static System.IntPtr NativeFieldInfoPtr_m_Pitch;
+		internal static System.IntPtr NativeFieldInfoPtr_m_Volume;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Transform_AudioMixerGroup_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_AudioClip_Internal_get_AudioClip_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_AudioSource_Internal_get_AudioSource_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_Target_Internal_get_GameObject_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_Transform_Internal_get_Transform_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Play_Internal_Task_AudioClip_IAudioConfig_Args_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Rescale_Private_Static_Single_Single_0;
+		internal static System.IntPtr NativeMethodInfoPtr_set_Target_Private_set_Void_GameObject_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Setup_Private_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Stop_Internal_Task_Single_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Update_Internal_Boolean_Single_0;
 	}
 }

@@ -313,6 +313,12 @@ public partial class Scenes : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Token>(ret);
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Names;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Create_Public_Static_Token_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Count_Public_get_Int32_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Names_Public_get_Il2CppStringArray_0;
     }
 
     [ObfuscatedName("BrareLor.Runtime.Common.SaveSystem.Scenes+<LoadScene>d__15")]
@@ -438,6 +444,13 @@ public partial class Scenes : Il2CppSystem.Object
         public _LoadScene_d__15() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Scenes._LoadScene_d__15>.NativeClassPtr))
         {
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr___1__state;
+        internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+        internal static System.IntPtr NativeFieldInfoPtr___u__1;
+        internal static System.IntPtr NativeFieldInfoPtr_index;
+        internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
     }
 
     [ObfuscatedName("BrareLor.Runtime.Common.SaveSystem.Scenes+<LoadScene>d__16")]
@@ -636,6 +649,17 @@ public partial class Scenes : Il2CppSystem.Object
         public _LoadScene_d__16() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Scenes._LoadScene_d__16>.NativeClassPtr))
         {
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr___1__state;
+        internal static System.IntPtr NativeFieldInfoPtr___4__this;
+        internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+        internal static System.IntPtr NativeFieldInfoPtr___u__1;
+        internal static System.IntPtr NativeFieldInfoPtr__async_5__2;
+        internal static System.IntPtr NativeFieldInfoPtr_index;
+        internal static System.IntPtr NativeFieldInfoPtr_mode;
+        internal static System.IntPtr NativeFieldInfoPtr_names;
+        internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
     }
 
     [ObfuscatedName("BrareLor.Runtime.Common.SaveSystem.Scenes+<OnLoad>d__14")]
@@ -826,5 +850,29 @@ public partial class Scenes : Il2CppSystem.Object
         public _OnLoad_d__14() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Scenes._OnLoad_d__14>.NativeClassPtr))
         {
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr___1__state;
+        internal static System.IntPtr NativeFieldInfoPtr___4__this;
+        internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+        internal static System.IntPtr NativeFieldInfoPtr___u__1;
+        internal static System.IntPtr NativeFieldInfoPtr___u__2;
+        internal static System.IntPtr NativeFieldInfoPtr__i_5__3;
+        internal static System.IntPtr NativeFieldInfoPtr__scenes_5__2;
+        internal static System.IntPtr NativeFieldInfoPtr_value;
+        internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_ID;
+    internal static System.IntPtr NativeFieldInfoPtr_m_ScenesProgress;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_IsShared_Public_Virtual_Final_New_get_Boolean_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_LoadMode_Public_Virtual_Final_New_get_LoadMode_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Progress_Public_get_Single_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_SaveID_Public_Virtual_Final_New_get_String_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_SaveType_Public_Virtual_Final_New_get_Type_0;
+    internal static System.IntPtr NativeMethodInfoPtr_GetSaveData_Public_Virtual_Final_New_Object_Boolean_0;
+    internal static System.IntPtr NativeMethodInfoPtr_LoadScene_Private_Task_Int32_IReadOnlyList_1_String_LoadSceneMode_0;
+    internal static System.IntPtr NativeMethodInfoPtr_LoadScene_Public_Static_Task_Int32_0;
+    internal static System.IntPtr NativeMethodInfoPtr_OnLoad_Public_Virtual_Final_New_Task_Object_0;
 }
