@@ -100,6 +100,19 @@ namespace BrareLor.Runtime.Common
         {
         }
 
+        /// <summary>A copy of the prefab from its pool (made with count copies the first time), active for duration seconds (0: until disabled).</summary>
+        [CallerCount(0)]
+        public unsafe GameObject Pick(GameObject prefab, int count, float duration)
+        {
+            IntPtr* arguments = stackalloc IntPtr[3];
+            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(prefab);
+            arguments[1] = (IntPtr)(&count);
+            arguments[2] = (IntPtr)(&duration);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pick_Public_GameObject_GameObject_Int32_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(result);
+        }
+
         public unsafe Il2CppSystem.Collections.Generic.Dictionary<int, PoolData> _Collection_k__BackingField
         {
             get

@@ -47,6 +47,16 @@ namespace BrareLor.Runtime.Common
         /// Returns the master volume as reported by the native object for the given args.
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+        public override unsafe void Set(double value, global::BrareLor.Runtime.Common.Args args)
+        {
+            System.IntPtr* arguments = stackalloc System.IntPtr[2];
+            arguments[0] = (System.IntPtr)(&value);
+            arguments[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Set_Public_Virtual_Void_Double_Args_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out System.IntPtr exc);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 46566, XrefRangeEnd = 46569, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public override unsafe double Get(global::BrareLor.Runtime.Common.Args args)
         {
