@@ -36,12 +36,31 @@ public class CommonTests
     }
 
     [Fact]
+    public void SelfGettersFollowSelfsPlaceAndTurn()
+    {
+        GameObject self = new GameObject("Self");
+        self.transform.position = new Vector3(10f, 0f, 0f);
+        self.transform.rotation = Quaternion.Euler(0f, 90f, 0f);
+        Args args = new Args(self, null);
+
+        // Two units ahead in Self's space is two units along world X once Self turns right.
+        Vector3 offset = new GetOffsetLocalSelf { m_Offset = new Vector3(0f, 0f, 2f) }.Get(args);
+        Assert.Equal(2f, offset.x, 3);
+        Assert.Equal(0f, offset.z, 3);
+        Assert.Equal(1f, new GetDirectionSelf().Get(args).x, 3);
+
+        Vector3 point = new GetPositionRandomSphereSurface { m_Radius = 3f }.Get(args);
+        Assert.Equal(3f, (point - self.transform.position).magnitude, 3);
+    }
+
+    [Fact]
     public void UnresolvedObjectsAndTargetsGiveNothingRatherThanAnError()
     {
         Args args = new Args(null, null);
 
         Assert.Null(new GetGameObjectRoot { m_Transform = new PropertyGetGameObject(new SelfGetter()) }.Get(args));
         Assert.Null(new GetGameObjectRoot { m_Transform = new PropertyGetGameObject() }.Get(args));
+        Assert.Equal(Vector3.zero, new GetDirectionSelf().Get(args));
 
         // A setter with no target to write to does nothing and calls nothing.
         HostTrace.Clear();
@@ -92,6 +111,20 @@ public class CommonTests
 
         EngineDriver.Release(Key.Enter);
         Assert.True(button.m_IsPressing);
+        button.OnUpdate();
+        Assert.False(button.m_IsPressing);
+    }
+
+    [Fact]
+    public void TouchButtonFollowsThePrimaryTouch()
+    {
+        TInputButton button = Assert.IsType<InputButtonTouchPress>(InputButtonTouchPress.Create().Input);
+
+        EngineDriver.Press(Touchscreen.current.primaryTouch.press);
+        button.OnUpdate();
+        Assert.True(button.m_IsPressing);
+
+        EngineDriver.Release(Touchscreen.current.primaryTouch.press);
         button.OnUpdate();
         Assert.False(button.m_IsPressing);
     }

@@ -150,6 +150,9 @@ namespace UnityEngine
             if (parent?.gameObject != null) SceneManagement.SceneManager.MoveToScene(gameObject, parent.gameObject.sceneHandle);
             if (wasActive != gameObject.activeInHierarchy && gameObject.activeSelf) gameObject.ActiveChanged(!wasActive);
         }
+
+        /// <summary>The world direction of the local forward axis (z).</summary>
+        public Vector3 forward => rotation * Vector3.forward;
     }
 
     public class RectTransform : Transform

@@ -4,7 +4,7 @@ using UnityEngine;
 namespace BrareLor.Runtime.Common
 {
     /// <summary>
-    /// Always yields zero, so callers can treat it as having no direction.
+    /// The direction Self faces; zero without a Self.
     /// </summary>
     [Serializable]
     public class GetDirectionSelf : PropertyTypeGetDirection
@@ -17,6 +17,6 @@ namespace BrareLor.Runtime.Common
 
         // EXECUTABLE METHODS: --------------------------------------------------------------------
         
-        public override Vector3 Get(Args args) => Vector3.zero;
+        public override Vector3 Get(Args args) => args.Self != null ? args.Self.transform.forward : Vector3.zero;
     }
 }

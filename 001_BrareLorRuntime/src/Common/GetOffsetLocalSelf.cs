@@ -28,14 +28,14 @@ namespace BrareLor.Runtime.Common
         // METHODS: -------------------------------------------------------------------------------
 
         public override Vector3 Get(Args args) => 
-            this.m_Offset;
+            this.Get(args.Self);
 
         /// <summary>
-        /// The offset is returned as stored in both overloads; the passed object is never read, so
-        /// a null object is accepted.
+        /// The offset turned by the object's rotation, from its local space into the world's; as
+        /// stored when there is no object.
         /// </summary>
         public override Vector3 Get(GameObject gameObject) => 
-            this.m_Offset;
+            gameObject != null ? gameObject.transform.TransformDirection(this.m_Offset) : this.m_Offset;
         
         public static PropertyGetOffset Create() => 
             new GetOffsetLocalSelf();

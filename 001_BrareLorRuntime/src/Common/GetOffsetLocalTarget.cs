@@ -29,11 +29,11 @@ namespace BrareLor.Runtime.Common
             this.Get(args.Target);
 
         /// <summary>
-        /// The offset is returned as stored whichever object is passed, including null, so the
-        /// target resolved in the Args overload does not change the result.
+        /// The offset turned by the object's rotation, from its local space into the world's; as
+        /// stored when there is no object.
         /// </summary>
         public override Vector3 Get(GameObject gameObject) => 
-            this.m_Offset;
+            gameObject != null ? gameObject.transform.TransformDirection(this.m_Offset) : this.m_Offset;
 
         public static PropertyGetOffset Create() => 
             new GetOffsetLocalTarget();

@@ -12,10 +12,10 @@ namespace BrareLor.Runtime.Common
 
         public override Vector3 Get(Args args)
         {
-            // The point is centred on the world origin, not on Self; its distance from the origin
-            // is at most the radius. A radius of 0 always yields the zero vector.
+            // The point is centred on Self (on the world origin without a Self); its distance from
+            // the centre is at most the radius.
             Vector3 randomSphere = UnityEngine.Random.insideUnitSphere * m_Radius;
-            return randomSphere;
+            return args.Self != null ? args.Self.transform.position + randomSphere : randomSphere;
         }
 
         [Preserve]

@@ -12,10 +12,10 @@ namespace BrareLor.Runtime.Common
 
         public override Vector3 Get(Args args)
         {
-            // The distance from the world origin is always |radius|, e.g. radius 2 gives length 2.
-            // A negative radius mirrors the point through the origin.
+            // The distance from Self (from the world origin without a Self) is always |radius|, e.g.
+            // radius 2 gives length 2.
             Vector3 randomSphere = UnityEngine.Random.onUnitSphere * m_Radius;
-            return randomSphere;
+            return args.Self != null ? args.Self.transform.position + randomSphere : randomSphere;
         }
 
         [Preserve]

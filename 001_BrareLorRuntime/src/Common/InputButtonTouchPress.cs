@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using UnityEngine.InputSystem;
 using BrareLor.Runtime.Common;
 
 namespace BrareLor.Runtime.Common
@@ -10,8 +11,18 @@ namespace BrareLor.Runtime.Common
 	[Serializable]
 	public class InputButtonTouchPress : TInputButtonTouch
 	{
-		public override extern void OnUpdate();
+		public override void OnUpdate()
+		{
+			// No touch screen: the pressed state is left as it was.
+			if (Touchscreen.current == null) return;
+			this.m_IsPressing = Touchscreen.current.primaryTouch.press.isPressed;
+		}
 
-		public static extern InputPropertyButton Create();
+		public static InputPropertyButton Create()
+		{
+			InputPropertyButton property = new InputPropertyButton();
+			property.Set(new InputButtonTouchPress());
+			return property;
+		}
 	}
 }
