@@ -238,7 +238,7 @@ public class CommonTests
     // UI (job 16) ------------------------------------------------------------------------------
 
     [Fact]
-    public void DropdownOfAnIntegerPropertyStartsWithTheEngine()
+    public void DropdownAndSettingsAnswerThroughTheGame()
     {
         GameObject gameObject = new GameObject("Dropdown");
         DropdownTMPPropertyInteger dropdown = gameObject.AddComponent<DropdownTMPPropertyInteger>();
@@ -247,5 +247,10 @@ public class CommonTests
         gameObject.SendMessage("Start");
 
         Assert.Equal("BrareLor.Runtime.Common.UnityUI.DropdownTMPPropertyInteger", LastCall("Start", dropdown).Class);
+
+        // A settings repository answers through the game's own class.
+        GeneralSettings settings = new GeneralSettings();
+        _ = settings.Name;
+        Assert.Equal("BrareLor.Runtime.Common.GeneralSettings", LastCall("get_Name", settings).Class);
     }
 }
