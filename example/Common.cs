@@ -1,5 +1,6 @@
-// 001 Common in the example: the tweener, the pool manager (a singleton) and an integer dropdown
-// get the engine's messages; a root getter, a keyboard button and a volume setter run on the scene.
+// 001 Common in the example: the tweener, the pool manager (a singleton), a pooled object and an
+// integer dropdown get the engine's messages; a root getter, a keyboard button and a volume setter
+// run on the scene.
 using System;
 using System.Linq;
 using BrareLor.Runtime.Common;
@@ -13,6 +14,7 @@ internal static partial class Example
     private static Tweener tweener;
     private static PoolManager poolManager;
     private static DropdownTMPPropertyInteger dropdown;
+    private static PoolObject bullet;
     private static GameObject handle;
     private static TInputButton jump;
 
@@ -22,6 +24,7 @@ internal static partial class Example
         poolManager = PoolManager.Instance;
         Add(poolManager.gameObject);
         dropdown = Add(new GameObject("Quality Dropdown")).AddComponent<DropdownTMPPropertyInteger>();
+        bullet = Add(new GameObject("Pooled Bullet")).AddComponent<PoolObject>();
 
         GameObject door = Add(new GameObject("Door"));
         handle = new GameObject("Handle");
@@ -33,7 +36,7 @@ internal static partial class Example
 
     static partial void ReportCommon()
     {
-        foreach (MonoBehaviour behaviour in new MonoBehaviour[] { tweener, poolManager, dropdown })
+        foreach (MonoBehaviour behaviour in new MonoBehaviour[] { tweener, poolManager, dropdown, bullet })
         {
             string[] messages = HostTrace.Calls.Where(call => ReferenceEquals(call.Target, behaviour) && call.Method != ".ctor").Select(call => call.Method).ToArray();
             Console.WriteLine($"  {behaviour.GetType().Name} reached the host with: {string.Join(", ", messages)}");

@@ -187,6 +187,11 @@ public class CommonTests
         pool.Pick(prefab, 8, 2f);
         Assert.Equal(new object[] { prefab, 8, 2f }, LastCall("Pick", pool).Arguments);
 
+        // A pooled copy goes back to its pool when it is disabled.
+        PoolObject pooled = prefab.AddComponent<PoolObject>();
+        prefab.SetActive(false);
+        Assert.NotNull(LastCall("OnDisable", pooled));
+
         GameObject invoker = new GameObject("Invoker");
         SignalArgs args = new SignalArgs { signal = new PropertyName("door-open"), invoker = invoker };
         Signals.Emit(args);
