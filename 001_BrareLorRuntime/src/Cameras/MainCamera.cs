@@ -50,5 +50,8 @@ namespace BrareLor.Runtime.Cameras
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg1);
             Il2CppException.RaiseExceptionIfNecessary(arg1);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0;
     }
 }

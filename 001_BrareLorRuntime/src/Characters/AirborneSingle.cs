@@ -60,4 +60,7 @@ public partial class AirborneSingle : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_invoke(AirborneSingle.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr_m_OnAir;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -70,5 +70,10 @@ namespace BrareLor.Runtime.Characters
         {
         }
 
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Clone_Public_Virtual_Object_0;
+        internal static System.IntPtr NativeMethodInfoPtr_ProcessPosition_Public_Virtual_Void_TUnitDriver_Vector3_0;
+        internal static System.IntPtr NativeMethodInfoPtr_ProcessRotation_Public_Virtual_Vector3_TUnitFacing_Vector3_0;
+        internal static System.IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
     }
 }

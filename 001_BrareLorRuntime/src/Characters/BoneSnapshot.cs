@@ -239,4 +239,16 @@ public partial class BoneSnapshot : global::Il2CppSystem.Object
 			*(Quaternion*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__WorldRotation_k__BackingField)) = value;
 		}
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr__LocalPosition_k__BackingField;
+	internal static System.IntPtr NativeFieldInfoPtr__LocalRotation_k__BackingField;
+	internal static System.IntPtr NativeFieldInfoPtr__Value_k__BackingField;
+	internal static System.IntPtr NativeFieldInfoPtr__WorldPosition_k__BackingField;
+	internal static System.IntPtr NativeFieldInfoPtr__WorldRotation_k__BackingField;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Transform_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_LocalPosition_Public_get_Vector3_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_LocalRotation_Public_get_Quaternion_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Value_Public_get_Transform_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_WorldPosition_Public_get_Vector3_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_WorldRotation_Public_get_Quaternion_0;
 }

@@ -29,5 +29,9 @@ namespace BrareLor.Runtime.Characters
         public IAxonometry(IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr_ProcessPosition_Public_Abstract_Virtual_New_Void_TUnitDriver_Vector3_0;
+        internal static System.IntPtr NativeMethodInfoPtr_ProcessRotation_Public_Abstract_Virtual_New_Vector3_TUnitFacing_Vector3_0;
+        internal static System.IntPtr NativeMethodInfoPtr_ProcessTranslation_Public_Abstract_Virtual_New_Vector3_TUnitDriver_Vector3_0;
     }
 }

@@ -121,4 +121,11 @@ public abstract partial class SpatialHashInteractions : Il2CppSystem.Object
 			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Value_k__BackingField, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr__Value_k__BackingField;
+	internal static System.IntPtr NativeMethodInfoPtr_Find_Public_Static_Void_Vector3_Single_List_1_ISpatialHash_ISpatialHash_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Value_Private_Static_get_SpatialHash_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Insert_Public_Static_Void_ISpatialHash_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Remove_Public_Static_Void_ISpatialHash_0;
+	internal static System.IntPtr NativeMethodInfoPtr_set_Value_Private_Static_set_Void_SpatialHash_0;
 }

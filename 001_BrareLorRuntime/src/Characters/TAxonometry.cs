@@ -63,5 +63,10 @@ namespace BrareLor.Runtime.Characters
         {
         }
 
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Clone_Public_Abstract_Virtual_New_Object_0;
+        internal static System.IntPtr NativeMethodInfoPtr_ProcessPosition_Public_Virtual_New_Void_TUnitDriver_Vector3_0;
+        internal static System.IntPtr NativeMethodInfoPtr_ProcessRotation_Public_Virtual_New_Vector3_TUnitFacing_Vector3_0;
+        internal static System.IntPtr NativeMethodInfoPtr_ProcessTranslation_Public_Virtual_New_Vector3_TUnitDriver_Vector3_0;
     }
 }

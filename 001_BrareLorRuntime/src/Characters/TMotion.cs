@@ -282,5 +282,26 @@ namespace BrareLor.Runtime.Characters
                 *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TMotion.NativeFieldInfoPtr__Priority_k__BackingField)) = value;
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr__Character_k__BackingField;
+        internal static System.IntPtr NativeFieldInfoPtr__Motion_k__BackingField;
+        internal static System.IntPtr NativeFieldInfoPtr__Priority_k__BackingField;
+        internal static System.IntPtr NativeFieldInfoPtr__Transform_k__BackingField;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_CalculateAcceleration_Protected_Vector3_Vector3_0;
+        internal static System.IntPtr NativeMethodInfoPtr_CalculateSpeed_Protected_Vector3_Vector3_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Character_Protected_get_Character_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Motion_Protected_get_TUnitMotion_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Priority_Public_get_Int32_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Transform_Protected_get_Transform_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Initialize_Public_Void_TUnitMotion_Int32_0;
+        internal static System.IntPtr NativeMethodInfoPtr_OnDrawGizmos_Public_Virtual_New_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_set_Character_Private_set_Void_Character_0;
+        internal static System.IntPtr NativeMethodInfoPtr_set_Motion_Private_set_Void_TUnitMotion_0;
+        internal static System.IntPtr NativeMethodInfoPtr_set_Priority_Internal_set_Void_Int32_0;
+        internal static System.IntPtr NativeMethodInfoPtr_set_Transform_Private_set_Void_Transform_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Setup_Protected_Virtual_New_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Stop_Public_Virtual_New_MovementType_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_MovementType_0;
     }
 }

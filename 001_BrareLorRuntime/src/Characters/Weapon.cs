@@ -138,4 +138,11 @@ public partial class Weapon : Il2CppSystem.Object
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(BrareLor.Runtime.Characters.Weapon.NativeFieldInfoPtr__Instance_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr__Asset_k__BackingField;
+	internal static System.IntPtr NativeFieldInfoPtr__Instance_k__BackingField;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_IWeapon_GameObject_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Asset_Public_get_IWeapon_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Id_Public_get_Int32_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Instance_Public_get_GameObject_0;
 }

@@ -56,5 +56,8 @@ namespace BrareLor.Runtime.Console
 		public IAction(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		internal static System.IntPtr NativeMethodInfoPtr_get_Description_Public_Abstract_Virtual_New_get_String_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_Name_Public_Abstract_Virtual_New_get_String_0;
 	}
 }

@@ -162,5 +162,14 @@ namespace BrareLor.Runtime.Console
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(TAction<T>.NativeFieldInfoPtr__Execute_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr__Description_k__BackingField;
+		internal static System.IntPtr NativeFieldInfoPtr__Execute_k__BackingField;
+		internal static System.IntPtr NativeFieldInfoPtr__Name_k__BackingField;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_String_String_Func_2_String_T_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_Final_New_get_String_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_Execute_Private_get_Func_2_String_T_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Run_Public_T_String_0;
 	}
 }

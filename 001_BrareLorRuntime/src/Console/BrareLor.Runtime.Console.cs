@@ -147,7 +147,14 @@ namespace BrareLor.Runtime.Console
                 var __result1 = __result0 == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.GameObject>(__result0);
                 return __result1;
             }
+
+            internal static System.IntPtr NativeFieldInfoPtr___9;
+            internal static System.IntPtr NativeFieldInfoPtr___9__1_0;
+            internal static System.IntPtr NativeMethodInfoPtr__get_Get_b__1_0_Internal_GameObject_String_0;
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Get_Public_Virtual_get_IEnumerable_1_ActionGameObject_0;
     }
 
     public partial class TActionCollection<T> : global::Il2CppSystem.Object
@@ -196,6 +203,9 @@ namespace BrareLor.Runtime.Console
             var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Get_Public_Abstract_Virtual_New_get_IEnumerable_1_T_0;
     }
 
     public partial class ActionGameObject : TAction<UnityEngine.GameObject>
@@ -231,6 +241,8 @@ namespace BrareLor.Runtime.Console
             var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_Func_2_String_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_String_Func_2_String_GameObject_0;
     }
 
     public partial class ActionOutput : TAction<BrareLor.Runtime.Console.Output>
@@ -265,5 +277,7 @@ namespace BrareLor.Runtime.Console
             // Rethrows any exception raised by the native constructor.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_String_Func_2_String_Output_0;
     }
 }

@@ -111,5 +111,11 @@ namespace BrareLor.Runtime.Console
         public CommandClose(IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_IsHidden_Public_Virtual_get_Boolean_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Run_Public_Virtual_Il2CppReferenceArray_1_Output_Input_0;
     }
 }

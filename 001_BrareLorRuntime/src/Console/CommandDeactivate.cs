@@ -121,5 +121,11 @@ namespace BrareLor.Runtime.Console
         public CommandDeactivate(IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Operation_Private_Static_Output_GameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Run_Public_Virtual_Il2CppReferenceArray_1_Output_Input_0;
     }
 }

@@ -299,6 +299,17 @@ public sealed partial class CommandSave : Command
 				IL2CPP.il2cpp_field_static_set_value(BrareLor.Runtime.Console.CommandSave.__c.NativeFieldInfoPtr___9__4_3, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr___9;
+		internal static System.IntPtr NativeFieldInfoPtr___9__4_0;
+		internal static System.IntPtr NativeFieldInfoPtr___9__4_1;
+		internal static System.IntPtr NativeFieldInfoPtr___9__4_2;
+		internal static System.IntPtr NativeFieldInfoPtr___9__4_3;
+		internal static System.IntPtr NativeMethodInfoPtr___ctor_b__4_0_Internal_Output_String_0;
+		internal static System.IntPtr NativeMethodInfoPtr___ctor_b__4_1_Internal_Output_String_0;
+		internal static System.IntPtr NativeMethodInfoPtr___ctor_b__4_2_Internal_Output_String_0;
+		internal static System.IntPtr NativeMethodInfoPtr___ctor_b__4_3_Internal_Output_String_0;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
 
 	/// <summary>
@@ -375,4 +386,8 @@ public sealed partial class CommandSave : Command
 		BrareLor.Runtime.Console.CommandSave.NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrareLor.Runtime.Console.CommandSave>.NativeClassPtr, 100666620);
 		BrareLor.Runtime.Console.CommandSave.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrareLor.Runtime.Console.CommandSave>.NativeClassPtr, 100666621);
 	}
+
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
 }

@@ -126,6 +126,12 @@ namespace BrareLor.Runtime.Console
             CommandActivate.NativeMethodInfoPtr_Run_Public_Virtual_Il2CppReferenceArray_1_Output_Input_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CommandActivate>.NativeClassPtr, 100666581);
             CommandActivate.NativeMethodInfoPtr_Operation_Private_Static_Output_GameObject_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CommandActivate>.NativeClassPtr, 100666582);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Operation_Private_Static_Output_GameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Run_Public_Virtual_Il2CppReferenceArray_1_Output_Input_0;
     }
 
     public sealed partial class CommandApplication : global::BrareLor.Runtime.Console.Command
@@ -285,6 +291,15 @@ namespace BrareLor.Runtime.Console
                 __c.NativeMethodInfoPtr___ctor_b__4_1_Internal_Output_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BrareLor.Runtime.Console.CommandApplication.__c>.NativeClassPtr, 100666589);
                 __c.NativeMethodInfoPtr___ctor_b__4_2_Internal_Output_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<BrareLor.Runtime.Console.CommandApplication.__c>.NativeClassPtr, 100666590);
             }
+
+            internal static System.IntPtr NativeFieldInfoPtr___9;
+            internal static System.IntPtr NativeFieldInfoPtr___9__4_0;
+            internal static System.IntPtr NativeFieldInfoPtr___9__4_1;
+            internal static System.IntPtr NativeFieldInfoPtr___9__4_2;
+            internal static System.IntPtr NativeMethodInfoPtr___ctor_b__4_0_Internal_Output_String_0;
+            internal static System.IntPtr NativeMethodInfoPtr___ctor_b__4_1_Internal_Output_String_0;
+            internal static System.IntPtr NativeMethodInfoPtr___ctor_b__4_2_Internal_Output_String_0;
+            internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         }
 
         public override unsafe string Name
@@ -346,5 +361,9 @@ namespace BrareLor.Runtime.Console
             // __c delegates.
             CommandApplication.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<CommandApplication>.NativeClassPtr, 100666585);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Description_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
     }
 }

@@ -80,5 +80,9 @@ namespace BrareLor.Runtime.Variables
             var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Icon_Public_Virtual_get_IIcon_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
     }
 }

@@ -51,5 +51,9 @@ namespace BrareLor.Runtime.Variables
             NativeMethodInfoPtr_GetIndex_Public_Abstract_Virtual_New_Int32_Int32_Args_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TListSetPick>.NativeClassPtr, 100666120);
             NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TListSetPick>.NativeClassPtr, 100666121);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_GetIndex_Public_Abstract_Virtual_New_Int32_Int32_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_GetIndex_Public_Abstract_Virtual_New_Int32_ListVariableRuntime_Int32_Args_0;
     }
 }

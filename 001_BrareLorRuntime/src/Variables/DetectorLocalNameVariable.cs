@@ -37,6 +37,8 @@ namespace BrareLor.Runtime.Variables
         public DetectorLocalNameVariable(System.IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     }
 }
 #pragma warning restore CS0109

@@ -117,4 +117,10 @@ public partial class GetBoolLocalListAny : PropertyTypeGetBool
         : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_List;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Boolean_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Boolean_GameObject_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
 }

@@ -76,5 +76,10 @@ namespace BrareLor.Runtime.Variables
             // A raw pointer write would skip it.
             IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Variable)), IL2CPP.Il2CppObjectBaseToPtr(value));
         } }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Variable;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_Vector3_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_String_Public_Virtual_get_String_0;
     }
 }

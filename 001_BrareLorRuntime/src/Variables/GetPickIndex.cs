@@ -85,5 +85,10 @@ namespace BrareLor.Runtime.Variables
             NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetPickIndex>.NativeClassPtr, 100666076);
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetPickIndex>.NativeClassPtr, 100666077);
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Index;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_GetIndex_Public_Virtual_Int32_Int32_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
     }
 }

@@ -61,5 +61,9 @@ namespace BrareLor.Runtime.Variables
             NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetPickLast>.NativeClassPtr, 100666079);
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GetPickLast>.NativeClassPtr, 100666080);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_GetIndex_Public_Virtual_Int32_Int32_Args_0;
+        internal static System.IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
     }
 }

@@ -124,5 +124,11 @@ namespace BrareLor.Runtime.Variables
             NativeMethodInfoPtr__ctor_Public_Void_IdString_0 = IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BrareLor.Runtime.Variables.PropertyVariable>.NativeClassPtr, 100665856);
             NativeMethodInfoPtr__ctor_Public_Void_TValue_0 = IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BrareLor.Runtime.Variables.PropertyVariable>.NativeClassPtr, 100665857);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_IdString_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_TValue_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Copy_Public_Virtual_get_TVariable_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
     }
 }

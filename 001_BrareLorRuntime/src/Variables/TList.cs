@@ -91,5 +91,14 @@ namespace BrareLor.Runtime.Variables
 			NativeMethodInfoPtr_Add_Public_Void_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TList<T>>.NativeClassPtr, 100665619);
 			NativeMethodInfoPtr_Remove_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TList<T>>.NativeClassPtr, 100665620);
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr_m_Source;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_Il2CppArrayBase_1_T_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Add_Public_Void_T_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_Length_Public_Virtual_get_Int32_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Get_Public_T_Int32_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Remove_Public_Void_Int32_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Void_Int32_T_0;
 	}
 }

@@ -212,5 +212,16 @@ namespace BrareLor.Runtime.Variables
             NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BrareLor.Runtime.Variables.TVariable>.NativeClassPtr, 100665865);
             NativeMethodInfoPtr__ctor_Protected_Void_IdString_0 = IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BrareLor.Runtime.Variables.TVariable>.NativeClassPtr, 100665866);
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Value;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IdString_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Copy_Public_Abstract_Virtual_New_get_TVariable_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Icon_Public_get_Texture_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Abstract_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Type_Public_get_Type_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_TypeID_Public_get_IdString_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Value_Public_get_Object_0;
+        internal static System.IntPtr NativeMethodInfoPtr_set_Value_Public_set_Void_Object_0;
     }
 }

@@ -70,4 +70,9 @@ public partial class TVariableRuntime<T> : Il2CppSystem.Object where T : TVariab
         NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TVariableRuntime<T>>.NativeClassPtr, 100665663);
         NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TVariableRuntime<T>>.NativeClassPtr, 100665664);
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_GetEnumerator_Public_Abstract_Virtual_New_IEnumerator_1_T_0;
+    internal static System.IntPtr NativeMethodInfoPtr_OnStartup_Public_Abstract_Virtual_New_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 }

@@ -208,4 +208,14 @@ public sealed partial class LookToTransform : Il2CppSystem.ValueType
 			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Layer_k__BackingField)) = value;
 		}
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr__Layer_k__BackingField;
+	internal static System.IntPtr NativeFieldInfoPtr_m_Character;
+	internal static System.IntPtr NativeFieldInfoPtr_m_Offset;
+	internal static System.IntPtr NativeFieldInfoPtr_m_Transform;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_Transform_Vector3_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Exists_Public_Virtual_Final_New_get_Boolean_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Layer_Public_Virtual_Final_New_get_Int32_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Position_Public_Virtual_Final_New_get_Vector3_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Target_Public_Virtual_Final_New_get_GameObject_0;
 }

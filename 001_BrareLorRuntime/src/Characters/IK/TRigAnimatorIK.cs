@@ -49,4 +49,7 @@ public partial class TRigAnimatorIK: TRig
         : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_OnUpdate_Public_Virtual_Final_Void_Character_0;
 }
