@@ -324,6 +324,9 @@ namespace UnityEngine
             transform.SetParent(null, false);
             SceneManager.Unregister(this);
         }
+
+        /// <summary>The first active object of that name in the loaded scenes, or null.</summary>
+        public static GameObject Find(string name) => Array.Find(SceneManager.LiveObjects(), o => o.activeInHierarchy && o.name == name);
     }
 
     public class Component : Object

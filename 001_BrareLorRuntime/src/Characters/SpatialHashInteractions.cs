@@ -55,7 +55,7 @@ public abstract partial class SpatialHashInteractions : Il2CppSystem.Object
 	public static unsafe void Insert(ISpatialHash spatialHash)
 	{
 		IntPtr exc;
-		IntPtr* intPtr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(spatialHash) };
+		IntPtr* intPtr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)spatialHash) };
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Insert_Public_Static_Void_ISpatialHash_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -65,7 +65,7 @@ public abstract partial class SpatialHashInteractions : Il2CppSystem.Object
 	public static unsafe void Remove(ISpatialHash spatialHash)
 	{
 		IntPtr exc;
-		IntPtr* intPtr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(spatialHash) };
+		IntPtr* intPtr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)spatialHash) };
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Static_Void_ISpatialHash_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -11,7 +11,7 @@ namespace BrareLor.Runtime.Console
             : base()
         { }
 
-        public override Output[] Run(Input input)
+        public override Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Output> Run(Input input)
         {
             Id id = Id.Load(input.GetArgument());
             // With no sender from the console, the target is resolved against the global object
@@ -30,8 +30,8 @@ namespace BrareLor.Runtime.Console
 
         public static Output Operation(GameObject gameObject)
         {
-            RuntimeData data = gameObject.Get<RuntimeData>();
-            VisualScripting visualScripting = gameObject.Get<VisualScripting>();
+            RuntimeData data = gameObject.GetComponent<RuntimeData>();
+            VisualScripting visualScripting = gameObject.GetComponent<VisualScripting>();
             IInstructionList instructionList = visualScripting.Asset.InstructionList;
 
             string[] list = instructionList.Labels;

@@ -18,6 +18,6 @@ namespace BrareLor.Runtime.Console
         /// <summary>
         /// Getter-only static property: assignable only here or in a static constructor.
         /// </summary>
-        public static Dictionary<PropertyName, Command> Get { get; } = null;
+        public static Dictionary<PropertyName, Command> Get { get; } = Commands;
     }
 }

@@ -107,6 +107,15 @@ public unsafe class Output : Il2CppSystem.Object
     /// Wraps an existing native object; no native constructor runs.
     /// </summary>
     public Output(IntPtr pointer) : base(pointer) { }
+
+    /// <summary>
+    /// A successful output of the text, made by the console's managed commands; the text is kept
+    /// in the object's own field, where Text's native getter reads it.
+    /// </summary>
+    public Output(string text) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Output>.NativeClassPtr))
+    {
+        this._Text_k__BackingField = text;
+    }
     
     public static string ERR_HELP
     {

@@ -51,6 +51,21 @@ namespace BrareLor.Runtime.Variables
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        /// <summary>
+        /// The index to read in a list of maxElements elements, as the native pick chooses it.
+        /// </summary>
+        [CallerCount(0)]
+        public override unsafe int GetIndex(int maxElements, Args args)
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* arguments = stackalloc IntPtr[2];
+            arguments[0] = (IntPtr)(&maxElements);
+            arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_GetIndex_Public_Virtual_Int32_Int32_Args_0), self, (void**)arguments, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
         static GetPickLast()
         {
             Il2CppClassPointerStore<GetPickLast>.NativeClassPtr = IL2CPP.GetIl2CppClass("BrareLor.Runtime.Core.dll", "BrareLor.Runtime.Variables", "GetPickLast");

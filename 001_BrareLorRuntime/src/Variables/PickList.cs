@@ -15,8 +15,10 @@ namespace BrareLor.Runtime.Variables
 	}
 	
 	[Serializable]
-	public abstract class TListGetPick : IListGetPick
+	public abstract class TListGetPick : Il2CppSystem.Object, IListGetPick
 	{
+		public TListGetPick(IntPtr pointer) : base(pointer) { }
+
 		// PUBLIC METHODS: ------------------------------------------------------------------------
 
 		public abstract int GetIndex(int maxElements, Args args);
@@ -38,7 +40,7 @@ namespace BrareLor.Runtime.Variables
 	{
 		// PUBLIC METHODS: ------------------------------------------------------------------------
 
-		public override string ToString() => $"{this.mode.ToString()}";
+		public override string ToString() => "First";
 	}
 	
 	/// <summary>
@@ -49,11 +51,11 @@ namespace BrareLor.Runtime.Variables
 	{
 		// MEMBERS: -------------------------------------------------------------------------------
 
-		public PropertyGetInteger m_Index = GetRandomInteger.Create(0);
+		public PropertyGetInteger m_Index = new PropertyGetInteger();
 
 		// PUBLIC METHODS: ------------------------------------------------------------------------
 
-		public override string ToString() => $"{this.mode.ToString()}";
+		public override string ToString() => "Index";
 	}
 	
 	/// <summary>
@@ -64,6 +66,6 @@ namespace BrareLor.Runtime.Variables
 	{
 		// PUBLIC METHODS: ------------------------------------------------------------------------
 
-		public override string ToString() => $"{this.mode.ToString()}";
+		public override string ToString() => "Insert First";
 	}
 }
