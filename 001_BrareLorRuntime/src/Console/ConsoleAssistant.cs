@@ -45,7 +45,7 @@ namespace BrareLor.Runtime.Console
             string name = line?.Trim().Split(' ')[0];
             if (string.IsNullOrEmpty(name) || !Database.Get.TryGetValue(new PropertyName(name), out Command command))
             {
-                return new Il2CppReferenceArray<Output>(0);
+                return Array.Empty<Output>();
             }
             return command.Run(new Input(line) { Sender = sender });
         }
