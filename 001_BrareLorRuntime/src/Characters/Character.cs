@@ -26,11 +26,51 @@ namespace BrareLor.Runtime.Characters
         {
         }
 
+        /// <summary>Whether the character can interact with what it faces now.</summary>
+        public bool IsInteractive { get; set; }
+
+        public Locomotion characterLocomotion { get; } = new Locomotion();
+
+        public Combat combat { get; } = new Combat();
+
+        public Exertion exertion { get; } = new Exertion();
+
+        public Tracer tracer { get; } = new Tracer();
+
         [CallerCount(0)]
         public unsafe void RecoverFromRagdoll()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RecoverFromRagdoll_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        /// <summary>How the character moves: whether its current motion has finished, and the time its speed takes to change.</summary>
+        public sealed class Locomotion
+        {
+            public bool isFinishMotion;
+            public float speedSmoothTime;
+        }
+
+        /// <summary>The character's combat state.</summary>
+        public sealed class Combat
+        {
+            public bool IsInvincible;
+        }
+
+        /// <summary>How much effort the character is putting in now.</summary>
+        public sealed class Exertion
+        {
+            private float value;
+
+            public float Get() => this.value;
+
+            public void Set(float value) => this.value = value;
+        }
+
+        /// <summary>The tracer that follows the character's bones: how much they twitch.</summary>
+        public sealed class Tracer
+        {
+            public float Twitching;
         }
     }
 }
