@@ -10,7 +10,7 @@ namespace BrareLor.Runtime.Characters
     /// names the facing unit it imposes, if any.
     /// </summary>
     [Serializable]
-    public class UnitPlayerDirectional : TUnitMotion
+    public class UnitPlayerDirectional : UnitPlayer
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_ForceFacing_Public_Virtual_get_Type_0;
 
