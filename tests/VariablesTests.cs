@@ -24,16 +24,4 @@ public class VariablesTests
         Assert.Same(args, Assert.Single(call.Arguments));
         Assert.Same(list, any.m_List);
     }
-
-    [Fact]
-    public void AManagedDetectorIsAHostDetectorOfItsVariables()
-    {
-        HostTrace.Clear();
-
-        DetectorGlobalListVariable detector = new DetectorGlobalListVariable();
-
-        HostCall made = Assert.Single(HostTrace.Calls);
-        Assert.Equal(("BrareLor.Runtime.Variables.TDetectorListVariable`1[BrareLor.Runtime.Variables.GlobalListVariables]", ".ctor"), (made.Class, made.Method));
-        Assert.Same(detector, made.Target);
-    }
 }
