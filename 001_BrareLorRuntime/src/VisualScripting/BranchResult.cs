@@ -133,5 +133,11 @@ namespace BrareLor.Runtime.VisualScripting
                 }
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr__Value_k__BackingField;
+        internal static System.IntPtr NativeFieldInfoPtr_False;
+        internal static System.IntPtr NativeFieldInfoPtr_True;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_Boolean_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Value_Public_get_Boolean_0;
     }
 }

@@ -101,5 +101,11 @@ namespace BrareLor.Runtime.VisualScripting
                 *(float*)((byte*)this.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Duration)) = value;
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Camera;
+        internal static System.IntPtr NativeFieldInfoPtr_m_Duration;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0;
     }
 }

@@ -245,6 +245,11 @@ public partial class InstructionCharacterPropertyAngularSpeed : TInstructionChar
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tween), ((Il2CppObjectBase)value != (Il2CppObjectBase)null) ? IL2CPP.Il2CppObjectBaseToPtr(value) : IntPtr.Zero);
 			}
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr_character;
+		internal static System.IntPtr NativeFieldInfoPtr_tween;
+		internal static System.IntPtr NativeMethodInfoPtr__Run_b__0_Internal_Void_Single_Single_Single_0;
+		internal static System.IntPtr NativeMethodInfoPtr__Run_b__1_Internal_Boolean_0;
 	}
 
 	[ObfuscatedName("BrareLor.Runtime.VisualScripting.InstructionCharacterPropertyAngularSpeed+<Run>d__4")]
@@ -390,5 +395,19 @@ public partial class InstructionCharacterPropertyAngularSpeed : TInstructionChar
 				return new global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter>.NativeClassPtr, intPtr));
 			}
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr___1__state;
+		internal static System.IntPtr NativeFieldInfoPtr___4__this;
+		internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+		internal static System.IntPtr NativeFieldInfoPtr___u__1;
+		internal static System.IntPtr NativeFieldInfoPtr_args;
+		internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr_m_AngularSpeed;
+	internal static System.IntPtr NativeFieldInfoPtr_m_Transition;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0;
 }

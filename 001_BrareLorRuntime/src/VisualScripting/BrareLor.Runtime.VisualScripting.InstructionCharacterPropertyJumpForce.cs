@@ -249,6 +249,12 @@ namespace BrareLor.Runtime.VisualScripting
 					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)value2 + IL2CPP.il2cpp_field_get_offset(__c__DisplayClass4_0.NativeFieldInfoPtr_tween)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
+
+			internal static System.IntPtr NativeFieldInfoPtr_character;
+			internal static System.IntPtr NativeFieldInfoPtr_tween;
+			internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			internal static System.IntPtr NativeMethodInfoPtr__Run_b__0_Internal_Void_Single_Single_Single_0;
+			internal static System.IntPtr NativeMethodInfoPtr__Run_b__1_Internal_Boolean_0;
 		}
 
 		[ObfuscatedName("BrareLor.Runtime.VisualScripting.InstructionCharacterPropertyJumpForce+<Run>d__4")]
@@ -390,6 +396,20 @@ namespace BrareLor.Runtime.VisualScripting
 					return new global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter>.NativeClassPtr, value));
 				}
 			}
+
+			internal static System.IntPtr NativeFieldInfoPtr___1__state;
+			internal static System.IntPtr NativeFieldInfoPtr___4__this;
+			internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+			internal static System.IntPtr NativeFieldInfoPtr___u__1;
+			internal static System.IntPtr NativeFieldInfoPtr_args;
+			internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+			internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr_m_JumpForce;
+		internal static System.IntPtr NativeFieldInfoPtr_m_Transition;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0;
 	}
 }

@@ -101,4 +101,9 @@ public partial class InstructionCharacterTargetsNext : global::BrareLor.Runtime.
         NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::BrareLor.Runtime.VisualScripting.InstructionCharacterTargetsNext>.NativeClassPtr, 100664336);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::BrareLor.Runtime.VisualScripting.InstructionCharacterTargetsNext>.NativeClassPtr, 100664337);
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_Character;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0;
 }

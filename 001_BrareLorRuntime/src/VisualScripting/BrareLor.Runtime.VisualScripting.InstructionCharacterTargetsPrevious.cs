@@ -99,4 +99,9 @@ public partial class InstructionCharacterTargetsPrevious : global::BrareLor.Runt
         NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::BrareLor.Runtime.VisualScripting.InstructionCharacterTargetsPrevious>.NativeClassPtr, 100664339);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::BrareLor.Runtime.VisualScripting.InstructionCharacterTargetsPrevious>.NativeClassPtr, 100664340);
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_Character;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0;
 }

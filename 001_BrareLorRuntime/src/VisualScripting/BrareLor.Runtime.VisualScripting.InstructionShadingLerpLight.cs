@@ -138,6 +138,13 @@ public partial class InstructionShadingLerpLight : TInstructionShading
 			NativeMethodInfoPtr__Run_b__0_Internal_Void_Color_Color_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, 100664985);
 			NativeMethodInfoPtr__Run_b__1_Internal_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, 100664986);
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr___4__this;
+		internal static System.IntPtr NativeFieldInfoPtr_args;
+		internal static System.IntPtr NativeFieldInfoPtr_tween;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr__Run_b__0_Internal_Void_Color_Color_Single_0;
+		internal static System.IntPtr NativeMethodInfoPtr__Run_b__1_Internal_Boolean_0;
 	}
 
 	[ObfuscatedName("BrareLor.Runtime.VisualScripting.InstructionShadingLerpLight+<Run>d__4")]
@@ -275,6 +282,14 @@ public partial class InstructionShadingLerpLight : TInstructionShading
 			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Run_d__4>.NativeClassPtr, 100664987);
 			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Run_d__4>.NativeClassPtr, 100664988);
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr___1__state;
+		internal static System.IntPtr NativeFieldInfoPtr___4__this;
+		internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+		internal static System.IntPtr NativeFieldInfoPtr___u__1;
+		internal static System.IntPtr NativeFieldInfoPtr_args;
+		internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 	}
 
 	public unsafe PropertyGetDecimal m_Lightness
@@ -393,4 +408,10 @@ public partial class InstructionShadingLerpLight : TInstructionShading
 		NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InstructionShadingLerpLight>.NativeClassPtr, 100664982);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InstructionShadingLerpLight>.NativeClassPtr, 100664983);
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr_m_Lightness;
+	internal static System.IntPtr NativeFieldInfoPtr_m_Transition;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0;
 }

@@ -259,6 +259,12 @@ namespace BrareLor.Runtime.VisualScripting
                     global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr2, value2);
                 }
             }
+
+            internal static System.IntPtr NativeFieldInfoPtr_gameObject;
+            internal static System.IntPtr NativeFieldInfoPtr_tween;
+            internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            internal static System.IntPtr NativeMethodInfoPtr__Run_b__0_Internal_Void_Vector3_Vector3_Single_0;
+            internal static System.IntPtr NativeMethodInfoPtr__Run_b__1_Internal_Boolean_0;
         }
 
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("BrareLor.Runtime.VisualScripting.InstructionTransformChangePosition+<Run>d__5")]
@@ -409,6 +415,21 @@ namespace BrareLor.Runtime.VisualScripting
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(value);
                 }
             }
+
+            internal static System.IntPtr NativeFieldInfoPtr___1__state;
+            internal static System.IntPtr NativeFieldInfoPtr___4__this;
+            internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+            internal static System.IntPtr NativeFieldInfoPtr___u__1;
+            internal static System.IntPtr NativeFieldInfoPtr_args;
+            internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Position;
+        internal static System.IntPtr NativeFieldInfoPtr_m_Space;
+        internal static System.IntPtr NativeFieldInfoPtr_m_Transition;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0;
     }
 }

@@ -60,5 +60,7 @@ namespace BrareLor.Runtime.VisualScripting
                 IL2CPP.il2cpp_gc_wbarrier_set_field(__this_pointer, (IntPtr) ((byte*) __this_pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_GameObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_GameObject;
     }
 }

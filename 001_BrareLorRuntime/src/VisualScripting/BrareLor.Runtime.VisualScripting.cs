@@ -52,6 +52,9 @@ public partial class EventCharacterOnEnterNavLink : global::BrareLor.Runtime.Vis
         global::BrareLor.Runtime.VisualScripting.EventCharacterOnEnterNavLink.NativeMethodInfoPtr_OnEnterLink_Protected_Virtual_Void_NavMeshAgent_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BrareLor.Runtime.VisualScripting.EventCharacterOnEnterNavLink>.NativeClassPtr, 100663816);
         global::BrareLor.Runtime.VisualScripting.EventCharacterOnEnterNavLink.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BrareLor.Runtime.VisualScripting.EventCharacterOnEnterNavLink>.NativeClassPtr, 100663817);
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_OnEnterLink_Protected_Virtual_Void_NavMeshAgent_0;
 }
 
 [global::System.Serializable]
@@ -95,4 +98,7 @@ public partial class EventCharacterOnExitNavLink : global::BrareLor.Runtime.Visu
         global::BrareLor.Runtime.VisualScripting.EventCharacterOnExitNavLink.NativeMethodInfoPtr_OnExitLink_Protected_Virtual_Void_NavMeshAgent_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BrareLor.Runtime.VisualScripting.EventCharacterOnExitNavLink>.NativeClassPtr, 100663818);
         global::BrareLor.Runtime.VisualScripting.EventCharacterOnExitNavLink.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BrareLor.Runtime.VisualScripting.EventCharacterOnExitNavLink>.NativeClassPtr, 100663819);
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_OnExitLink_Protected_Virtual_Void_NavMeshAgent_0;
 }

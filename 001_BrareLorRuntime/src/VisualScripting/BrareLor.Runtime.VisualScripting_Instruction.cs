@@ -990,6 +990,9 @@ public partial class Instruction : global::BrareLor.Runtime.Common.TPolymorphicI
 		internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 	}
 
+	/// <summary>The description of the time scale mode parameter that timed instructions share.</summary>
+	public const string DESCRIPTION_TIMESCALE_MODE = "Whether the time follows the game's time scale or runs unscaled";
+
 	public static unsafe int DEFAULT_NEXT_INSTRUCTION
 	{
 		get
@@ -1300,6 +1303,35 @@ public partial class Instruction : global::BrareLor.Runtime.Common.TPolymorphicI
 			task = Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(result);
 		}
 		return task;
+	}
+
+	/// <summary>
+	/// Returns a task that completes after the given seconds of game time.
+	/// </summary>
+	[CallerCount(0)]
+	public unsafe global::Il2CppSystem.Threading.Tasks.Task Time(float duration)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint* arguments = stackalloc nint[1];
+		*arguments = (nint)(&duration);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Time_Protected_Task_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out nint exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == 0 ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(result);
+	}
+
+	/// <summary>
+	/// Returns a task that completes after the given seconds on the clock that the time mode picks.
+	/// </summary>
+	[CallerCount(0)]
+	public unsafe global::Il2CppSystem.Threading.Tasks.Task Time(float duration, global::BrareLor.Runtime.Common.TimeMode time)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint* arguments = stackalloc nint[2];
+		arguments[0] = (nint)(&duration);
+		arguments[1] = (nint)(&time);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Time_Protected_Task_Single_TimeMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out nint exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result == 0 ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task>(result);
 	}
 
 	[CallerCount(0)]

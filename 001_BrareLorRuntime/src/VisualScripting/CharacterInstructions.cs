@@ -165,6 +165,12 @@ public partial class InstructionCharacterPlayer : Instruction
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)checked(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Input)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_Character;
+    internal static System.IntPtr NativeFieldInfoPtr_m_Input;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0;
 }
 
 [Serializable]
@@ -263,4 +269,9 @@ public partial class InstructionCharacterKill : Instruction
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)checked(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Character)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_Character;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0;
 }

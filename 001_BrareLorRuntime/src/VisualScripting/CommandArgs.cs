@@ -103,5 +103,12 @@ namespace BrareLor.Runtime.VisualScripting
             NativeMethodInfoPtr__ctor_Public_Void_PropertyName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrareLor.Runtime.VisualScripting.CommandArgs>.NativeClassPtr, 100664107);
             NativeMethodInfoPtr__ctor_Public_Void_PropertyName_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrareLor.Runtime.VisualScripting.CommandArgs>.NativeClassPtr, 100664108);
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr__Command_k__BackingField;
+        internal static System.IntPtr NativeFieldInfoPtr__Target_k__BackingField;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_PropertyName_0;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_PropertyName_GameObject_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Command_Public_get_PropertyName_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Target_Public_get_GameObject_0;
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using BrareLor.Runtime.Common;
-using BrareLor.Runtime.Common.Variables;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.InputSystem;

@@ -83,5 +83,10 @@ namespace BrareLor.Runtime.VisualScripting
                 IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, ((IntPtr)((long)(this.Pointer) + (long)(IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_GameObject)))), Il2CppObjectBaseToPtr(value));
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_GameObject;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Summary_Protected_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Boolean_Args_0;
     }
 }

@@ -60,5 +60,9 @@ namespace BrareLor.Runtime.VisualScripting
             NativeMethodInfoPtr_Invoke_Public_Void_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventOnInvoke>.NativeClassPtr, 100663958);
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventOnInvoke>.NativeClassPtr, 100663959);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Invoke_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Invoke_Public_Void_GameObject_0;
     }
 }

@@ -47,5 +47,8 @@ namespace BrareLor.Runtime.VisualScripting
             NativeMethodInfoPtr_OnLateUpdate_FamOrAssem_Virtual_Void_Trigger_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventOnLateUpdate>.NativeClassPtr, 100663960);
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventOnLateUpdate>.NativeClassPtr, 100663961);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_OnLateUpdate_FamOrAssem_Virtual_Void_Trigger_0;
     }
 }

@@ -47,5 +47,8 @@ namespace BrareLor.Runtime.VisualScripting
             NativeMethodInfoPtr_OnStart_FamOrAssem_Virtual_Void_Trigger_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventOnStart>.NativeClassPtr, 100663962);
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EventOnStart>.NativeClassPtr, 100663963);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_OnStart_FamOrAssem_Virtual_Void_Trigger_0;
     }
 }

@@ -47,4 +47,7 @@ public partial class EventOnUpdate : Event
         : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_OnUpdate_FamOrAssem_Virtual_Void_Trigger_0;
 }

@@ -165,4 +165,15 @@ public partial class IClip : Il2CppObjectBase
         : base(pointer)
     {
     }
+
+    internal static System.IntPtr NativeMethodInfoPtr_Cancel_Public_Abstract_Virtual_New_Void_ITrack_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Complete_Public_Abstract_Virtual_New_Void_ITrack_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Duration_Public_Abstract_Virtual_New_get_Single_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_IsComplete_Public_Abstract_Virtual_New_get_Boolean_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_IsStart_Public_Abstract_Virtual_New_get_Boolean_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_TimeEnd_Public_Abstract_Virtual_New_get_Single_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_TimeStart_Public_Abstract_Virtual_New_get_Single_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Start_Public_Abstract_Virtual_New_Void_ITrack_Args_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_ITrack_Args_Single_0;
 }

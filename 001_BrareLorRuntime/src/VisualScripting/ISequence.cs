@@ -130,6 +130,16 @@ namespace BrareLor.Runtime.VisualScripting
 					Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
 				}))));
 			}
+
+			internal static System.IntPtr Pointer;
 		}
+
+		internal static System.IntPtr NativeMethodInfoPtr_Dilate_Public_Abstract_Virtual_New_Single_Single_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_Duration_Public_Abstract_Virtual_New_get_Single_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_IsRunning_Public_Abstract_Virtual_New_get_Boolean_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_T_Public_Abstract_Virtual_New_get_Single_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_Time_Public_Abstract_Virtual_New_get_Single_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_UpdateMode_Public_Abstract_Virtual_New_get_UpdateMode_0;
+		internal static System.IntPtr NativeMethodInfoPtr_GetTrack_Public_Abstract_Virtual_New_T_0;
 	}
 }

@@ -297,6 +297,12 @@ namespace BrareLor.Runtime.VisualScripting
                     IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tween)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
+
+            internal static System.IntPtr NativeFieldInfoPtr_animator;
+            internal static System.IntPtr NativeFieldInfoPtr_parameter;
+            internal static System.IntPtr NativeFieldInfoPtr_tween;
+            internal static System.IntPtr NativeMethodInfoPtr__Run_b__0_Internal_Void_Single_Single_Single_0;
+            internal static System.IntPtr NativeMethodInfoPtr__Run_b__1_Internal_Boolean_0;
         }
 
         [ObfuscatedName("BrareLor.Runtime.VisualScripting.InstructionAnimatorChangeInteger+<Run>d__5")]
@@ -446,6 +452,21 @@ namespace BrareLor.Runtime.VisualScripting
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)parameters, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
+
+            internal static System.IntPtr NativeFieldInfoPtr___1__state;
+            internal static System.IntPtr NativeFieldInfoPtr___4__this;
+            internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+            internal static System.IntPtr NativeFieldInfoPtr___u__1;
+            internal static System.IntPtr NativeFieldInfoPtr_args;
+            internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Parameter;
+        internal static System.IntPtr NativeFieldInfoPtr_m_Transition;
+        internal static System.IntPtr NativeFieldInfoPtr_m_Value;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0;
     }
 }

@@ -68,4 +68,8 @@ public partial class InstructionArithmeticDivideNumbers : TInstructionArithmetic
 		NativeMethodInfoPtr_Operate_Protected_Virtual_Double_Double_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InstructionArithmeticDivideNumbers>.NativeClassPtr, 100664839);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InstructionArithmeticDivideNumbers>.NativeClassPtr, 100664840);
 	}
+
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Operator_Protected_Virtual_get_String_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Operate_Protected_Virtual_Double_Double_Double_0;
 }

@@ -40,5 +40,9 @@ namespace BrareLor.Runtime.VisualScripting
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe InstructionArithmeticMultiplyNumbers() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InstructionArithmeticMultiplyNumbers>.NativeClassPtr)) { IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc); Il2CppException.RaiseExceptionIfNecessary(exc); }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Operator_Protected_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Operate_Protected_Virtual_Double_Double_Double_0;
     }
 }

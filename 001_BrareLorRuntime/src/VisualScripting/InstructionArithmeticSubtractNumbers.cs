@@ -10,7 +10,7 @@ namespace BrareLor.Runtime.VisualScripting
     [Serializable]
     public partial class InstructionArithmeticSubtractNumbers : TInstructionArithmetic
     {
-        public override string Operator => OPERATOR;
+        public override string Operator => "-";
 
         protected override double Operate(double valueA, double valueB)
         {

@@ -50,5 +50,9 @@ namespace BrareLor.Runtime.VisualScripting
             NativeMethodInfoPtr_Operate_Protected_Virtual_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InstructionBooleanNAND>.NativeClassPtr, 100664874);
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InstructionBooleanNAND>.NativeClassPtr, 100664875);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Operator_Protected_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Operate_Protected_Virtual_Boolean_Boolean_Boolean_0;
     }
 }

@@ -15,7 +15,7 @@ namespace BrareLor.Runtime.VisualScripting
 
         // RUN METHOD: --------------------------------------------------------------------------
 
-        protected override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             Character character = this.m_Character.Get<Character>(args);
             // If no character is found, the step ends without doing anything.

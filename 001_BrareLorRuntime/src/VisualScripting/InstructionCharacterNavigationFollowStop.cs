@@ -85,5 +85,9 @@ namespace BrareLor.Runtime.VisualScripting
             InstructionCharacterNavigationFollowStop.NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InstructionCharacterNavigationFollowStop>.NativeClassPtr, 100664388);
             InstructionCharacterNavigationFollowStop.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InstructionCharacterNavigationFollowStop>.NativeClassPtr, 100664389);
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0;
     }
 }

@@ -114,6 +114,12 @@ public partial class InstructionCharacterPropertyRadius : TInstructionCharacterP
 			: base(pointer)
 		{
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr_character;
+		internal static System.IntPtr NativeFieldInfoPtr_tween;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr__Run_b__0_Internal_Void_Single_Single_Single_0;
+		internal static System.IntPtr NativeMethodInfoPtr__Run_b__1_Internal_Boolean_0;
 	}
 
 	[ObfuscatedName("BrareLor.Runtime.VisualScripting.InstructionCharacterPropertyRadius+<Run>d__4")]
@@ -258,6 +264,14 @@ public partial class InstructionCharacterPropertyRadius : TInstructionCharacterP
 			: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_Run_d__4>.NativeClassPtr))
 		{
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr___1__state;
+		internal static System.IntPtr NativeFieldInfoPtr___4__this;
+		internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+		internal static System.IntPtr NativeFieldInfoPtr___u__1;
+		internal static System.IntPtr NativeFieldInfoPtr_args;
+		internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 	}
 
 	public override unsafe string Title
@@ -375,4 +389,10 @@ public partial class InstructionCharacterPropertyRadius : TInstructionCharacterP
 		: base(pointer)
 	{
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr_m_Radius;
+	internal static System.IntPtr NativeFieldInfoPtr_m_Transition;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0;
 }

@@ -25,7 +25,7 @@ namespace BrareLor.Runtime.VisualScripting
 		private Transition m_Transition = new Transition();
 
 		public override string Title => "Change Character Smooth Time";
-		protected override async Task Run(Args args)
+		public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
 		{
 			Character character = this.m_Character.Get<Character>(args);
 			// With no character resolved, nothing changes and the step finishes at once.

@@ -29,7 +29,7 @@ namespace BrareLor.Runtime.VisualScripting
 		/// </summary>
 		public override string Title => "Start Ragdoll";
 
-		protected override async Task Run(Args args)
+		public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
 		{
 			GameObject target = this.m_Character.Get(args);
 			Character character = target.Get<Character>();

@@ -33,7 +33,7 @@ namespace BrareLor.Runtime.VisualScripting
         
         // EXECUTABLE: ----------------------------------------------------------------------------
         
-        protected override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             Character character = this.GetCharacter(args);
             // With no character there is nothing to blend, so the step finishes at once.

@@ -25,7 +25,7 @@ namespace BrareLor.Runtime.VisualScripting
 		public float transitionOut = 1;
 		public override string Title => $"Stop All";
 
-		protected override async Task Run(Args args)
+		public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
 		{
 			AudioAmbientNamespace.AudioAmbient.StopAmbientClips(transitionOut);
 

@@ -14,7 +14,7 @@ namespace BrareLor.Runtime.VisualScripting
 
 		public override string Title => $"Set {this.m_AudioSource}'s pitch to {this.m_Pitch} over {this.m_Transition}";
 
-		protected override async Task Run(Args args)
+		public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
 		{
 			AudioSource audioSource = this.m_AudioSource.Get(args).GetComponent<AudioSource>();
 			if (audioSource == null)

@@ -18,7 +18,7 @@ namespace BrareLor.Runtime.VisualScripting
 
         [SerializeField] public PropertyGetGameObject m_Target = GetGameObjectInstance.Create();
 
-        public override Task Run(Args args)
+        public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             GameObject target = this.m_Target.Get(args);
             // Unity's overloaded null check also catches destroyed objects; a missing target just
@@ -33,7 +33,7 @@ namespace BrareLor.Runtime.VisualScripting
                     i.Stop();
                 }
             }
-            return base.DefaultResult;
+            return DefaultResult;
         }
     }
 }

@@ -25,7 +25,7 @@ namespace BrareLor.Runtime.VisualScripting
 
         // RUN METHOD: ----------------------------------------------------------------------------
         
-        public override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             Scene scene = this.m_Scene.Get(args).Scene;
             
@@ -37,7 +37,7 @@ namespace BrareLor.Runtime.VisualScripting
 
             // If the scene was not loaded, m_AsyncOperation stays null and the wait ends at once,
             // unless an earlier run left an unfinished operation stored.
-            await WaitWhile(() => this.m_AsyncOperation != null && !this.m_AsyncOperation.isDone);
+            await this.While((System.Func<bool>)(() => this.m_AsyncOperation != null && !this.m_AsyncOperation.isDone));
         }
     }
 }

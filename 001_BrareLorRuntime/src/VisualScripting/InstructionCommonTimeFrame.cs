@@ -214,6 +214,20 @@ public partial class InstructionCommonTimeFrame : Instruction {
       // the stored awaiter unchanged.
       get => new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter>.NativeClassPtr, IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1))));
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr___1__state;
+    internal static System.IntPtr NativeFieldInfoPtr___4__this;
+    internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+    internal static System.IntPtr NativeFieldInfoPtr___u__1;
+    internal static System.IntPtr NativeFieldInfoPtr__frames_5__2;
+    internal static System.IntPtr NativeFieldInfoPtr_args;
+    internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
   }
+
+  internal static System.IntPtr NativeFieldInfoPtr_m_Frames;
+  internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+  internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+  internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0;
 }
 }

@@ -40,7 +40,7 @@ namespace BrareLor.Runtime.VisualScripting
 
         // RUN METHOD: ----------------------------------------------------------------------------
 
-        protected override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             // The step reads the duration fresh from args on every run, so a property bound to
             // changing data gives a different pause each time; the decimal is narrowed to float

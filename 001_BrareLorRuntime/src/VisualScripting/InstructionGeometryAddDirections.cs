@@ -66,5 +66,9 @@ namespace BrareLor.Runtime.VisualScripting
         public InstructionGeometryAddDirections(System.IntPtr pointer) : base(pointer)
         {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Operator_Protected_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Operate_Protected_Virtual_Vector3_Vector3_Vector3_0;
     }
 }

@@ -26,7 +26,7 @@ namespace BrareLor.Runtime.VisualScripting
         
         // RUN METHOD: ----------------------------------------------------------------------------
 
-        protected override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             Light light = this.RuntimeLight.Get(args);
             // The tween decides the duration, and its CanContinue check can end the change early.

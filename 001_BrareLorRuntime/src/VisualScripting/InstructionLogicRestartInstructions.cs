@@ -25,7 +25,7 @@ public class InstructionLogicRestartInstructions : Instruction
     /// Finishes at once; the acting character and its TagSystem are looked up, but the step never
     /// waits on anything.
     /// </summary>
-    protected override Task Run(global::BrareLor.Runtime.Common.Args args)
+    public override Il2CppSystem.Threading.Tasks.Task Run(global::BrareLor.Runtime.Common.Args args)
     {
         Character character = args.Self.GetComponent<Character>();
         TagSystem tagSystem = character.GetComponent<TagSystem>();

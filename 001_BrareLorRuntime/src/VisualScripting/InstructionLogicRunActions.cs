@@ -26,7 +26,7 @@ public class InstructionLogicRunActions : Instruction
             return $"Run Actions in Tags";
         }
     }
-    protected override async Task Run(global::BrareLor.Runtime.Common.Args args)
+    public override async Il2CppSystem.Threading.Tasks.Task Run(global::BrareLor.Runtime.Common.Args args)
     {
         GameObject character = this.m_Actions.Get(args);
         TagSystem tagSystem = character.GetComponent<TagSystem>();

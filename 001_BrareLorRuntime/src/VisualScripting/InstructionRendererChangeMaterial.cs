@@ -96,4 +96,9 @@ public partial class InstructionRendererChangeMaterial : TInstructionRenderer
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Material)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr_m_Material;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0;
 }

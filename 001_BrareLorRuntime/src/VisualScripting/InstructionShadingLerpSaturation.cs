@@ -216,6 +216,12 @@ namespace BrareLor.Runtime.VisualScripting
 					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tween)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
+
+			internal static System.IntPtr NativeFieldInfoPtr___4__this;
+			internal static System.IntPtr NativeFieldInfoPtr_args;
+			internal static System.IntPtr NativeFieldInfoPtr_tween;
+			internal static System.IntPtr NativeMethodInfoPtr__Run_b__0_Internal_Void_Color_Color_Single_0;
+			internal static System.IntPtr NativeMethodInfoPtr__Run_b__1_Internal_Boolean_0;
 		}
 
 		[ObfuscatedName("BrareLor.Runtime.VisualScripting.InstructionShadingLerpSaturation+<Run>d__4")]
@@ -342,6 +348,20 @@ namespace BrareLor.Runtime.VisualScripting
 					return new TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter>.NativeClassPtr, (nint)intPtr));
 				}
 			}
+
+			internal static System.IntPtr NativeFieldInfoPtr___1__state;
+			internal static System.IntPtr NativeFieldInfoPtr___4__this;
+			internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+			internal static System.IntPtr NativeFieldInfoPtr___u__1;
+			internal static System.IntPtr NativeFieldInfoPtr_args;
+			internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+			internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 		}
+
+		internal static System.IntPtr NativeFieldInfoPtr_m_Saturation;
+		internal static System.IntPtr NativeFieldInfoPtr_m_Transition;
+		internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+		internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0;
 	}
 }

@@ -37,6 +37,6 @@ namespace BrareLor.Runtime.VisualScripting
 		/// The getter is passed as a delegate, so the position is read whenever the base invokes it
 		/// rather than once when Run starts.
 		/// </summary>
-		protected override Task Run(Args args) => TaskForAnchorPosition(() => m_Distance.Get(args));
+		public override Il2CppSystem.Threading.Tasks.Task Run(Args args) => TaskForAnchorPosition(() => m_Distance.Get(args));
 	}
 }

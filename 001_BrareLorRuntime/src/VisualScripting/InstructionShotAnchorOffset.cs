@@ -35,6 +35,6 @@ namespace BrareLor.Runtime.VisualScripting
 		/// scale apply. With unit scale and the anchor facing +X, an offset of (0,0,1) lands one
 		/// unit along world +X.
 		/// </summary>
-		protected override Task Run(Args args) => TaskForAnchorPosition(() => NeatoAnchor.GameObject.transform.TransformPoint(m_Offset.Get(args)));
+		public override Il2CppSystem.Threading.Tasks.Task Run(Args args) => TaskForAnchorPosition(() => NeatoAnchor.GameObject.transform.TransformPoint(m_Offset.Get(args)));
 	}
 }

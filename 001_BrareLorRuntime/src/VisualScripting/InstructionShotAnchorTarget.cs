@@ -35,6 +35,6 @@ namespace BrareLor.Runtime.VisualScripting
 		/// delegate yields null. The target is fetched separately in each check and read, so a
 		/// getter returning different objects could mix them.
 		/// </summary>
-		protected override Task Run(Args args) => TaskForAnchorPosition(() => m_Target.Get(args) != null ? m_Target.Get(args).transform.position : NeatoAnchor.GameObject.transform.position, () => m_Target.Get(args)?.transform.rotation);
+		public override Il2CppSystem.Threading.Tasks.Task Run(Args args) => TaskForAnchorPosition(() => m_Target.Get(args) != null ? m_Target.Get(args).transform.position : NeatoAnchor.GameObject.transform.position, () => m_Target.Get(args)?.transform.rotation);
 	}
 }

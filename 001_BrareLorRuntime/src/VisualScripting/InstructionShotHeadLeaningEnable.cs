@@ -113,4 +113,9 @@ public partial class InstructionShotHeadLeaningEnable : TInstructionShotHeadLean
 		NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InstructionShotHeadLeaningEnable>.NativeClassPtr, 100664181);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InstructionShotHeadLeaningEnable>.NativeClassPtr, 100664182);
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr_m_Active;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0;
 }

@@ -115,4 +115,9 @@ public partial class InstructionShotLockOnDistance : TInstructionShotLockOn
 		NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InstructionShotLockOnDistance>.NativeClassPtr, 100664187);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InstructionShotLockOnDistance>.NativeClassPtr, 100664188);
 	}
+
+	internal static System.IntPtr NativeFieldInfoPtr_m_Distance;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+	internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0;
 }

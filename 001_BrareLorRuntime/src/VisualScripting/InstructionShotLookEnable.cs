@@ -135,5 +135,10 @@ namespace BrareLor.Runtime.VisualScripting
         {
         }
         #endregion
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Active;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0;
     }
 }

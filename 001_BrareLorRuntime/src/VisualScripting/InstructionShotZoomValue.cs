@@ -96,5 +96,10 @@ namespace BrareLor.Runtime.VisualScripting
                 IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), __value, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Level;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0;
     }
 }

@@ -241,6 +241,13 @@ namespace BrareLor.Runtime.VisualScripting
                     IL2CPP.il2cpp_gc_wbarrier_set_field(val, val + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tween), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
+
+            internal static System.IntPtr NativeFieldInfoPtr___4__this;
+            internal static System.IntPtr NativeFieldInfoPtr_gameObject;
+            internal static System.IntPtr NativeFieldInfoPtr_tween;
+            internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            internal static System.IntPtr NativeMethodInfoPtr__Run_b__0_Internal_Void_Quaternion_Quaternion_Single_0;
+            internal static System.IntPtr NativeMethodInfoPtr__Run_b__1_Internal_Boolean_0;
         }
         [ObfuscatedName("BrareLor.Runtime.VisualScripting.InstructionTransformChangeRotation+<Run>d__5")]
         public sealed partial class _Run_d__5 : Il2CppSystem.ValueType
@@ -373,6 +380,14 @@ namespace BrareLor.Runtime.VisualScripting
                     return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter>.NativeClassPtr, IntPtr.Add(val, 0)));
                 }
             }
+
+            internal static System.IntPtr NativeFieldInfoPtr___1__state;
+            internal static System.IntPtr NativeFieldInfoPtr___4__this;
+            internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+            internal static System.IntPtr NativeFieldInfoPtr___u__1;
+            internal static System.IntPtr NativeFieldInfoPtr_args;
+            internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+            internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
         }
         /// <summary>
         /// Allocates the native object, then runs its native constructor so the rotation, space and
@@ -411,5 +426,12 @@ namespace BrareLor.Runtime.VisualScripting
             NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InstructionTransformChangeRotation>.NativeClassPtr, 100665170);
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InstructionTransformChangeRotation>.NativeClassPtr, 100665171);
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Rotation;
+        internal static System.IntPtr NativeFieldInfoPtr_m_Space;
+        internal static System.IntPtr NativeFieldInfoPtr_m_Transition;
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+        internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0;
     }
 }

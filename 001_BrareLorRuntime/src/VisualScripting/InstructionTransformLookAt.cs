@@ -23,7 +23,7 @@ namespace BrareLor.Runtime.VisualScripting
 
         public override string Title => "Look At";
 
-        protected override async System.Threading.Tasks.Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             // Only the rotation changes: the forward axis is turned toward the target's position,
             // using world up as the up direction.

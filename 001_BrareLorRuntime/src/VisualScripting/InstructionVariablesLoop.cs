@@ -21,7 +21,7 @@ namespace BrareLor.Runtime.VisualScripting
         
         // RUN METHOD: ----------------------------------------------------------------------------
 
-        protected override async Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             string variableName = this.m_ListVariable != null
                 ? this.m_ListVariable.LocalName.Get(args)

@@ -161,6 +161,8 @@ public partial class RendererOthersChangeMaterialFloat : BrareLor.Runtime.Visual
             NativeFieldInfoPtr_propertyID = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, "propertyID");
             NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, 100665097);
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_propertyID;
     }
 
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("BrareLor.Runtime.VisualScripting.RendererOthersChangeMaterialFloat+<>c__DisplayClass5_1")]
@@ -210,6 +212,10 @@ public partial class RendererOthersChangeMaterialFloat : BrareLor.Runtime.Visual
             // The tween update callback takes three floats.
             NativeMethodInfoPtr__Run_b__0_Internal_Void_Single_Single_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass5_1>.NativeClassPtr, 100665099);
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass5_0_0;
+        internal static System.IntPtr NativeFieldInfoPtr_mat;
+        internal static System.IntPtr NativeMethodInfoPtr__Run_b__0_Internal_Void_Single_Single_Single_0;
     }
 
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("BrareLor.Runtime.VisualScripting.RendererOthersChangeMaterialFloat+<>c__DisplayClass5_2")]
@@ -260,6 +266,9 @@ public partial class RendererOthersChangeMaterialFloat : BrareLor.Runtime.Visual
             NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass5_2>.NativeClassPtr, 100665100);
             NativeMethodInfoPtr__Run_b__1_Internal_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c__DisplayClass5_2>.NativeClassPtr, 100665101);
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_tween;
+        internal static System.IntPtr NativeMethodInfoPtr__Run_b__1_Internal_Boolean_0;
     }
 
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("BrareLor.Runtime.VisualScripting.RendererOthersChangeMaterialFloat+<Run>d__5")]
@@ -408,5 +417,25 @@ public partial class RendererOthersChangeMaterialFloat : BrareLor.Runtime.Visual
             NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_Run_d__5>.NativeClassPtr, 100665102);
             NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_Run_d__5>.NativeClassPtr, 100665103);
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr___1__state;
+        internal static System.IntPtr NativeFieldInfoPtr___4__this;
+        internal static System.IntPtr NativeFieldInfoPtr___7__wrap3;
+        internal static System.IntPtr NativeFieldInfoPtr___7__wrap4;
+        internal static System.IntPtr NativeFieldInfoPtr___8__1;
+        internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+        internal static System.IntPtr NativeFieldInfoPtr___u__1;
+        internal static System.IntPtr NativeFieldInfoPtr__gameObject_5__2;
+        internal static System.IntPtr NativeFieldInfoPtr__property_5__3;
+        internal static System.IntPtr NativeFieldInfoPtr_args;
+        internal static System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
     }
+
+    internal static System.IntPtr NativeFieldInfoPtr_m_Decimal;
+    internal static System.IntPtr NativeFieldInfoPtr_m_Property;
+    internal static System.IntPtr NativeFieldInfoPtr_m_Transition;
+    internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    internal static System.IntPtr NativeMethodInfoPtr_get_Title_Public_Virtual_get_String_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Run_Protected_Virtual_Task_Args_0;
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
+using BrareLor.Runtime.Characters;
 using BrareLor.Runtime.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -60,5 +61,10 @@ namespace BrareLor.Runtime.VisualScripting {
         }
         
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
+        /// <summary>The Character on the game object that m_Character picks from the Args; null when none.</summary>
+        protected Character Get(Args args) => this.m_Character?.Get<Character>(args);
+
+        protected Character GetCharacter(Args args) => this.Get(args);
     }
 }

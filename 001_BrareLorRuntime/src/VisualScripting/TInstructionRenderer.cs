@@ -59,5 +59,7 @@ namespace BrareLor.Runtime.VisualScripting
                 }
             }
         }
+
+        internal static System.IntPtr NativeFieldInfoPtr_m_Renderer;
     }
 }

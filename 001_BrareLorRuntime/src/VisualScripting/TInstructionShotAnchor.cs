@@ -70,5 +70,8 @@ namespace BrareLor.Runtime.VisualScripting
         /// </summary>
         public TInstructionShotAnchor(global::System.IntPtr pointer) : base(pointer) {
         }
+
+        internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+        internal static System.IntPtr NativeMethodInfoPtr_get_SystemID_Protected_Virtual_get_Int32_0;
     }
 }

@@ -12,5 +12,11 @@ namespace BrareLor.Runtime.VisualScripting
         // PROPERTIES: ----------------------------------------------------------------------------
 
         public override Int32 SystemID => 0;
+
+        public TInstructionShotZoom() : base()
+        { }
+
+        public TInstructionShotZoom(IntPtr pointer) : base(pointer)
+        { }
     }
 }

@@ -17,5 +17,8 @@ namespace BrareLor.Runtime.VisualScripting
 
         protected TInstructionTransform() : base()
         { }
+
+        protected TInstructionTransform(IntPtr pointer) : base(pointer)
+        { }
     }
 }
