@@ -198,6 +198,9 @@ namespace BrareLor.Runtime.VisualScripting {
             }
         }
 
+        /// <summary>The Character on the game object that m_Character picks from the Args; null when none.</summary>
+        protected global::BrareLor.Runtime.Characters.Character GetCharacter(global::BrareLor.Runtime.Common.Args args) => this.m_Character?.Get<global::BrareLor.Runtime.Characters.Character>(args);
+
         static TInstructionCharacterProperty() {
             Il2CppClassPointerStore<global::BrareLor.Runtime.VisualScripting.TInstructionCharacterProperty>.NativeClassPtr = IL2CPP.GetIl2CppClass("BrareLor.Runtime.Core.dll", "BrareLor.Runtime.VisualScripting", "TInstructionCharacterProperty");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::BrareLor.Runtime.VisualScripting.TInstructionCharacterProperty>.NativeClassPtr);

@@ -62,6 +62,15 @@ namespace BrareLor.Runtime.VisualScripting {
         
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 
+        /// <summary>
+        /// Gives the condition its default source, the player, where none was set: the native
+        /// constructor that would set it has no body on this side.
+        /// </summary>
+        protected void DoAwake()
+        {
+            if (this.m_Character == null) this.m_Character = GetGameObjectPlayer.Create();
+        }
+
         /// <summary>The Character on the game object that m_Character picks from the Args; null when none.</summary>
         protected Character Get(Args args) => this.m_Character?.Get<Character>(args);
 
