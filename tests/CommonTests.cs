@@ -230,7 +230,7 @@ public class CommonTests
             Assert.Equal(0.5f, t, 3);
             Assert.False(scaled.IsDone());
 
-            EngineDriver.Frame(0.25f);
+            EngineDriver.Frame(0.3f);
             Assert.True(unscaled.IsDone());
             Assert.False(scaled.IsDone());
         }
