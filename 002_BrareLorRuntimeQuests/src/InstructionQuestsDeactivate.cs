@@ -41,7 +41,7 @@ namespace BrareLor.Runtime.Quests
 
         // RUN METHOD: ----------------------------------------------------------------------------
 
-        protected override Task Run(Args args)
+        public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
             // DeactivateQuest lives in another part of this partial class; its task is returned so
             // the script can await it.

@@ -244,7 +244,7 @@ public class InstructionQuestsTaskAbandon : Instruction
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 951668, XrefRangeEnd = 951680, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	[CallerCount(0)]
-	public unsafe override Task Run(Args args)
+	public unsafe override Il2CppSystem.Threading.Tasks.Task Run(Args args)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr val = default(IntPtr);
@@ -256,7 +256,7 @@ public class InstructionQuestsTaskAbandon : Instruction
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// A zero pointer from native code comes back as null rather than a completed task, so
 		// callers that await the result must handle null.
-		return val2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Task>(val2);
+		return val2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(val2);
 	}
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 951680, XrefRangeEnd = 951688, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

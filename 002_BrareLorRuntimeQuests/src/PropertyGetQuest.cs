@@ -37,7 +37,17 @@ namespace BrareLor.Runtime.Quests
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(defaultType);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PropertyGetQuest.NativeMethodInfoPtr__ctor_Public_Void_PropertyTypeGetQuest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            // Keeps the source in the host's m_Property field, which the Get overrides ask.
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TPropertyGet<PropertyTypeGetQuest, Quest>>.NativeClassPtr, "m_Property");
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(field), *ptr);
         }
+
+        public override Quest Get(Args args) => this.m_Property?.Get(args);
+
+        public override Quest Get(UnityEngine.GameObject gameObject) => this.m_Property?.Get(gameObject);
+
+        public override string ToString() => this.m_Property?.String ?? string.Empty;
 
         /// <summary>
         /// Adopts an existing native object, and no native constructor runs.

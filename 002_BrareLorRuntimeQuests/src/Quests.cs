@@ -10,7 +10,7 @@ using Il2CppInterop.Common.Attributes;
 namespace BrareLor.Runtime.Quests;
 
 [Serializable]
-public class Quests : Il2CppSystem.Object
+public partial class Quests : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Goes through the native property accessors, unlike m_Quests, which reads and writes the

@@ -8,6 +8,21 @@ namespace BrareLor.Runtime.Quests
     {
         public sealed unsafe partial class _RunFail_d__37 : Il2CppSystem.ValueType
         {
+            static _RunFail_d__37()
+            {
+                Il2CppClassPointerStore<_RunFail_d__37>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Tasks>.NativeClassPtr, "<RunFail>d__37");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_RunFail_d__37>.NativeClassPtr);
+                NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RunFail_d__37>.NativeClassPtr, "<>t__builder");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RunFail_d__37>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_quest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RunFail_d__37>.NativeClassPtr, "quest");
+                NativeFieldInfoPtr_taskId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RunFail_d__37>.NativeClassPtr, "taskId");
+                NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RunFail_d__37>.NativeClassPtr, "<>u__1");
+            }
+
+            public _RunFail_d__37(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<System.Boolean> __t__builder
             {
                 get => new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<System.Boolean>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<System.Boolean>>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)));
@@ -43,6 +58,12 @@ namespace BrareLor.Runtime.Quests
             {
                 get => new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)));
             }
+
+            internal static System.IntPtr NativeFieldInfoPtr___4__this;
+            internal static System.IntPtr NativeFieldInfoPtr___t__builder;
+            internal static System.IntPtr NativeFieldInfoPtr___u__1;
+            internal static System.IntPtr NativeFieldInfoPtr_quest;
+            internal static System.IntPtr NativeFieldInfoPtr_taskId;
         }
     }
 }
