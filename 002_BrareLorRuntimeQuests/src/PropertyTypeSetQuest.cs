@@ -10,5 +10,8 @@ namespace BrareLor.Runtime.Quests
     [Serializable]
     public class PropertyTypeSetQuest : TPropertyTypeSet<Quest>
     {
+        public PropertyTypeSetQuest(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }
