@@ -1,5 +1,6 @@
 using System.Linq;
 using BrareLor.Runtime.Common;
+using BrareLor.Runtime.Common.SaveSystem;
 using BrareLor.Runtime.Console;
 using HostStandIn;
 using Il2CppInterop.Runtime;
@@ -21,6 +22,30 @@ public class WrapperRuntimeTests
         Assert.Equal("Saved", output._Text_k__BackingField);
         Assert.True(output._IsError_k__BackingField);
         Assert.Null(NewOutput()._Text_k__BackingField);
+    }
+
+    [Fact]
+    public void ABaseClassFieldSetOnASubclassHasASlotOfItsOwn()
+    {
+        InputButtonKeyboardPress press = new InputButtonKeyboardPress();
+        press._Active_k__BackingField = true;
+
+        Assert.True(press._Active_k__BackingField);
+        Assert.False(press.m_IsPressing);
+        press.m_IsPressing = true;
+        press._Active_k__BackingField = false;
+        Assert.True(press.m_IsPressing);
+    }
+
+    [Fact]
+    public void AStructArrayInAWrapperFieldRoundTrips()
+    {
+        Scenes scenes = new Scenes();
+        scenes.m_ScenesProgress = new[] { 0.25f, 1f };
+
+        Assert.Equal(new[] { 0.25f, 1f }, (float[])scenes.m_ScenesProgress);
+        scenes.m_ScenesProgress[0] = 0.5f;
+        Assert.Equal(0.5f, new Scenes(scenes.Pointer).m_ScenesProgress[0]);
     }
 
     [Fact]
