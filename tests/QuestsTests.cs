@@ -123,6 +123,64 @@ public class QuestsTests
         Assert.NotEqual((int)State.Completed, (int)StateFlags.Completed);
     }
 
+    [Fact]
+    public void AQuestValueSharesItsQuestAndShowsTheQuestsIdFromTheHost()
+    {
+        Quest quest = New<Quest>();
+        ValueQuest value = new ValueQuest(quest);
+        ValueQuest empty = new ValueQuest();
+        Assert.Same(quest, ((ValueQuest)value.Copy).m_Value);
+        HostTrace.Clear();
+
+        Assert.Equal(string.Empty, empty.ToString());
+        Assert.Empty(HostTrace.Calls);
+        value.ToString();
+
+        Assert.Equal(new[] { "BrareLor.Runtime.Quests.Quest.get_ID", "BrareLor.Runtime.Common.IdString.get_String" }, HostTrace.Calls.Select(call => $"{call.Class}.{call.Method}"));
+        Assert.Same(quest, HostTrace.Calls[0].Target);
+    }
+
+    // QUEST EVENTS (job 19) ----------------------------------------------------------------------
+
+    /// <summary>Raises the static track event as the game's quest code does on a journal's change.</summary>
+    private static void RaiseQuestTrack(Quest quest)
+    {
+        ((Action<Quest>)typeof(Quests).GetField(nameof(Quests.EventOnQuestTrack), BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))?.Invoke(quest);
+    }
+
+    [Fact]
+    public void AnEnabledTriggersQuestEventHandsTheTrackedQuestToTheGame()
+    {
+        GameObject gameObject = new GameObject("Quest trigger");
+        Trigger trigger = gameObject.AddComponent<Trigger>();
+        EventOnAnyQuestTrack onTrack = new EventOnAnyQuestTrack();
+        trigger.m_TriggerEvent = onTrack;
+        Quest quest = New<Quest>();
+        HostTrace.Clear();
+
+        gameObject.SendMessage("OnEnable");
+        RaiseQuestTrack(quest);
+        gameObject.SendMessage("OnDisable");
+
+        Assert.Equal(new[] { "Event.OnEnable", "TEventOnQuest.OnQuestEvent", "Event.OnDisable" }, HostTrace.Calls.Select(call => $"{call.Class.Split('.').Last()}.{call.Method}"));
+        Assert.All(HostTrace.Calls, call => Assert.Same(onTrack, call.Target));
+        Assert.Equal(new object[] { trigger, quest, trigger }, HostTrace.Calls.Select(call => call.Arguments.Single()));
+    }
+
+    [Fact]
+    public void ADisabledTriggersQuestEventNoLongerHearsTheChanges()
+    {
+        GameObject gameObject = new GameObject("Quest trigger");
+        gameObject.AddComponent<Trigger>().m_TriggerEvent = new EventOnAnyQuestTrack();
+        gameObject.SendMessage("OnEnable");
+        gameObject.SendMessage("OnDisable");
+        HostTrace.Clear();
+
+        RaiseQuestTrack(New<Quest>());
+
+        Assert.Empty(HostTrace.Calls);
+    }
+
     // QUEST UI (job 20) --------------------------------------------------------------------------
 
     [Fact]
