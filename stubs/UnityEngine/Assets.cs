@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine's assets (AudioClip, Sprite, Texture, Texture2D, Material,
 // AnimationClip, AnimationCurve): named objects of the types the files hold; nothing is loaded,
-// decoded or drawn.
+// decoded or drawn. A curve evaluates its keys with straight lines between them.
 using System;
 
 namespace UnityEngine
@@ -52,5 +52,33 @@ namespace UnityEngine
         public AnimationCurve(IntPtr pointer) : base(pointer) { }
 
         public AnimationCurve() : base() { }
+
+        public AnimationCurve(params Keyframe[] keys) : base() { this.keys = keys; }
+
+        public Keyframe[] keys { get; set; } = new Keyframe[0];
+
+        /// <summary>The value at a time: straight lines between the keys (sorted by time), held flat past the ends; 0 without keys.</summary>
+        public float Evaluate(float time)
+        {
+            if (keys.Length == 0) return 0f;
+            if (time <= keys[0].time) return keys[0].value;
+            for (int i = 1; i < keys.Length; i++)
+            {
+                if (time <= keys[i].time) return Mathf.Lerp(keys[i - 1].value, keys[i].value, (time - keys[i - 1].time) / (keys[i].time - keys[i - 1].time));
+            }
+            return keys[keys.Length - 1].value;
+        }
+    }
+
+    public struct Keyframe
+    {
+        public float time;
+        public float value;
+
+        public Keyframe(float time, float value)
+        {
+            this.time = time;
+            this.value = value;
+        }
     }
 }

@@ -146,6 +146,9 @@ namespace UnityEngine.SceneManagement
 
         public static Scene GetSceneByName(string name) => new Scene(scenes.Find(s => s.Name == name)?.Handle ?? 0);
 
+        /// <summary>The loaded scene of the build list's index; an invalid scene where none is loaded.</summary>
+        public static Scene GetSceneByBuildIndex(int buildIndex) => new Scene(scenes.Find(s => buildIndex >= 0 && SceneUtility.GetBuildIndexByScenePath(s.Path) == buildIndex)?.Handle ?? 0);
+
         /// <summary>Loads a scene of the build's list; Single first unloads every loaded scene.</summary>
         public static void LoadScene(string sceneName, LoadSceneMode mode = LoadSceneMode.Single) => LoadScene(SceneUtility.GetBuildIndexByScenePath(sceneName), mode);
 

@@ -130,6 +130,12 @@ public partial class VersionAttribute : Il2CppSystem.Attribute
     {
     }
 
+    /// <summary>A version given as major and minor: the patch number is zero.</summary>
+    public VersionAttribute(int x, int y)
+        : this(x, y, 0)
+    {
+    }
+
     [CallerCount(0)]
     public unsafe VersionAttribute(int x, int y, int z)
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VersionAttribute>.NativeClassPtr))

@@ -276,6 +276,7 @@ public partial class ImageAttribute : global::Il2CppSystem.Attribute
 		global::BrareLor.Runtime.Common.ImageAttribute.NativeMethodInfoPtr__ctor_Public_Void_Type_Color_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BrareLor.Runtime.Common.ImageAttribute>.NativeClassPtr, 100666770);
 		global::BrareLor.Runtime.Common.ImageAttribute.NativeMethodInfoPtr__ctor_Public_Void_Type_Type_Type_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BrareLor.Runtime.Common.ImageAttribute>.NativeClassPtr, 100666771);
 		global::BrareLor.Runtime.Common.ImageAttribute.NativeMethodInfoPtr__ctor_Public_Void_Type_Color_Type_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BrareLor.Runtime.Common.ImageAttribute>.NativeClassPtr, 100666772);
+		global::BrareLor.Runtime.Common.ImageAttribute.NativeMethodInfoPtr__ctor_Public_Void_Type_String_Type_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BrareLor.Runtime.Common.ImageAttribute>.NativeClassPtr, false, ".ctor", "System.Void", "System.Type", "System.String", "BrareLor.Runtime.Common.ColorTheme/Type");
 	}
 
 	/// <summary>
@@ -317,6 +318,19 @@ public partial class ImageAttribute : global::Il2CppSystem.Attribute
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	/// <summary>An icon of a set that holds several (e.g. StyleIcons), picked by its name.</summary>
+	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public unsafe ImageAttribute(global::System.Type image, string name, ColorTheme.Type color)
+		: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::BrareLor.Runtime.Common.ImageAttribute>.NativeClassPtr))
+	{
+		IntPtr* ptr = stackalloc IntPtr[3];
+		ptr[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(global::Il2CppInterop.Runtime.Il2CppType.From(image));
+		ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
+		ptr[2] = (IntPtr)(&color);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::BrareLor.Runtime.Common.ImageAttribute.NativeMethodInfoPtr__ctor_Public_Void_Type_String_Type_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	public unsafe IIcon m_Icon
 	{
 		get
@@ -341,6 +355,7 @@ public partial class ImageAttribute : global::Il2CppSystem.Attribute
 	internal static System.IntPtr NativeFieldInfoPtr_m_Icon;
 	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_Color_0;
 	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_Color_Type_0;
+	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_String_Type_0;
 	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_Type_0;
 	internal static System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_Type_Type_0;
 	internal static System.IntPtr NativeMethodInfoPtr_get_Image_Public_get_Texture2D_0;

@@ -32,6 +32,11 @@ namespace BrareLor.Runtime.Common
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        /// <summary>Sets the number itself.</summary>
+        public ChangeDecimal(double value) : this(new PropertyGetDecimal(value))
+        {
+        }
+
         public ChangeDecimal(PropertyGetDecimal value) : this()
         {
             this.m_Value = value;
@@ -65,6 +70,9 @@ namespace BrareLor.Runtime.Common
 
         /// <summary>The number that the property gives from the Args, before any operation.</summary>
         public double GetValue(Args args) => this.m_Value?.Get(args) ?? 0;
+
+        /// <summary>The number that the change gives where there is no current value to apply the operation to.</summary>
+        public double Get(Args args) => this.GetValue(args);
 
         /// <summary>The current value changed by the operation, e.g. Add with 2 turns 3 into 5.</summary>
         public double Get(double value, Args args)

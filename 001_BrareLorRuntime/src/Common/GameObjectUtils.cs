@@ -28,6 +28,9 @@ namespace BrareLor.Runtime.Common
             return *(UnityEngine.Bounds*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
         }
 
+        /// <summary>The component of type T on the game object; null where it has none.</summary>
+        public static T Get<T>(this GameObject gameObject) => gameObject.GetComponent<T>();
+
         internal static System.IntPtr NativeMethodInfoPtr_GetBoundingBox_Public_Static_Bounds_GameObject_0;
     }
 }

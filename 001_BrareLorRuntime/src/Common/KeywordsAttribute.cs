@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace BrareLor.Runtime.Common;
 
+[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
 public partial class KeywordsAttribute(IntPtr pointer) : Il2CppSystem.Attribute(pointer)
 {
   /// <summary>

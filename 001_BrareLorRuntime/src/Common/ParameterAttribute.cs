@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace BrareLor.Runtime.Common;
 
+[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
 public partial class ParameterAttribute(IntPtr pointer) : Il2CppSystem.Attribute(pointer)
 {
   /// <summary>

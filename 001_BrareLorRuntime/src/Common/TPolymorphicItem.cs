@@ -13,6 +13,7 @@ namespace BrareLor.Runtime.Common
     public class TPolymorphicItem<T> : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_Title_Public_Abstract_Virtual_New_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Color_Public_Virtual_New_get_Color_0;
 
         static TPolymorphicItem()
         {
@@ -22,6 +23,7 @@ namespace BrareLor.Runtime.Common
                 .TypeHandle.value);
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TPolymorphicItem<T>>.NativeClassPtr);
             NativeMethodInfoPtr_get_Title_Public_Abstract_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TPolymorphicItem<T>>.NativeClassPtr, false, "get_Title", "System.String");
+            NativeMethodInfoPtr_get_Color_Public_Virtual_New_get_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TPolymorphicItem<T>>.NativeClassPtr, false, "get_Color", "UnityEngine.Color");
         }
 
         public TPolymorphicItem(IntPtr pointer) : base(pointer)
@@ -37,6 +39,19 @@ namespace BrareLor.Runtime.Common
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Title_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(result);
+            }
+        }
+
+        /// <summary>The colour the item is shown with; an item's override answers.</summary>
+        public virtual unsafe UnityEngine.Color Color
+        {
+            [CallerCount(0)]
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Color_Public_Virtual_New_get_Color_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(UnityEngine.Color*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
     }

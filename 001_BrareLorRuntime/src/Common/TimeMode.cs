@@ -18,5 +18,8 @@ namespace BrareLor.Runtime.Common
         // Fields
 
         public UpdateMode m_UpdateTime;
+
+        /// <summary>The mode of the frames' delta time: scaled game time.</summary>
+        public static TimeMode DeltaTime => new TimeMode { m_UpdateTime = UpdateMode.GameTime };
     }
 }

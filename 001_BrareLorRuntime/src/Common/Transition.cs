@@ -1,11 +1,13 @@
 using System;
+using BrareLor.Runtime.VisualScripting;
 using Il2CppInterop.Runtime;
+using UnityEngine;
 
 namespace BrareLor.Runtime.Common
 {
     /// <summary>
     /// How a change moves to its new value: over Duration seconds of the clock that Time picks.
-    /// CreateTween makes the tween that plays it.
+    /// CreateTween and Get make the tween that plays it.
     /// </summary>
     [Serializable]
     public class Transition : Il2CppSystem.Object
@@ -29,6 +31,17 @@ namespace BrareLor.Runtime.Common
 
         public TimeMode Time { get; set; }
 
+        /// <summary>Whether the step that plays the change waits for its end before the next one runs.</summary>
+        public bool WaitToComplete { get; set; } = true;
+
+        /// <summary>The curve that eases the progress of the tweens that take an easing (TweenInput); none: linear.</summary>
+        public AnimationCurve m_Curve;
+
+        public AnimationCurve EasingType => this.m_Curve;
+
         public ITweenInput CreateTween() => new ITweenInput(this.Duration, this.Time);
+
+        /// <summary>The tween for an instruction that plays this transition: it stops where the instruction is canceled.</summary>
+        public ITweenInput Get(Instruction instruction, Args args) => new ITweenInput(this.Duration, this.Time, instruction);
     }
 }

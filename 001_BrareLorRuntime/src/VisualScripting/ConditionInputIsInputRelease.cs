@@ -22,7 +22,7 @@ namespace BrareLor.Runtime.VisualScripting
         {
             // True only during the single frame in which the action went from actuated to
             // released.
-            return this.m_Input.action.WasReleasedThisFrame();
+            return this.m_Input.Action.WasReleasedThisFrame();
         }
     }
 }

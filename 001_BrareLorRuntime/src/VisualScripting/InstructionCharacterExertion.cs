@@ -24,12 +24,12 @@ namespace BrareLor.Runtime.VisualScripting
             float currentExertion = character.exertion.Get();
             // The change is resolved against the current value, so relative changes such as add or
             // multiply build on what the character has now.
-            float finalExertion = this.m_Exertion.Get(args, currentExertion);
+            float finalExertion = (float) this.m_Exertion.Get(currentExertion, args);
 
             // tween
             if (this.m_Transition != null)
             {
-                float duration = this.m_Transition.m_Duration.Get(args);
+                float duration = this.m_Transition.Duration;
                 AnimationCurve curve = this.m_Transition.m_Curve;
 
                 // The lambda gets a and b as the start and end values and t as the eased progress,
@@ -44,7 +44,7 @@ namespace BrareLor.Runtime.VisualScripting
                 );
 
                 Tween.To(character.gameObject, tween);
-                await this.Until(() => tween.IsFinished);
+                await this.Until((System.Func<bool>)(() => tween.IsFinished));
             }
 
             // Runs after any tween as well, so the exact target value is always written even if

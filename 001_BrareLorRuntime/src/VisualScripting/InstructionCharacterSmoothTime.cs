@@ -50,7 +50,7 @@ namespace BrareLor.Runtime.VisualScripting
 			// smooth-time change cancels the first instead of two blends fighting over the value.
 			Tween.To(character.gameObject, tween);
 			// Without waiting, the next instruction runs while the value is still blending.
-			if (this.m_Transition.WaitToComplete) await this.Until(() => tween.IsFinished);
+			if (this.m_Transition.WaitToComplete) await this.Until((System.Func<bool>)(() => tween.IsFinished));
 		}
 	}
 }

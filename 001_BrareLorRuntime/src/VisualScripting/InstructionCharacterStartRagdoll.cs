@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using UnityEngine;
 using BrareLor.Runtime.Common;
+using BrareLor.Runtime.Characters;
 
 namespace BrareLor.Runtime.VisualScripting
 {

@@ -61,7 +61,7 @@ namespace BrareLor.Runtime.VisualScripting
             );
             
             Tween.To(character.gameObject, tween);
-            if (this.m_Transition.WaitToComplete) await this.Until(() => tween.IsFinished);
+            if (this.m_Transition.WaitToComplete) await this.Until((System.Func<bool>)(() => tween.IsFinished));
         }
     }
 }

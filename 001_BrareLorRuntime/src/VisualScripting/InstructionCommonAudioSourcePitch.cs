@@ -41,7 +41,7 @@ namespace BrareLor.Runtime.VisualScripting
 			// Without waiting, the step returns at once while the pitch keeps changing.
 			if (this.m_Transition.WaitToComplete)
 			{
-				await this.Until(() => tween.IsFinished);
+				await this.Until((System.Func<bool>)(() => tween.IsFinished));
 			}
 		}
 	}

@@ -27,7 +27,7 @@ namespace BrareLor.Runtime.VisualScripting
         
         public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
-            Scene scene = this.m_Scene.Get(args).Scene;
+            Scene scene = SceneManager.GetSceneByBuildIndex(this.m_Scene.Get(args));
             
             // Unloading a scene that is not loaded is skipped, so the step still completes.
             if (scene.isLoaded) 

@@ -28,7 +28,7 @@ namespace BrareLor.Runtime.VisualScripting
 
         public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
         {
-            Light light = this.RuntimeLight.Get(args);
+            Light light = this.RuntimeLight.Get<Light>(args);
             // The tween decides the duration, and its CanContinue check can end the change early.
             ITweenInput tween = this.m_Tween.Get(this, args);
 

@@ -1,10 +1,12 @@
 using System;
+using BrareLor.Runtime.Common;
 using Il2CppInterop.Runtime;
 
 namespace BrareLor.Runtime.VisualScripting
 {
     /// <summary>
-    /// Base of the instructions that change a light.
+    /// Base of the instructions that change a light: m_Light picks the game object that holds it,
+    /// m_Tween plays the change over time.
     /// </summary>
     [Serializable]
     public class TInstructionLight : Instruction
@@ -22,5 +24,12 @@ namespace BrareLor.Runtime.VisualScripting
         public TInstructionLight(IntPtr pointer) : base(pointer)
         {
         }
+
+        public PropertyGetGameObject m_Light;
+
+        public Transition m_Tween = new Transition();
+
+        /// <summary>The source of the light, read when the instruction runs.</summary>
+        protected PropertyGetGameObject RuntimeLight => this.m_Light;
     }
 }

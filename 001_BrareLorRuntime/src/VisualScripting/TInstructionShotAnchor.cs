@@ -71,6 +71,22 @@ namespace BrareLor.Runtime.VisualScripting
         public TInstructionShotAnchor(global::System.IntPtr pointer) : base(pointer) {
         }
 
+        /// <summary>
+        /// Places the shot anchor (NeatoAnchor) at the position that the getter gives, turned to the
+        /// rotation where that getter gives one; without an anchor nothing changes. Ends at once.
+        /// </summary>
+        protected Il2CppSystem.Threading.Tasks.Task TaskForAnchorPosition(global::System.Func<global::UnityEngine.Vector3> position, global::System.Func<global::UnityEngine.Quaternion?> rotation = null)
+        {
+            global::UnityEngine.GameObject anchor = NeatoAnchor.GameObject;
+            if (anchor != null)
+            {
+                anchor.transform.position = position();
+                global::UnityEngine.Quaternion? turn = rotation?.Invoke();
+                if (turn.HasValue) anchor.transform.rotation = turn.Value;
+            }
+            return Il2CppSystem.Threading.Tasks.Task.CompletedTask;
+        }
+
         internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
         internal static System.IntPtr NativeMethodInfoPtr_get_SystemID_Protected_Virtual_get_Int32_0;
     }
