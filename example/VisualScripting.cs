@@ -46,10 +46,11 @@ internal static partial class Example
         radio.clip = new AudioClip();
         radio.Play();
 
-        // The script: put the crate on the shelf, then silence what plays on the shelf.
+        // The script: put the crate on the shelf, turn it to face the shelf, then silence what plays on the shelf.
         Instruction[] instructions =
         {
             new InstructionTransformSetParent { m_Transform = new PropertyGetGameObject(new Pick(false)), m_Parent = new PropertyGetGameObject(new Pick(true)) },
+            new InstructionTransformLookAt { m_Transform = new PropertyGetGameObject(new Pick(false)), m_Target = new PropertyGetGameObject(new Pick(true)) },
             new InstructionCommonAudioSpeechStopGameObject { m_Target = new PropertyGetGameObject(new Pick(true)) },
         };
         Args args = new Args(crate, shelf);
@@ -58,7 +59,7 @@ internal static partial class Example
 
     static partial void ReportVisualScripting()
     {
-        Console.WriteLine($"  script: crate's parent {crate.transform.parent.name}, world position kept {crate.transform.position}, local {crate.transform.localPosition}; radio playing {radio.isPlaying}");
+        Console.WriteLine($"  script: crate's parent {crate.transform.parent.name}, world position kept {crate.transform.position}, local {crate.transform.localPosition}, facing {crate.transform.forward}; radio playing {radio.isPlaying}");
         foreach (Event listener in events)
         {
             var received = HostTrace.Calls.Where(call => call.Target == listener).GroupBy(call => call.Method).Select(group => $"{group.Key} x{group.Count()}");

@@ -1,5 +1,7 @@
 using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
+using BrareLor.Runtime.Characters;
 using BrareLor.Runtime.Common;
 using BrareLor.Runtime.VisualScripting;
 using HostStandIn;
@@ -24,6 +26,17 @@ public class VisualScriptingTests
     private static PropertyGetGameObject Self => new PropertyGetGameObject(new Pick(false));
 
     private static PropertyGetGameObject Target => new PropertyGetGameObject(new Pick(true));
+
+    /// <summary>Sets a serialized private field, as the engine's loading of the script does.</summary>
+    private static T Serialized<T>(T instruction, string field, object value)
+    {
+        typeof(T).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(instruction, value);
+        return instruction;
+    }
+
+    /// <summary>The condition that the game's Until polls once a frame, as the host records it.</summary>
+    private static Il2CppSystem.Func<bool> UntilOf(Instruction instruction) =>
+        (Il2CppSystem.Func<bool>)HostTrace.Calls.Last(call => call.Method == "Until" && call.Target == instruction).Arguments[0];
 
     // START: -------------------------------------------------------------------------------------
 
@@ -108,6 +121,103 @@ public class VisualScriptingTests
         Assert.Equal(new object[] { args }, call.Arguments);
     }
 
+    [Fact]
+    public async Task LookAtTurnsTheTransformsForwardToTheTarget()
+    {
+        GameObject turret = new GameObject("Turret"), goal = new GameObject("Goal");
+        goal.transform.position = new Vector3(5, 0, 0);
+
+        await new InstructionTransformLookAt { m_Transform = Self, m_Target = Target }.Run(new Args(turret, goal));
+
+        Assert.Equal(1f, turret.transform.forward.x, 4);
+        Assert.Equal(0f, turret.transform.forward.z, 4);
+    }
+
+    [Fact]
+    public async Task LightIntensityMovesToItsValueOverTheTransition()
+    {
+        Light lamp = new GameObject("Lamp").AddComponent<Light>();
+        lamp.intensity = 2f;
+        InstructionLightChangeIntensity change = new InstructionLightChangeIntensity { m_Light = Self, m_Tween = new Transition { Duration = 1f }, m_Intensity = new ChangeDecimal(6) };
+
+        await change.Run(new Args(lamp.gameObject, null));
+        Il2CppSystem.Func<bool> isDone = UntilOf(change);
+
+        EngineDriver.Frame(0.25f);
+        Assert.False(isDone.Invoke());
+        Assert.Equal(3f, lamp.intensity, 3);
+        EngineDriver.Frame(0.8f);
+        Assert.True(isDone.Invoke());
+        Assert.Equal(6f, lamp.intensity);
+    }
+
+    [Fact]
+    public async Task PitchTweenGoesToTheTargetsTweenerAndMovesOverTheTransition()
+    {
+        AudioSource source = new GameObject("Siren").AddComponent<AudioSource>();
+        InstructionCommonAudioSourcePitch pitch = new InstructionCommonAudioSourcePitch { m_AudioSource = Self, m_Pitch = new PropertyGetDecimal(2.0), m_Transition = new Transition { Duration = 0.5f } };
+        HostTrace.Clear();
+
+        await pitch.Run(new Args(source.gameObject, null));
+
+        HostCall to = HostTrace.Calls.Single(call => call.Method == "To");
+        Assert.Same(source.GetComponent<Tweener>(), to.Target);
+        Il2CppSystem.Func<bool> isDone = UntilOf(pitch);
+        EngineDriver.Frame(0.25f);
+        Assert.False(isDone.Invoke());
+        Assert.Equal(1.5f, source.pitch, 3);
+        EngineDriver.Frame(0.3f);
+        Assert.True(isDone.Invoke());
+        Assert.Equal(2f, source.pitch);
+    }
+
+    [Fact]
+    public async Task TimeWaitAsksTheGameToWaitItsSecondsOnScaledTime()
+    {
+        InstructionCommonTimeWait wait = Serialized(new InstructionCommonTimeWait(), "m_Seconds", new PropertyGetDecimal(2.5));
+        HostTrace.Clear();
+
+        await wait.Run(new Args(null, null));
+
+        HostCall time = HostTrace.Calls.Single(call => call.Method == "Time");
+        Assert.Same(wait, time.Target);
+        Assert.Equal(new object[] { 2.5f, TimeMode.DeltaTime }, time.Arguments);
+    }
+
+    [Fact]
+    public async Task AGeometryInstructionsRunIsTheGamesAndReachesTheHostWithItsArgs()
+    {
+        InstructionGeometryCrossProduct cross = new InstructionGeometryCrossProduct();
+        Args args = new Args(new GameObject("Self"), null);
+        HostTrace.Clear();
+
+        await cross.Run(args);
+
+        HostCall call = HostTrace.Calls.Single();
+        Assert.Equal(("BrareLor.Runtime.VisualScripting.Instruction", "Run"), (call.Class, call.Method));
+        Assert.Same(cross, call.Target);
+        Assert.Equal(new object[] { args }, call.Arguments);
+    }
+
+    [Fact]
+    public async Task AnchorInstructionsPlaceTheShotAnchorAndDoNothingWithoutOne()
+    {
+        GameObject anchor = new GameObject("Anchor"), mark = new GameObject("Mark");
+        mark.transform.position = new Vector3(1, 2, 3);
+        mark.transform.rotation = Quaternion.Euler(0, 90, 0);
+        InstructionShotAnchorTarget toMark = Serialized(new InstructionShotAnchorTarget(), "m_Target", Target);
+        Args args = new Args(null, mark);
+
+        NeatoAnchor.GameObject = null;
+        await toMark.Run(args);
+        NeatoAnchor.GameObject = anchor;
+        await toMark.Run(args);
+        NeatoAnchor.GameObject = null;
+
+        Assert.Equal(new Vector3(1, 2, 3), anchor.transform.position);
+        Assert.Equal(1f, anchor.transform.forward.x, 4);
+    }
+
     // CONDITIONS: --------------------------------------------------------------------------------
 
     [Fact]
@@ -129,6 +239,20 @@ public class VisualScriptingTests
         Assert.True(held.Run(args));
         EngineDriver.Release(Key.J);
         Assert.False(held.Run(args));
+    }
+
+    [Fact]
+    public void CharacterConditionsAnswerFromTheCharactersStateAndFalseWithoutOne()
+    {
+        Character hero = new GameObject("Hero").AddComponent<Character>();
+        Args args = new Args(hero.gameObject, null);
+        ConditionCharacterIsDead isDead = new ConditionCharacterIsDead { m_Character = Self };
+
+        Assert.False(isDead.Run(args));
+        hero.IsDead = true;
+        Assert.True(isDead.Run(args));
+
+        Assert.False(new ConditionCharacterIsInvincible { m_Character = Self }.Run(new Args(new GameObject("Nobody"), null)));
     }
 
     // EVENTS: ------------------------------------------------------------------------------------

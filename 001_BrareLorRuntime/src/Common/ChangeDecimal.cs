@@ -37,6 +37,11 @@ namespace BrareLor.Runtime.Common
         {
         }
 
+        /// <summary>A whole number, e.g. new ChangeDecimal(0): without this, an int would pick the pointer constructor.</summary>
+        public ChangeDecimal(int value) : this((double)value)
+        {
+        }
+
         public ChangeDecimal(PropertyGetDecimal value) : this()
         {
             this.m_Value = value;

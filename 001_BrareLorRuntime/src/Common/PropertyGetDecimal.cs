@@ -32,6 +32,11 @@ namespace BrareLor.Runtime.Common
 			: this(new Constant(value))
 		{ }
 
+		/// <summary>A whole number, e.g. new PropertyGetDecimal(0): without this, an int would pick the pointer constructor.</summary>
+		public PropertyGetDecimal(int value)
+			: this((double)value)
+		{ }
+
 		// GETTERS: -------------------------------------------------------------
 
 		/// <summary>The number that the source gives for the Args; zero without a source.</summary>
