@@ -32,6 +32,16 @@ namespace BrareLor.Runtime.Common
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        /// <summary>Sets the number itself.</summary>
+        public ChangeDecimal(double value) : this(new PropertyGetDecimal(value))
+        {
+        }
+
+        /// <summary>A whole number, e.g. new ChangeDecimal(0): without this, an int would pick the pointer constructor.</summary>
+        public ChangeDecimal(int value) : this((double)value)
+        {
+        }
+
         public ChangeDecimal(PropertyGetDecimal value) : this()
         {
             this.m_Value = value;
@@ -65,6 +75,9 @@ namespace BrareLor.Runtime.Common
 
         /// <summary>The number that the property gives from the Args, before any operation.</summary>
         public double GetValue(Args args) => this.m_Value?.Get(args) ?? 0;
+
+        /// <summary>The number that the change gives where there is no current value to apply the operation to.</summary>
+        public double Get(Args args) => this.GetValue(args);
 
         /// <summary>The current value changed by the operation, e.g. Add with 2 turns 3 into 5.</summary>
         public double Get(double value, Args args)
