@@ -218,6 +218,23 @@ public class VisualScriptingTests
         Assert.Equal(1f, anchor.transform.forward.x, 4);
     }
 
+    [Fact]
+    public async Task RunConditionsRunsTheListOfTheObjectItPicksAndSkipsAnObjectWithoutOne()
+    {
+        GameObject holder = new GameObject("Conditions");
+        Conditions conditions = holder.AddComponent<Conditions>();
+        InstructionLogicRunConditions run = new InstructionLogicRunConditions { m_Conditions = Target, m_WaitToFinish = true };
+        Args args = new Args(null, holder);
+        HostTrace.Clear();
+
+        await run.Run(args);
+        await run.Run(new Args(null, new GameObject("Empty")));
+
+        HostCall call = HostTrace.Calls.Single(c => c.Method == "Run");
+        Assert.Equal(("BrareLor.Runtime.VisualScripting.Conditions", conditions), (call.Class, call.Target));
+        Assert.Equal(new object[] { args }, call.Arguments);
+    }
+
     // CONDITIONS: --------------------------------------------------------------------------------
 
     [Fact]

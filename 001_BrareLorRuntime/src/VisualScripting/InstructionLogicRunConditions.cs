@@ -22,9 +22,13 @@ namespace BrareLor.Runtime.VisualScripting
 		}
 
 		public override string Title => "Run Conditions";
-        public override Il2CppSystem.Threading.Tasks.Task Run(Args args)
+        public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
 		{
-			return null;
+			Conditions conditions = this.m_Conditions.Get<Conditions>(args);
+			if (!conditions) return;
+
+			if (this.m_WaitToFinish) await conditions.Run(args);
+			else conditions.Run(args);
 		}
     }
 }
