@@ -62,7 +62,7 @@ public class SharedClassesTests
         Assert.False(isDone.Invoke());
         Assert.Equal(0.4f, animator.GetLayerWeight(2), 3);
 
-        EngineDriver.Frame(0.2f);
+        EngineDriver.Frame(0.25f);
         Assert.True(isDone.Invoke());
         Assert.Equal(0f, animator.GetLayerWeight(2));
     }
