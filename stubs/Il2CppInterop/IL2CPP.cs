@@ -44,11 +44,12 @@ namespace Il2CppInterop.Runtime
         /// The game's native method bodies are not in the stand-in: the call is recorded in
         /// HostTrace with its class, method, target and arguments, and returns zero.
         /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
         {
             exc = IntPtr.Zero;
             MethodSlot slot = NativeModel.MethodSlot(method);
-            if (slot != null) NativeModel.Resolve(slot);
+            if (slot != null && !slot.Resolved) NativeModel.Resolve(slot, new System.Diagnostics.StackFrame(1).GetMethod());
             object target = obj == IntPtr.Zero ? null : Il2CppObjectPool.Owner(obj) ?? Il2CppObjectPool.Owner(obj - NativeModel.ObjectHeader) ?? (object)obj;
             HostTrace.Record(new HostCall(slot?.Owner?.Name, slot?.Name, target, NativeModel.ReadArguments(slot, param)));
             return IntPtr.Zero;

@@ -325,7 +325,7 @@ namespace HostStandIn
         /// Names a method handle after the wrapper's static field that holds it, and finds the
         /// wrapper member whose parameters tell how to read the call's arguments.
         /// </summary>
-        public static void Resolve(MethodSlot slot)
+        public static void Resolve(MethodSlot slot, MethodBase caller = null)
         {
             if (slot.Resolved) return;
             slot.Resolved = true;
@@ -352,7 +352,16 @@ namespace HostStandIn
                 }
                 if (fieldName != null) break;
             }
-            if (fieldName == null) return;
+            if (fieldName == null)
+            {
+                // A handle kept under another name: the wrapper member that makes the call names it.
+                if (caller != null && caller.DeclaringType == managed)
+                {
+                    slot.Name = caller.Name;
+                    slot.Managed = caller;
+                }
+                return;
+            }
             int cut = -1;
             foreach (string access in Access)
             {
