@@ -7,6 +7,7 @@ using BrareLor.Runtime.Cameras;
 using BrareLor.Runtime.Characters;
 using BrareLor.Runtime.Console;
 using BrareLor.Runtime.Variables;
+using BrareLor.Runtime.VisualScripting;
 using HostStandIn;
 using UnityEngine;
 
@@ -27,7 +28,7 @@ internal static partial class Example
         // The object the console's commands act on when the console itself sends them.
         GameObject global = Add(new GameObject(ConsoleAssistant.GO_GLOBAL_NAME));
         global.AddComponent<RuntimeData>().Executions = new[] { 3, 120 };
-        global.AddComponent<BrareLor.Runtime.Console.VisualScripting>().Asset = new VisualScriptingAsset { InstructionList = new InstructionLabels("Open the gate", "Ring") };
+        global.AddComponent<BrareLor.Runtime.Console.VisualScripting>().Asset = new VisualScriptingAsset { InstructionList = new InstructionList(new InstructionLogicRunConditions(), new InstructionTransformLookAt()) };
     }
 
     static partial void ReportCharacters()
@@ -36,20 +37,11 @@ internal static partial class Example
         Console.WriteLine($"  MainCamera reached the host with: {string.Join(", ", messages)}");
         Console.WriteLine($"  {character.name} is a character: {character.gameObject.GetComponent<Character>() == character}");
 
-        Database.Get[new PropertyName("VisualScripting")] = new CommandVisualScripting();
         Console.WriteLine("  console> VisualScripting");
         foreach (Output output in ConsoleAssistant.Run("VisualScripting"))
         {
             foreach (string row in output._Text_k__BackingField.Split('\n')) Console.WriteLine("    " + row);
         }
         Console.WriteLine($"  console> Nothing: {ConsoleAssistant.Run("Nothing").Length} outputs");
-    }
-
-    /// <summary>An instruction list as the console sees it: its labels.</summary>
-    private sealed class InstructionLabels : IInstructionList
-    {
-        public InstructionLabels(params string[] labels) => this.Labels = labels;
-
-        public string[] Labels { get; }
     }
 }

@@ -1,25 +1,19 @@
 using System;
 using System.Linq;
 using BrareLor.Runtime.Console;
+using BrareLor.Runtime.VisualScripting;
 using HostStandIn;
 using UnityEngine;
 using Xunit;
 
 public class ConsoleTests
 {
-    private sealed class InstructionLabels : IInstructionList
-    {
-        public InstructionLabels(string[] labels) => this.Labels = labels;
-
-        public string[] Labels { get; }
-    }
-
-    /// <summary>An object with a visual script of these labels, run as often as the counts say.</summary>
-    private static GameObject Scripted(string name, string[] labels, params int[] executions)
+    /// <summary>An object with a visual script of these instructions, run as often as the counts say.</summary>
+    private static GameObject Scripted(string name, Instruction[] instructions, params int[] executions)
     {
         GameObject gameObject = new GameObject(name);
         gameObject.AddComponent<RuntimeData>().Executions = executions;
-        gameObject.AddComponent<VisualScripting>().Asset = new VisualScriptingAsset { InstructionList = new InstructionLabels(labels) };
+        gameObject.AddComponent<VisualScripting>().Asset = new VisualScriptingAsset { InstructionList = new InstructionList(instructions) };
         return gameObject;
     }
 
@@ -28,15 +22,14 @@ public class ConsoleTests
     [Fact]
     public void ACommandLineRunsTheCommandItNames()
     {
-        GameObject sender = Scripted("Console Lever", new[] { "Pull" }, 2);
-        Database.Get[new PropertyName("VisualScripting")] = new CommandVisualScripting();
-        Database.Get[new PropertyName("Time")] = new CommandTime();
+        GameObject sender = Scripted("Console Lever", new Instruction[] { new InstructionLogicRunConditions(), new InstructionTransformLookAt() }, 2, 5);
         HostTrace.Clear();
 
-        // A managed command formats its output from the scene: here, the sender's script.
+        // A managed command formats its output from the scene: here, the titles of the sender's instructions.
         string[] rows = Rows(Assert.Single(ConsoleAssistant.Run("VisualScripting", sender)));
         Assert.Contains("Console Lever", rows[0]);
-        Assert.Contains(">Pull<", rows[2]);
+        Assert.Contains(">Run Conditions<", rows[2]);
+        Assert.Contains(">Look At ", rows[3]);
 
         // Time runs the host's Run, on the input the host parsed from the line.
         ConsoleAssistant.Run("Time scale");
@@ -51,6 +44,8 @@ public class ConsoleTests
     [Fact]
     public void ALineNamingNoCommandRunsNothing()
     {
+        // The Database's first use makes the part's commands, which reaches the host.
+        Assert.NotEmpty(Database.Get);
         HostTrace.Clear();
 
         Assert.Empty(ConsoleAssistant.Run(""));
@@ -62,33 +57,33 @@ public class ConsoleTests
     [Fact]
     public void TheTablePadsEachColumnToItsWidestEntry()
     {
-        string[] rows = Rows(CommandVisualScripting.Operation(Scripted("Console Door", new[] { "Open", "Close" }, 7, 1234)));
+        string[] rows = Rows(CommandVisualScripting.Operation(Scripted("Console Door", new Instruction[] { new InstructionTransformLookAt(), new InstructionTransformClearParent() }, 7, 1234)));
 
         Assert.Equal(4, rows.Length);
         Assert.Contains(">7   <", rows[2]);
-        Assert.Contains(">Open <", rows[2]);
+        Assert.Contains(">Look At     <", rows[2]);
         Assert.Contains(">1234<", rows[3]);
 
         // No instructions: the object's name and the header, with no negative padding.
-        Assert.Equal(2, Rows(CommandVisualScripting.Operation(Scripted("Console Empty", new string[0]))).Length);
+        Assert.Equal(2, Rows(CommandVisualScripting.Operation(Scripted("Console Empty", new Instruction[0]))).Length);
         // Fewer counts than labels: the counts are read by the labels' index.
-        Assert.Throws<IndexOutOfRangeException>(() => CommandVisualScripting.Operation(Scripted("Console Short", new[] { "Open" })));
+        Assert.Throws<IndexOutOfRangeException>(() => CommandVisualScripting.Operation(Scripted("Console Short", new Instruction[] { new InstructionTransformLookAt() })));
     }
 
     [Fact]
     public void TheTargetIsTheNamedObjectElseTheSenderElseTheGlobalObject()
     {
-        Scripted("Console Named", new[] { "Named" }, 1);
-        GameObject sender = Scripted("Console Sender", new[] { "Sent" }, 1);
-        Scripted(ConsoleAssistant.GO_GLOBAL_NAME, new[] { "Global" }, 1);
+        Scripted("Console Named", new Instruction[] { new InstructionTransformLookAt() }, 1);
+        GameObject sender = Scripted("Console Sender", new Instruction[] { new InstructionTransformClearParent() }, 1);
+        Scripted(ConsoleAssistant.GO_GLOBAL_NAME, new Instruction[] { new InstructionLogicRunConditions() }, 1);
         CommandVisualScripting command = new CommandVisualScripting();
 
         // The host's parse puts the line's argument in the input's parameters.
         Input named = new Input("VisualScripting Console Named") { Sender = sender };
         named._Parameters_k__BackingField = new[] { new Parameter { _Value_k__BackingField = "Console Named" } };
-        Assert.Contains(">Named<", Rows(command.Run(named)[0])[2]);
+        Assert.Contains(">Look At<", Rows(command.Run(named)[0])[2]);
 
-        Assert.Contains(">Sent<", Rows(command.Run(new Input("VisualScripting") { Sender = sender })[0])[2]);
-        Assert.Contains(">Global<", Rows(command.Run(new Input("VisualScripting"))[0])[2]);
+        Assert.Contains(">Clear Parent<", Rows(command.Run(new Input("VisualScripting") { Sender = sender })[0])[2]);
+        Assert.Contains(">Run Conditions<", Rows(command.Run(new Input("VisualScripting"))[0])[2]);
     }
 }

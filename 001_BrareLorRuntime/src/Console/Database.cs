@@ -19,5 +19,14 @@ namespace BrareLor.Runtime.Console
         /// Getter-only static property: assignable only here or in a static constructor.
         /// </summary>
         public static Dictionary<PropertyName, Command> Get { get; } = Commands;
+
+        /// <summary>The part's commands, each under the name it gives.</summary>
+        static Database()
+        {
+            foreach (Command command in new Command[] { new CommandActivate(), new CommandClear(), new CommandClose(), new CommandDeactivate(), new CommandSave(), new CommandScene(), new CommandTime(), new CommandVisualScripting() })
+            {
+                Commands[new PropertyName(command.Name)] = command;
+            }
+        }
     }
 }
