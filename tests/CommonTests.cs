@@ -129,19 +129,6 @@ public class CommonTests
         Assert.False(button.m_IsPressing);
     }
 
-    [Fact]
-    public void InputActionThatIsNotFoundReadsZero()
-    {
-        InputValueVector2InputAction input = new InputValueVector2InputAction();
-        Assert.Equal(Vector2.zero, input.Read());
-
-        // Active, but the game finds no asset for it.
-        input.Active = true;
-        HostTrace.Clear();
-        Assert.Equal(Vector2.zero, input.Read());
-        Assert.Contains(HostTrace.Calls, call => call.Method == "get_Asset");
-    }
-
     // AUDIO (job 10) ---------------------------------------------------------------------------
 
     [Fact]

@@ -8,6 +8,7 @@ using HostStandIn;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using UnityEngine.InputSystem;
+using UnityEngine.SceneManagement;
 using Xunit;
 
 /// <summary>Visual scripting: the part's start, instructions, conditions and events.</summary>
@@ -21,6 +22,11 @@ public class VisualScriptingTests
         public Pick(bool target) => this.target = target;
 
         public override GameObject Get(Args args) => this.target ? args.Target : args.Self;
+    }
+
+    private sealed class SceneOne : PropertyTypeGetScene
+    {
+        public override int Get(Args args) => 1;
     }
 
     private static PropertyGetGameObject Self => new PropertyGetGameObject(new Pick(false));
@@ -235,6 +241,17 @@ public class VisualScriptingTests
         Assert.Equal(new object[] { args }, call.Arguments);
     }
 
+    [Fact]
+    public async Task SceneUnloadUnloadsTheSceneItsSourceGives()
+    {
+        EngineDriver.SetBuildScenes("Assets/Scenes/Main.unity", "Assets/Scenes/Level.unity");
+        SceneManager.LoadScene(1, UnityEngine.SceneManagement.LoadSceneMode.Additive);
+
+        await new InstructionCommonSceneUnload { m_Scene = new PropertyGetScene(new SceneOne()) }.Run(new Args(null, null));
+        Assert.False(SceneManager.GetSceneByBuildIndex(1).isLoaded);
+        Assert.True(SceneManager.GetSceneByBuildIndex(0).isLoaded);
+    }
+
     // CONDITIONS: --------------------------------------------------------------------------------
 
     [Fact]
@@ -256,6 +273,26 @@ public class VisualScriptingTests
         Assert.True(held.Run(args));
         EngineDriver.Release(Key.J);
         Assert.False(held.Run(args));
+    }
+
+    [Fact]
+    public void InputActionConditionAndValueReadTheActionOfTheirAsset()
+    {
+        InputActionAsset asset = new InputActionAsset();
+        InputAction move = asset.AddActionMap("Player").AddAction("Move");
+        move.Enable(); // as the game enables the asset's actions
+        InputActionFromAsset fromAsset = new InputActionFromAsset { m_InputAsset = asset, m_ActionMap = "Player", m_ActionName = "Move" };
+
+        EngineDriver.Set(move, new Vector2(0.5f, -1f));
+        Assert.Equal(new Vector2(0.5f, -1f), Serialized(new InputValueVector2InputAction { Active = true }, "m_Input", fromAsset).Read());
+
+        ConditionInputIsInputRelease released = new ConditionInputIsInputRelease { m_Input = fromAsset };
+        EngineDriver.Press(move);
+        EngineDriver.Frame();
+        EngineDriver.Release(move);
+        Assert.True(released.Run(new Args(null, null)));
+        EngineDriver.Frame();
+        Assert.False(released.Run(new Args(null, null)));
     }
 
     [Fact]

@@ -17,5 +17,8 @@ namespace BrareLor.Runtime.Common
 		public PropertyGetScene(PropertyTypeGetScene defaultType) : base(defaultType)
 		{
 		}
+
+		/// <summary>The scene index that the source gives for the Args; 0 without a source.</summary>
+		public override int Get(Args args) => this.m_Property?.Get(args) ?? 0;
 	}
 }
