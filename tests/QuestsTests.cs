@@ -8,6 +8,7 @@ using BrareLor.Runtime.Quests.UnityUI;
 using BrareLor.Runtime.VisualScripting;
 using HostStandIn;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
@@ -140,16 +141,25 @@ public class QuestsTests
         Assert.Same(quest, HostTrace.Calls[0].Target);
     }
 
-    // QUEST EVENTS (job 19) ----------------------------------------------------------------------
-
-    /// <summary>Raises the static track event as the game's quest code does on a journal's change.</summary>
-    private static void RaiseQuestTrack(Quest quest)
+    [Fact]
+    public void AQuestSetterSetsTheQuestThroughItsSetterType()
     {
-        ((Action<Quest>)typeof(Quests).GetField(nameof(Quests.EventOnQuestTrack), BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))?.Invoke(quest);
+        SetQuestNone none = new SetQuestNone();
+        Quest quest = New<Quest>();
+        Args args = new Args(new GameObject("Self"), null);
+        HostTrace.Clear();
+
+        new PropertySetQuest(none).Set(quest, args);
+
+        HostCall call = HostTrace.Calls.Last();
+        Assert.Equal(("BrareLor.Runtime.Quests.SetQuestNone", "Set", (object)none), (call.Class, call.Method, call.Target));
+        Assert.Equal(new object[] { quest, args }, call.Arguments);
     }
 
+    // QUEST EVENTS (job 19) ----------------------------------------------------------------------
+
     [Fact]
-    public void AnEnabledTriggersQuestEventHandsTheTrackedQuestToTheGame()
+    public void AnEnabledTriggersQuestEventHearsTheGamesTrackEventUntilDisabled()
     {
         GameObject gameObject = new GameObject("Quest trigger");
         Trigger trigger = gameObject.AddComponent<Trigger>();
@@ -159,26 +169,13 @@ public class QuestsTests
         HostTrace.Clear();
 
         gameObject.SendMessage("OnEnable");
-        RaiseQuestTrack(quest);
+        object given = HostTrace.Calls.Last().Arguments.Single();
+        Il2CppObjectPool.Get<Il2CppSystem.Action<Quest>>((IntPtr)given).Invoke(quest);
         gameObject.SendMessage("OnDisable");
 
-        Assert.Equal(new[] { "Event.OnEnable", "TEventOnQuest.OnQuestEvent", "Event.OnDisable" }, HostTrace.Calls.Select(call => $"{call.Class.Split('.').Last()}.{call.Method}"));
-        Assert.All(HostTrace.Calls, call => Assert.Same(onTrack, call.Target));
-        Assert.Equal(new object[] { trigger, quest, trigger }, HostTrace.Calls.Select(call => call.Arguments.Single()));
-    }
-
-    [Fact]
-    public void ADisabledTriggersQuestEventNoLongerHearsTheChanges()
-    {
-        GameObject gameObject = new GameObject("Quest trigger");
-        gameObject.AddComponent<Trigger>().m_TriggerEvent = new EventOnAnyQuestTrack();
-        gameObject.SendMessage("OnEnable");
-        gameObject.SendMessage("OnDisable");
-        HostTrace.Clear();
-
-        RaiseQuestTrack(New<Quest>());
-
-        Assert.Empty(HostTrace.Calls);
+        Assert.Equal(new[] { "Event.OnEnable", "Quests.add_EventOnQuestTrack", "TEventOnQuest.OnQuestEvent", "Event.OnDisable", "Quests.remove_EventOnQuestTrack" }, HostTrace.Calls.Select(call => $"{call.Class.Split('.').Last()}.{call.Method}"));
+        Assert.Equal(new object[] { trigger, given, quest, trigger, given }, HostTrace.Calls.Select(call => call.Arguments.Single()));
+        Assert.Same(onTrack, HostTrace.Calls[2].Target);
     }
 
     // QUEST UI (job 20) --------------------------------------------------------------------------

@@ -37,6 +37,10 @@ namespace BrareLor.Runtime.Quests
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(defaultType);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PropertySetQuest.NativeMethodInfoPtr__ctor_Public_Void_PropertyTypeSetQuest_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            // Keeps the setter in the host's m_Property field, which Set asks.
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TPropertySet<PropertyTypeSetQuest, Quest>>.NativeClassPtr, "m_Property");
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(field), *ptr);
         }
 
         /// <summary>

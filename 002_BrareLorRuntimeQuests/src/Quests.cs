@@ -487,6 +487,13 @@ public partial class Quests : Il2CppSystem.Object
 		Quests.NativeMethodInfoPtr_Track_Public_Boolean_Quest_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Quests>.NativeClassPtr, 100663392);
 		Quests.NativeMethodInfoPtr_Untrack_Public_Boolean_Quest_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Quests>.NativeClassPtr, 100663393);
 		Quests.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Quests>.NativeClassPtr, 100663394);
+		// The static events that any journal's changes raise are found by name.
+		Quests.NativeMethodInfoPtr_add_EventOnQuestTrack_Public_Static_add_Void_Action_1_Quest_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Quests>.NativeClassPtr, false, "add_EventOnQuestTrack", "System.Void", "System.Action<BrareLor.Runtime.Quests.Quest>");
+		Quests.NativeMethodInfoPtr_remove_EventOnQuestTrack_Public_Static_rem_Void_Action_1_Quest_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Quests>.NativeClassPtr, false, "remove_EventOnQuestTrack", "System.Void", "System.Action<BrareLor.Runtime.Quests.Quest>");
+		Quests.NativeMethodInfoPtr_add_EventOnQuestUntrack_Public_Static_add_Void_Action_1_Quest_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Quests>.NativeClassPtr, false, "add_EventOnQuestUntrack", "System.Void", "System.Action<BrareLor.Runtime.Quests.Quest>");
+		Quests.NativeMethodInfoPtr_remove_EventOnQuestUntrack_Public_Static_rem_Void_Action_1_Quest_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Quests>.NativeClassPtr, false, "remove_EventOnQuestUntrack", "System.Void", "System.Action<BrareLor.Runtime.Quests.Quest>");
+		Quests.NativeMethodInfoPtr_add_EventOnQuestAbandon_Public_Static_add_Void_Action_1_Quest_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Quests>.NativeClassPtr, false, "add_EventOnQuestAbandon", "System.Void", "System.Action<BrareLor.Runtime.Quests.Quest>");
+		Quests.NativeMethodInfoPtr_remove_EventOnQuestAbandon_Public_Static_rem_Void_Action_1_Quest_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Quests>.NativeClassPtr, false, "remove_EventOnQuestAbandon", "System.Void", "System.Action<BrareLor.Runtime.Quests.Quest>");
 	}
 
 	[ObfuscatedName("BrareLor.Runtime.Quests.Quests+<Abandon>d__22")]
