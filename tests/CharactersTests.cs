@@ -41,9 +41,9 @@ public class CharactersTests
         HostCall awake = HostTrace.Calls[0];
         Assert.Equal(("BrareLor.Runtime.Cameras.MainCamera", "Awake"), (awake.Class, awake.Method));
         Assert.Same(mainCamera, awake.Target);
-        // The track shot names its handles its own way; its call reaches the host on the shot.
+        // The track shot names its handles its own way and calls through a helper; its call reaches the host on the shot.
         HostCall update = HostTrace.Calls[1];
-        Assert.Equal("BrareLor.Runtime.Cameras.ShotTypeTrack", update.Class);
+        Assert.Equal(("BrareLor.Runtime.Cameras.ShotTypeTrack", "OnBeforeUpdate"), (update.Class, update.Method));
         Assert.Same(shot, update.Target);
     }
 }

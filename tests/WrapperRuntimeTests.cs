@@ -1,4 +1,5 @@
 using System.Linq;
+using BrareLor.Runtime.Characters;
 using BrareLor.Runtime.Common;
 using BrareLor.Runtime.Common.SaveSystem;
 using BrareLor.Runtime.Console;
@@ -81,5 +82,21 @@ public class WrapperRuntimeTests
         Assert.Equal(".ctor", call.Method);
         Assert.Same(parameter, call.Target);
         Assert.Equal(new object[] { "scene", "Main" }, call.Arguments);
+    }
+
+    [Fact]
+    public void ANumberedCtorACallThroughAHelperAndAStaticGenericMethodReachTheTraceUnderTheirMembers()
+    {
+        UnityEngine.GameObject prefab = new UnityEngine.GameObject("Prop");
+        Trie<int> trie = new Trie<int>(), child = new Trie<int>();
+        Il2CppSystem.Collections.Generic.List<int> list = new Il2CppSystem.Collections.Generic.List<int>();
+        HostTrace.Clear();
+
+        new PropSkin(prefab);
+        trie.AddChild(child);
+        list.Shuffle();
+
+        Assert.Equal(new[] { ".ctor", "AddChild", "Shuffle<System.Int32>" }, HostTrace.Calls.Select(call => call.Method));
+        Assert.Equal(new object[] { prefab, child, list }, HostTrace.Calls.Select(call => call.Arguments.Single()));
     }
 }

@@ -49,7 +49,7 @@ namespace Il2CppInterop.Runtime
         {
             exc = IntPtr.Zero;
             MethodSlot slot = NativeModel.MethodSlot(method);
-            if (slot != null && !slot.Resolved) NativeModel.Resolve(slot, new System.Diagnostics.StackFrame(1).GetMethod());
+            if (slot != null && !slot.Resolved) NativeModel.Resolve(slot, NativeModel.Caller(new System.Diagnostics.StackTrace(1)));
             object target = obj == IntPtr.Zero ? null : Il2CppObjectPool.Owner(obj) ?? Il2CppObjectPool.Owner(obj - NativeModel.ObjectHeader) ?? (object)obj;
             HostTrace.Record(new HostCall(slot?.Owner?.Name, slot?.Name, target, NativeModel.ReadArguments(slot, param)));
             return IntPtr.Zero;

@@ -3,6 +3,7 @@
 // native method bodies are not here: an invoked method is only recorded in HostTrace.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -332,10 +333,12 @@ namespace HostStandIn
             slot.Name = slot.Key;
             if (slot.Definition != null)
             {
-                ResolveInstance(slot);
+                ResolveInstance(slot, caller);
                 return;
             }
             Type managed = slot.Owner?.Managed;
+            // A static class binds no wrapper type to its class: its own methods name it as the caller.
+            if (managed == null && caller != null && NameOf(caller.DeclaringType) == slot.Owner?.Name) managed = caller.DeclaringType;
             if (managed == null) return;
             string fieldName = null;
             const BindingFlags statics = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.DeclaredOnly;
@@ -354,11 +357,12 @@ namespace HostStandIn
             }
             if (fieldName == null)
             {
-                // A handle kept under another name: the wrapper member that makes the call names it.
-                if (caller != null && caller.DeclaringType == managed)
+                // A handle kept under another name: the wrapper member that makes the call names it
+                // (a generic class's frames give its open type).
+                if (caller != null && caller.DeclaringType.HasSameMetadataDefinitionAs(managed))
                 {
                     slot.Name = caller.Name;
-                    slot.Managed = caller;
+                    slot.Managed = (MethodBase)managed.GetMemberWithSameMetadataDefinitionAs(caller);
                 }
                 return;
             }
@@ -368,6 +372,7 @@ namespace HostStandIn
                 int at = fieldName.IndexOf(access, StringComparison.Ordinal);
                 if (at > 0 && (cut < 0 || at < cut)) cut = at;
             }
+            if (cut < 0 && fieldName.StartsWith("_ctor_")) cut = "_ctor".Length;
             string name = cut > 0 ? fieldName.Substring(0, cut) : fieldName;
             slot.Name = name == "_ctor" ? ".ctor" : name;
             const BindingFlags members = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
@@ -381,7 +386,7 @@ namespace HostStandIn
                 string candidateName = candidate is ConstructorInfo ? "_ctor" : candidate.Name.Replace('.', '_');
                 if (candidateName != name) continue;
                 ParameterInfo[] parameters = candidate.GetParameters();
-                if (candidate is ConstructorInfo && parameters.Length == 1 && parameters[0].ParameterType == typeof(IntPtr)) continue;
+                if (candidate is ConstructorInfo && (candidate.IsStatic || parameters.Length == 1 && parameters[0].ParameterType == typeof(IntPtr))) continue;
                 string signature = fieldName.Substring(name.Length);
                 int score = 0;
                 foreach (ParameterInfo parameter in parameters)
@@ -395,9 +400,9 @@ namespace HostStandIn
         }
 
         /// <summary>A generic method's instance is named after its definition and its type arguments.</summary>
-        private static void ResolveInstance(MethodSlot slot)
+        private static void ResolveInstance(MethodSlot slot, MethodBase caller)
         {
-            Resolve(slot.Definition);
+            Resolve(slot.Definition, caller);
             List<string> names = new List<string>();
             List<Type> types = new List<Type>();
             foreach (IntPtr argument in slot.TypeArguments)
@@ -414,6 +419,10 @@ namespace HostStandIn
                 catch (ArgumentException) { }
             }
         }
+
+        /// <summary>The wrapper member that makes a host call, past the private helpers of its class that are handed the method handle (ShotTypeTrack.Invoke, Trie.Invoke).</summary>
+        public static MethodBase Caller(System.Diagnostics.StackTrace stack) =>
+            stack.GetFrames().Select(frame => frame.GetMethod()).FirstOrDefault(method => !method.IsPrivate || method.GetParameters().FirstOrDefault()?.ParameterType != typeof(IntPtr));
 
         private static IEnumerable<Type> Holders(Type managed)
         {
