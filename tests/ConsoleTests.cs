@@ -8,6 +8,16 @@ using Xunit;
 
 public class ConsoleTests
 {
+    /// <summary>The host calls of the Database's first use, taken before the class's first test.</summary>
+    private static readonly HostCall[] DatabaseFirstUse;
+
+    static ConsoleTests()
+    {
+        HostTrace.Clear();
+        _ = Database.Get;
+        DatabaseFirstUse = HostTrace.Calls.ToArray();
+    }
+
     /// <summary>An object with a visual script of these instructions, run as often as the counts say.</summary>
     private static GameObject Scripted(string name, Instruction[] instructions, params int[] executions)
     {
@@ -44,8 +54,13 @@ public class ConsoleTests
     [Fact]
     public void ALineNamingNoCommandRunsNothing()
     {
-        // The Database's first use makes the part's commands, which reaches the host.
+        // The Database's first use makes the part's commands in the host and asks each for its name.
         Assert.NotEmpty(Database.Get);
+        foreach (Type type in new[] { typeof(CommandActivate), typeof(CommandApplication) })
+        {
+            Assert.Contains(DatabaseFirstUse, call => call.Method == ".ctor" && call.Target.GetType() == type);
+            Assert.Contains(DatabaseFirstUse, call => call.Method == "get_Name" && call.Target.GetType() == type);
+        }
         HostTrace.Clear();
 
         Assert.Empty(ConsoleAssistant.Run(""));

@@ -23,7 +23,7 @@ namespace BrareLor.Runtime.Console
         /// <summary>The part's commands, each under the name it gives.</summary>
         static Database()
         {
-            foreach (Command command in new Command[] { new CommandActivate(), new CommandClear(), new CommandClose(), new CommandDeactivate(), new CommandSave(), new CommandScene(), new CommandTime(), new CommandVisualScripting() })
+            foreach (Command command in new Command[] { new CommandActivate(), new CommandApplication(), new CommandClear(), new CommandClose(), new CommandDeactivate(), new CommandSave(), new CommandScene(), new CommandTime(), new CommandVisualScripting() })
             {
                 Commands[new PropertyName(command.Name)] = command;
             }
