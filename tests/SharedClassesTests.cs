@@ -29,6 +29,11 @@ public class SharedClassesTests
         self.SetActive(false);
         Assert.False(active.Get(args));
 
+        // A destroyed object counts as inactive.
+        GameObject gone = new GameObject("Gone");
+        Object.Destroy(gone);
+        Assert.False(active.Get(new Args(gone, self)));
+
         // No source to pick an object: counts as inactive.
         Assert.False(new GetBoolGameObjectActive { m_GameObject = new PropertyGetGameObject() }.Get(args));
     }

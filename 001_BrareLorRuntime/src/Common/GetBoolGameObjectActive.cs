@@ -16,7 +16,7 @@ namespace BrareLor.Runtime.Common
 
         public override bool Get(Args args) 
         {
-            if (this.m_GameObject is not null && this.m_GameObject.Get(args) is GameObject gameObject)
+            if (this.m_GameObject is not null && this.m_GameObject.Get(args) is GameObject gameObject && gameObject != null)
             {
                 // activeSelf reports only this object's own flag, so it can be true while an
                 // inactive parent keeps the object hidden in the hierarchy.
