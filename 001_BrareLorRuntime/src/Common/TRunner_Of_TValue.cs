@@ -49,7 +49,7 @@ namespace BrareLor.Runtime.Common
       *(param_ptrs + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) config));
       IntPtr methodInfo;
       // The method is static, so no instance pointer is passed.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(BrareLor.Runtime.Common.TRunner<TRunnerType>.MethodInfoStoreGeneric_CreateRunner_Public_Static_TRunnerType_GameObject_RunnerConfig_0.Pointer, IntPtr.Zero, (void**) param_ptrs, out methodInfo);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(BrareLor.Runtime.Common.TRunner<TValue>.MethodInfoStoreGeneric_CreateRunner_Public_Static_TRunnerType_GameObject_RunnerConfig_0.Pointer, IntPtr.Zero, (void**) param_ptrs, out methodInfo);
       Il2CppException.RaiseExceptionIfNecessary(methodInfo);
       return IL2CPP.PointerToValueGeneric<TRunnerType>(num, false, true);
     }
