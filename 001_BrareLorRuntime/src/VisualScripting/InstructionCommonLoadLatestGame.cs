@@ -75,7 +75,7 @@ namespace BrareLor.Runtime.VisualScripting
                 // Here the out value carries the native exception, and the returned value is
                 // unused; the names are swapped compared with Title and Run.
                 var __exception = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __result0);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__result0);
             }
         }
 
@@ -117,7 +117,7 @@ namespace BrareLor.Runtime.VisualScripting
                     // the unboxed data inside the boxed object, not the box itself; passing the
                     // box would shift every field access.
                     var __exception = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __result0);
-                    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+                    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__result0);
                 }
             }
             
@@ -134,7 +134,7 @@ namespace BrareLor.Runtime.VisualScripting
                     // As in MoveNext, the receiver is unboxed so the native method works on the
                     // struct data held in the box.
                     var __exception = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __result0);
-                    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+                    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__result0);
                 }
             }
             
