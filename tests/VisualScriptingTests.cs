@@ -112,6 +112,14 @@ public class VisualScriptingTests
     }
 
     [Fact]
+    public async Task AVariablesLoopWithoutAListRunsNoActions()
+    {
+        GameObject self = new GameObject("No List");
+
+        await new InstructionVariablesLoop { m_Actions = Self }.Run(new Args(self, self));
+    }
+
+    [Fact]
     public async Task AWrapperInstructionsRunReachesTheHostWithItsArgs()
     {
         InstructionGameObjectSetActive setActive = new InstructionGameObjectSetActive();

@@ -32,7 +32,9 @@ namespace BrareLor.Runtime.VisualScripting
             // A separate Args is built so that setting Global per item leaves the caller's args
             // unchanged.
             Args actionsArgs = new Args(args.Self, args.Target);
-            List<object> source = this.m_ListVariable.Get(args);
+            List<object> source = this.m_ListVariable != null
+                ? this.m_ListVariable.Get(args)
+                : new List<object>();
             Actions actions = this.m_Actions.Get<Actions>(args);
 
             // An empty list runs the actions zero times and the instruction completes at once.
