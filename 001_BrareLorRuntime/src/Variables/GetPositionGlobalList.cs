@@ -20,7 +20,7 @@ namespace BrareLor.Runtime.Variables
             // A Vector2 converts implicitly with z set to 0, so (3, 4) yields (3, 4, 0).
             if (value is Vector2 v2) return v2;
             if (value is Vector3 v3) return v3;
-            if (value is GameObject go) return go.transform.position;
+            if (value is GameObject go && go != null) return go.transform.position;
             if (value is Component com) return com.transform.position;
             if (value is Transform tfm) return tfm.transform.position;
 
