@@ -39,16 +39,16 @@ namespace BrareLor.Runtime.VisualScripting
             // With no character there is nothing to blend, so the step finishes at once.
             if (character == null) return;
             
-            var startVector = character.tracer.Twitching;
+            var startTwitching = character.tracer.Twitching;
             // The target is computed relative to the current value, so additive or multiplicative
             // changes build on whatever twitching is in effect now.
-            var power = (float) this.m_Twitching.Get(startVector, args);
+            var power = (float) this.m_Twitching.Get(startTwitching, args);
             
             // The tween blends from the current twitching value to the target, writing each
             // interpolated step straight into the tracer, so other code reading the value
             // mid-blend sees partial values.
             ITweenInput tween = new TweenInput<float>(
-                startVector,
+                startTwitching,
                 power,
                 this.m_Transition.Duration,
                 (a, b, t) =>

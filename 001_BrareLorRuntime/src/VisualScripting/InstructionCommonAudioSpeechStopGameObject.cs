@@ -28,9 +28,9 @@ namespace BrareLor.Runtime.VisualScripting
                 // GetComponentsInChildren includes the target itself but skips inactive children,
                 // so sources on disabled child objects keep playing.
                 AudioSource[] audioSources = target.GetComponentsInChildren<AudioSource>();
-                foreach (AudioSource i in audioSources)
+                foreach (AudioSource audioSource in audioSources)
                 {
-                    i.Stop();
+                    audioSource.Stop();
                 }
             }
             return DefaultResult;
