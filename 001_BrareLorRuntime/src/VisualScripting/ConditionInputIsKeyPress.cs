@@ -3,7 +3,6 @@ using BrareLor.Runtime.Common;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.InputSystem;
-using UnityEngine.InputSystem.Controls;
 
 namespace BrareLor.Runtime.VisualScripting
 {
@@ -25,7 +24,7 @@ namespace BrareLor.Runtime.VisualScripting
             if (keyboard == null)
                 return false;
             // True only on the frame the key went down; holding it gives false afterwards.
-            return ((ButtonControl)keyboard[this.m_Key]).wasPressedThisFrame;
+            return keyboard[this.m_Key].wasPressedThisFrame;
         }
     }
 }

@@ -3,7 +3,6 @@ using BrareLor.Runtime.Common;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.InputSystem;
-using UnityEngine.InputSystem.Controls;
 
 namespace BrareLor.Runtime.VisualScripting
 {
@@ -25,7 +24,7 @@ namespace BrareLor.Runtime.VisualScripting
                 return false;
             // Stays true on every frame while the key is down, unlike the single-frame press
             // check.
-            return ((ButtonControl)keyboard[this.m_Key]).isPressed;
+            return keyboard[this.m_Key].isPressed;
         }
     }
 }

@@ -23,7 +23,7 @@ namespace BrareLor.Runtime.VisualScripting
 		/// Fade-out duration in seconds, also used as the wait time when waiting is enabled.
 		/// </summary>
 		public float transitionOut = 1;
-		public override string Title => $"Stop All";
+		public override string Title => "Stop All";
 
 		public override async Il2CppSystem.Threading.Tasks.Task Run(Args args)
 		{

@@ -18,7 +18,7 @@ public class InstructionLogicRestartInstructions : Instruction
     {
         get
         {
-            return $"Restart Instructions";
+            return "Restart Instructions";
         }
     }
     /// <summary>

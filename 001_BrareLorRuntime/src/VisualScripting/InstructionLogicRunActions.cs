@@ -23,7 +23,7 @@ public class InstructionLogicRunActions : Instruction
     {
         get
         {
-            return $"Run Actions in Tags";
+            return "Run Actions in Tags";
         }
     }
     public override async Il2CppSystem.Threading.Tasks.Task Run(global::BrareLor.Runtime.Common.Args args)
@@ -36,9 +36,9 @@ public class InstructionLogicRunActions : Instruction
         {
             // Walks from the last index down to zero, so the highest-index tag's actions run
             // first.
-            for (int i = (tagSystem as TagSystem).TagsLength - 1; i >= 0; i--)
+            for (int i = tagSystem.TagsLength - 1; i >= 0; i--)
             {
-                Debug.Log("TAG " + tagSystem[i].Name + " has run " + tagSystem[i].name + ". In total, this TagSystem contains this many tags: " + (tagSystem as TagSystem).TagsLength);
+                Debug.Log("TAG " + tagSystem[i].Name + " has run " + tagSystem[i].name + ". In total, this TagSystem contains this many tags: " + tagSystem.TagsLength);
 
                 // A clone runs, not the tag's own stored Actions instance.
                 Actions actions = tagSystem[i].Actions.Clone as Actions;
