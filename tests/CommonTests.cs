@@ -8,7 +8,7 @@ using UnityEngine;
 using UnityEngine.InputSystem;
 using Xunit;
 
-/// <summary>The jobs of 001 Common: property values, input, audio, save system, pooling and signals, utilities, UI.</summary>
+/// <summary>Common: property values, input, audio, save system, pooling and signals, utilities, UI.</summary>
 public class CommonTests
 {
     /// <summary>Picks Self from the Args, as the game's native Self getter does.</summary>
@@ -19,7 +19,7 @@ public class CommonTests
 
     private static HostCall LastCall(string method, object target) => HostTrace.Calls.Last(call => call.Method == method && call.Target == target);
 
-    // PROPERTY VALUES (job 5) ----------------------------------------------------------------
+    // PROPERTY VALUES ------------------------------------------------------------------------
 
     [Fact]
     public void RootGetterPicksTheTopOfTheObjectsHierarchy()
@@ -97,7 +97,7 @@ public class CommonTests
         Assert.Equal("text", new EnablerString(true, "text").m_Value);
     }
 
-    // INPUT (job 6) ----------------------------------------------------------------------------
+    // INPUT ------------------------------------------------------------------------------------
 
     [Fact]
     public void KeyboardButtonFollowsItsKeyEachUpdate()
@@ -129,7 +129,7 @@ public class CommonTests
         Assert.False(button.m_IsPressing);
     }
 
-    // AUDIO (job 10) ---------------------------------------------------------------------------
+    // AUDIO ------------------------------------------------------------------------------------
 
     [Fact]
     public void VolumeSetterWritesTheChannelVolumeInTheGame()
@@ -144,7 +144,7 @@ public class CommonTests
         Assert.Equal(new object[] { 0.25, args }, call.Arguments);
     }
 
-    // SAVE SYSTEM (job 11) ---------------------------------------------------------------------
+    // SAVE SYSTEM ------------------------------------------------------------------------------
 
     [Fact]
     public async Task PlayerPrefsStorageSavesAndDeletesSlotsInTheGame()
@@ -161,7 +161,7 @@ public class CommonTests
         Assert.False(await storage.BrareLor_Runtime_Common_SaveSystem_IDataStorage_HasKey("save-9"));
     }
 
-    // POOLING AND SIGNALS (job 13) -------------------------------------------------------------
+    // POOLING AND SIGNALS ----------------------------------------------------------------------
 
     [Fact]
     public void PoolPicksCopiesAndSignalsReachTheGame()
@@ -187,7 +187,7 @@ public class CommonTests
         Assert.Same(invoker, emitted.invoker);
     }
 
-    // UTILITIES (job 14) -----------------------------------------------------------------------
+    // UTILITIES --------------------------------------------------------------------------------
 
     [Fact]
     public void TweenerTakesTweensToTheGame()
@@ -227,7 +227,7 @@ public class CommonTests
         }
     }
 
-    // UI (job 16) ------------------------------------------------------------------------------
+    // UI ---------------------------------------------------------------------------------------
 
     [Fact]
     public void DropdownAndSettingsAnswerThroughTheGame()

@@ -45,7 +45,7 @@ public class QuestsTests
         return instruction;
     }
 
-    // START (job 17) -----------------------------------------------------------------------------
+    // START --------------------------------------------------------------------------------------
 
     [Fact]
     public void TheQuestUIComponentsGetTheEnginesMessages()
@@ -68,7 +68,7 @@ public class QuestsTests
         Assert.Same(list, HostTrace.Calls[0].Target);
     }
 
-    // QUESTS AND TASKS (job 18) ------------------------------------------------------------------
+    // QUESTS AND TASKS ---------------------------------------------------------------------------
 
     [Fact]
     public async Task DeactivateReachesTheQuestsOfTheJournalOnItsObject()
@@ -156,7 +156,7 @@ public class QuestsTests
         Assert.Equal(new object[] { quest, args }, call.Arguments);
     }
 
-    // QUEST EVENTS (job 19) ----------------------------------------------------------------------
+    // QUEST EVENTS -------------------------------------------------------------------------------
 
     [Fact]
     public void AnEnabledTriggersQuestEventHearsTheGamesTrackEventUntilDisabled()
@@ -178,7 +178,7 @@ public class QuestsTests
         Assert.Same(onTrack, HostTrace.Calls[2].Target);
     }
 
-    // QUEST UI (job 20) --------------------------------------------------------------------------
+    // QUEST UI -----------------------------------------------------------------------------------
 
     [Fact]
     public void ASelectableHelperAnswersSelectAndDeselect()
@@ -211,7 +211,7 @@ public class QuestsTests
         Assert.Equal("second ", answered);
     }
 
-    // POINTS OF INTEREST (job 21) ----------------------------------------------------------------
+    // POINTS OF INTEREST -------------------------------------------------------------------------
 
     [Fact]
     public void PointsOfInterestAreResetAtStartAndListTheirEntries()

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Xunit;
 
-/// <summary>The rules the generated wrappers rest on, through wrappers of the first commit.</summary>
+/// <summary>The rules the generated wrappers rest on, through the parts' own wrappers.</summary>
 public class WrapperRuntimeTests
 {
     private static Output NewOutput() => new Output(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Output>.NativeClassPtr));
