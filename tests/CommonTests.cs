@@ -79,6 +79,11 @@ public class CommonTests
 
         HostCall call = LastCall("Set", target);
         Assert.Equal(new object[] { value, args }, call.Arguments);
+
+        // Reading the value from a component asks the game's Get, not a setter.
+        PropertySetGameObject property = new PropertySetGameObject(target);
+        property.Get(value.transform);
+        Assert.Equal(new object[] { value.transform }, LastCall("Get", property).Arguments);
     }
 
     [Fact]

@@ -70,5 +70,11 @@ public class SharedClassesTests
         EngineDriver.Frame(0.25f);
         Assert.True(isDone.Invoke());
         Assert.Equal(0f, animator.GetLayerWeight(2));
+
+        // A transition that does not wait lets the script go on at once.
+        layer.m_Transition.WaitToComplete = false;
+        HostTrace.Clear();
+        await layer.Run(new Args(self, self));
+        Assert.DoesNotContain(HostTrace.Calls, call => call.Method == "Until" && call.Target == layer);
     }
 }

@@ -55,7 +55,7 @@ public unsafe partial class TPropertySet<TType, TValue> : Il2CppSystem.Object wh
         NativeMethodInfoPtr_Set_Public_Virtual_New_Void_TValue_Component_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TPropertySet<TType, TValue>>.NativeClassPtr, 100668244);
         NativeMethodInfoPtr_Get_Public_Virtual_New_TValue_Args_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TPropertySet<TType, TValue>>.NativeClassPtr, 100668245);
         NativeMethodInfoPtr_Get_Public_Virtual_New_TValue_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TPropertySet<TType, TValue>>.NativeClassPtr, 100668246);
-        NativeMethodInfoPtr_Set_Public_Virtual_New_TValue_Component_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TPropertySet<TType, TValue>>.NativeClassPtr, 100668247);
+        NativeMethodInfoPtr_Get_Public_Virtual_New_TValue_Component_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TPropertySet<TType, TValue>>.NativeClassPtr, 100668247);
         NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TPropertySet<TType, TValue>>.NativeClassPtr, 100668248);
     }
     
@@ -113,14 +113,14 @@ public unsafe partial class TPropertySet<TType, TValue> : Il2CppSystem.Object wh
     /// </summary>
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 39431, XrefRangeEnd = 39446, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public virtual TValue Set(global::UnityEngine.Component component)
+    public virtual TValue Get(global::UnityEngine.Component component)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint il2CppException;
         void** values = stackalloc void*[1];
         // One argument slot holds the component pointer, and null is allowed through.
         values[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(component);
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Set_Public_Virtual_New_TValue_Component_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, out il2CppException);
+        var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Get_Public_Virtual_New_TValue_Component_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)values, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         // The boxed native result is converted to TValue like the Get overloads.
         return IL2CPP.PointerToValueGeneric<TValue>(returnValue, isFieldPointer: false, valueTypeWasBoxed: true);
@@ -144,7 +144,7 @@ public unsafe partial class TPropertySet<TType, TValue> : Il2CppSystem.Object wh
     internal static System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_TType_0;
     internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_New_TValue_Args_0;
     internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_New_TValue_GameObject_0;
-    internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_New_TValue_Component_0;
+    internal static System.IntPtr NativeMethodInfoPtr_Get_Public_Virtual_New_TValue_Component_0;
     internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_New_Void_TValue_Args_0;
     internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_New_Void_TValue_Component_0;
     internal static System.IntPtr NativeMethodInfoPtr_Set_Public_Virtual_New_Void_TValue_GameObject_0;

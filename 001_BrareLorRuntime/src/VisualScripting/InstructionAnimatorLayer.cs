@@ -27,9 +27,8 @@ namespace BrareLor.Runtime.VisualScripting
                 (a, b, t) => animator.SetLayerWeight(this.m_LayerIndex, Mathf.Lerp(a, b, t))
             );
             
-            // Awaits the tween's completion; whether the script waits or continues immediately
-            // depends on the transition's own settings, not on this line.
-            await this.Until((System.Func<bool>)(() => tween.IsDone()));
+            // Awaits the tween's completion only where the transition asks to wait for it.
+            if (this.m_Transition.WaitToComplete) await this.Until((System.Func<bool>)(() => tween.IsDone()));
         }
     }
 }
